@@ -1,0 +1,13 @@
+using System.Collections.Generic;
+
+namespace ixroRa.Common.Framework
+{
+    /// <summary>
+    /// Dictionary of email accounts; EmailListaDW returns the addresses as plain strings.
+    /// </summary>
+    public interface ISlownikKontEmailDAL : IServiceBase
+    {
+        List<SKontoEmail> EmailLista();
+        List<string> EmailListaDW();
+    }
+}

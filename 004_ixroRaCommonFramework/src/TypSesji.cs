@@ -1,0 +1,14 @@
+namespace ixroRa.Common.Framework
+{
+	/// <summary>
+	/// Kind of host that runs the session.
+	/// </summary>
+	public enum TypSesji
+	{
+		WebSite,
+		WebService,
+		WinApplication,
+        WinService
+
+	}
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace ixroRa.Common.FENTALIN
+{
+    /// <summary>
+    /// Dodatkowe pola nieprzechowywane na liście
+    /// </summary>
+    [Serializable]
+    public class ElementProtokoluIKP : ElementProtokoluBazowyIKP
+    {}
+}

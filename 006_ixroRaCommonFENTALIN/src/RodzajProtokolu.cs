@@ -1,0 +1,32 @@
+using System;
+namespace ixroRa.Common.FENTALIN
+{
+    /// <summary>
+    /// Protocol type as an identifier, a name and a symbol.
+    /// </summary>
+    public class RodzajProtokolu
+    {
+        private Guid _IdRodzaju;
+        private string _Nazwa;
+        private string _Symbol;
+
+        public RodzajProtokolu()
+        {
+        }
+        public Guid IdRodzaju
+        {
+            get { return _IdRodzaju; }
+            set { _IdRodzaju = value; }
+        }
+        public string Nazwa
+        {
+            get { return _Nazwa; }
+            set { _Nazwa = value; }
+        }
+        public string Symbol
+        {
+            get { return _Symbol; }
+            set { _Symbol = value; }
+        }
+    }
+}

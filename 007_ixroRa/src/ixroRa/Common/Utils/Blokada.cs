@@ -1,0 +1,27 @@
+using System.Runtime.CompilerServices;
+using ixroRa.Common.Framework;
+
+namespace ixroRa.Common.Utils
+{
+	/// <summary>
+	/// The lock modes shown are Shared, Update, Exclusive and the intent variants; the numbering is
+	/// fixed and must not be reordered.
+	/// </summary>
+	public enum enumTrybBlokady
+	{
+		tbShared = 0,
+		tbUpdate = 1,
+		tbExclusive = 2,
+		tbIntentExclusive = 3,
+		tbIntentShared = 4
+	}
+	public enum enumWlascicielBlokady
+	{
+		/// <summary>
+		/// Owner zero, Transaction, means the lock lasts only until the transaction ends; Session
+		/// keeps it for the whole connection.
+		/// </summary>
+		wbTransaction = 0,
+		wbSession = 1
+	}
+}

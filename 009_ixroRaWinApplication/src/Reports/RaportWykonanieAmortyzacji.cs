@@ -1,0 +1,12 @@
+namespace ixroRa.WinApplication.Reports
+{
+    /// <summary>
+    /// Inherits all layout and behaviour from the planned-depreciation report; adds nothing.
+    /// </summary>
+    public class RaportWykonanieAmortyzacji : RaportPlanAmortyzacji
+    {
+        public RaportWykonanieAmortyzacji()
+        {
+        }
+    }
+}

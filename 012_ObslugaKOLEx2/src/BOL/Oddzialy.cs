@@ -1,0 +1,12 @@
+namespace ObslugaKOLEx2.BOL {
+    using System;
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Concrete collection type for the serializer; it adds nothing over List&lt;Oddzial&gt;.
+    /// </summary>
+    [Serializable()]
+    public class Oddzialy : List<Oddzial> 
+    {
+    }
+}
