@@ -97,6 +97,12 @@ namespace DevExpress.Utils
     }
 
     public class ToolTipController { }
+
+    public class FormatInfo
+    {
+        public FormatType FormatType { get; set; }
+        public string FormatString { get; set; }
+    }
 }
 
 namespace DevExpress.LookAndFeel
@@ -196,23 +202,23 @@ namespace DevExpress.Drawing
 }
 
 // Namespaces the code names only in using directives.
-namespace DevExpress.Data.Linq { }
-namespace DevExpress.DataAccess.EntityFramework { }
-namespace DevExpress.DataAccess.Sql { }
-namespace DevExpress.Mvvm.Native { }
-namespace DevExpress.Mvvm.UI { }
-namespace DevExpress.Mvvm.UI.Interactivity { }
-namespace DevExpress.Mvvm.UI.Native { }
-namespace DevExpress.Skins { }
-namespace DevExpress.Spreadsheet { }
-namespace DevExpress.Utils.Filtering.Internal { }
-namespace DevExpress.Utils.Menu { }
-namespace DevExpress.XtraBars.Docking { }
-namespace DevExpress.XtraEditors.DXErrorProvider { }
-namespace DevExpress.XtraEditors.DXErrorProvider.Validation { }
-namespace DevExpress.XtraGrid.Views.BandedGrid { }
-namespace DevExpress.XtraGrid.Views.Card.ViewInfo { }
-namespace DevExpress.XtraGrid.Views.Layout { }
-namespace DevExpress.XtraGrid.Views.Layout.Events { }
-namespace DevExpress.XtraReports { }
-namespace DevExpress.XtraTreeList.StyleFormatConditions { }
+namespace DevExpress.Data.Linq { internal static class NamespaceMarker { } }
+namespace DevExpress.DataAccess.EntityFramework { internal static class NamespaceMarker { } }
+namespace DevExpress.DataAccess.Sql { internal static class NamespaceMarker { } }
+namespace DevExpress.Mvvm.Native { internal static class NamespaceMarker { } }
+namespace DevExpress.Mvvm.UI { internal static class NamespaceMarker { } }
+namespace DevExpress.Mvvm.UI.Interactivity { internal static class NamespaceMarker { } }
+namespace DevExpress.Mvvm.UI.Native { internal static class NamespaceMarker { } }
+namespace DevExpress.Skins { internal static class NamespaceMarker { } }
+namespace DevExpress.Spreadsheet { internal static class NamespaceMarker { } }
+namespace DevExpress.Utils.Filtering.Internal { internal static class NamespaceMarker { } }
+namespace DevExpress.Utils.Menu { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraBars.Docking { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraEditors.DXErrorProvider { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraEditors.DXErrorProvider.Validation { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraGrid.Views.BandedGrid { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraGrid.Views.Card.ViewInfo { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraGrid.Views.Layout { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraGrid.Views.Layout.Events { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraReports { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraTreeList.StyleFormatConditions { internal static class NamespaceMarker { } }

@@ -1223,12 +1223,6 @@ namespace DevExpress.XtraEditors.Repository
         public string MaskExpression { get { return Get("mask"); } set { Set("mask", value); } }
     }
 
-    public class FormatInfo
-    {
-        public FormatType FormatType { get; set; }
-        public string FormatString { get; set; }
-    }
-
     public class RepositoryItemTextEdit : RepositoryItem
     {
         int maxLength;
