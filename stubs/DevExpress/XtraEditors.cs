@@ -1273,10 +1273,10 @@ namespace DevExpress.XtraEditors.Repository
     {
         VistaCalendarViewStyle vistaCalendarViewStyle;
 
-        public bool AllowDropDownWhenReadOnly { get; set; }
-        public bool AllowNullInput { get; set; }
+        public DefaultBoolean AllowDropDownWhenReadOnly { get; set; }
+        public DefaultBoolean AllowNullInput { get; set; }
         public DefaultBoolean CalendarTimeEditing { get; set; }
-        public RepositoryItemTextEdit CalendarTimeProperties { get; } = new RepositoryItemButtonEdit();
+        public RepositoryItemButtonEdit CalendarTimeProperties { get; } = new RepositoryItemButtonEdit();
         public object NullDate { get; set; }
         public bool ShowToday { get; set; } = true;
         public VistaCalendarViewStyle VistaCalendarViewStyle { get { return vistaCalendarViewStyle; } set { vistaCalendarViewStyle = value; OnChanged(); } }

@@ -432,7 +432,7 @@ namespace DevExpress.XtraGrid.Views.Base
     public abstract class BaseView : Component, ISupportInitialize
     {
         public string Name { get; set; }
-        public GridControl GridControl { get; private set; }
+        public GridControl GridControl { get; set; }
         public BaseView ParentView { get; internal set; }
         public object SourceRow { get; internal set; }
         public int SourceRowHandle { get; internal set; } = GridControl.InvalidRowHandle;
@@ -1100,10 +1100,10 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public bool AllowCellMerge { get; set; }
         public bool ColumnAutoWidth { get; set; } = true;
-        public bool ColumnHeaderAutoHeight { get; set; }
+        public DefaultBoolean ColumnHeaderAutoHeight { get; set; }
         public bool ShowColumnHeaders { get; set; } = true;
         public bool ShowGroupPanel { get; set; } = true;
-        public bool ShowHorizontalLines { get; set; } = true;
+        public DefaultBoolean ShowHorizontalLines { get; set; }
         public bool ShowVerticalLines { get; set; } = true;
         public bool ShowIndicator { get; set; } = true;
         public bool ShowFooter { get; set; }
@@ -1283,7 +1283,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             dgv.ColumnHeadersVisible = OptionsView.ShowColumnHeaders;
             dgv.RowHeadersVisible = OptionsView.ShowIndicator;
-            dgv.CellBorderStyle = OptionsView.ShowHorizontalLines ? DataGridViewCellBorderStyle.Single : DataGridViewCellBorderStyle.SingleVertical;
+            dgv.CellBorderStyle = OptionsView.ShowHorizontalLines != DefaultBoolean.False ? DataGridViewCellBorderStyle.Single : DataGridViewCellBorderStyle.SingleVertical;
             dgv.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
             if (OptionsView.ColumnAutoWidth)
                 foreach (DataGridViewColumn c in dgv.Columns)

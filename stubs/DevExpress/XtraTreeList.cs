@@ -408,7 +408,7 @@ namespace DevExpress.XtraTreeList.Columns
         public string FieldName { get; set; } = string.Empty;
         public int Width { get; set; } = 75;
         public int MinWidth { get; set; }
-        public DevExpress.Data.ColumnSortOrder SortOrder { get; set; }
+        public SortOrder SortOrder { get; set; }
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
         public TreeListOptionsColumn OptionsColumn { get; } = new TreeListOptionsColumn();
