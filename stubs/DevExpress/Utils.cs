@@ -94,6 +94,7 @@ namespace DevExpress.Utils
         readonly Graphics graphics;
         public GraphicsPaint(Graphics graphics) { this.graphics = graphics; }
         public void FillRectangle(Graphics g, Brush brush, Rectangle rect) { (g ?? graphics).FillRectangle(brush, rect); }
+        public void FillRectangle(Graphics g, Brush brush, int x, int y, int width, int height) { (g ?? graphics).FillRectangle(brush, x, y, width, height); }
     }
 
     public class ToolTipController { }

@@ -94,6 +94,27 @@ namespace DevExpress.Utils.MVVM
             viewModel = vm;
             if (vm != null)
                 POCOState.Of(vm).ViewServices = services;
+            PassParameter();
+        }
+
+        object parameter;
+
+        /// <summary>The view's parameter; the view model (ISupportParameter) gets it now or when it is created.</summary>
+        public object Parameter
+        {
+            get { return parameter; }
+            set
+            {
+                parameter = value;
+                PassParameter();
+            }
+        }
+
+        void PassParameter()
+        {
+            var sp = viewModel as ISupportParameter;
+            if (sp != null && parameter != null && !ReferenceEquals(sp.Parameter, parameter))
+                sp.Parameter = parameter;
         }
 
         public void RegisterService(object service)
@@ -814,9 +835,14 @@ namespace DevExpress.Utils.MVVM.Services
             var spvm = vm as ISupportParentViewModel;
             if (spvm != null && parentViewModel != null && !ReferenceEquals(vm, parentViewModel))
                 spvm.ParentViewModel = parentViewModel;
-            var sp = vm as ISupportParameter;
-            if (sp != null && parameter != null)
-                sp.Parameter = parameter;
+            if (context != null)
+                context.Parameter = parameter;
+            else
+            {
+                var sp = vm as ISupportParameter;
+                if (sp != null && parameter != null)
+                    sp.Parameter = parameter;
+            }
 
             var form = view as Form;
             if (form == null)

@@ -806,6 +806,7 @@ namespace DevExpress.XtraGrid.Views.Base
             foreach (PropertyDescriptor p in props)
             {
                 if (!p.IsBrowsable) continue;
+                if (row is System.Data.DataRowView) { Columns.AddVisible(p.Name, p.DisplayName); continue; }
                 var t = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
                 if (!(t.IsPrimitive || t.IsEnum || t == typeof(string) || t == typeof(decimal) || t == typeof(DateTime) || t == typeof(Guid))) continue;
                 Columns.AddVisible(p.Name, p.DisplayName);
