@@ -24,6 +24,7 @@ namespace ixroRa.Common.Framework
         /// and changing the text changes it for every user.
         /// </summary>
         public static readonly string MAIN_FORM_HANDLE = "MAIN_FORM_HANDLE";
+        public static readonly string MAIN_FORM_CLIENT_HANDLE = "MAIN_FORM_CLIENT_HANDLE";
         public static readonly string REPORT_EMBEDDED_RESOURCE = "REPORT_EMBEDDED_RESOURCE";
         public static readonly string ABOUT_BLANK = "about:blank";
 

@@ -82,3 +82,119 @@ namespace ixroRa.Common.Utils
         IParametryAplikacji ParametryST { set; }
     }
 }
+
+namespace ixroRa.Common.Utils
+{
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Parametry aplikacji przypisywane przez program główny (SetInt/SetStr) pod nazwami ze Stale.
+    /// </summary>
+    public class ParametryAplikacji : IParametryAplikacji, IDisposable
+    {
+        private readonly Dictionary<string, object> _Parametry = new Dictionary<string, object>();
+        private SecureString _Haslo;
+
+        public void SetInt(string nazwa, int wartosc)
+        {
+            this[nazwa] = wartosc;
+        }
+
+        public void SetStr(string nazwa, string wartosc)
+        {
+            this[nazwa] = wartosc;
+        }
+
+        public object this[string nazwa]
+        {
+            get
+            {
+                object wartosc;
+                return _Parametry.TryGetValue(nazwa, out wartosc) ? wartosc : null;
+            }
+            set
+            {
+                _Parametry[nazwa] = value;
+                // Hasło trzymane także jako SecureString dla SqlCredential.
+                if (nazwa == Stale.HASLO_DB)
+                {
+                    _Haslo?.Dispose();
+                    string haslo = value as string;
+                    _Haslo = String.IsNullOrEmpty(haslo) ? null : SecureStringHelper.ToSecureString(haslo);
+                }
+            }
+        }
+
+        public string GetStr(string nazwa)
+        {
+            return this[nazwa]?.ToString();
+        }
+
+        public Guid? GetUid(string nazwa)
+        {
+            object wartosc = this[nazwa];
+            if (wartosc is Guid)
+                return (Guid)wartosc;
+            string str = wartosc as string;
+            return String.IsNullOrEmpty(str) ? (Guid?)null : new Guid(str);
+        }
+
+        private int GetInt(string nazwa)
+        {
+            return Convert.ToInt32(this[nazwa]);
+        }
+
+        public int GridFontSize { get { return this[Stale.WA_GRID_FONT_SIZE] == null ? 8 : GetInt(Stale.WA_GRID_FONT_SIZE); } }
+
+        public string Serwer { get { return GetStr(Stale.SERWER); } }
+
+        public string Baza { get { return GetStr(Stale.BAZA); } }
+
+        public string Login { get { return GetStr(Stale.LOGIN_DB); } }
+
+        public SecureString Haslo { get { return _Haslo; } }
+
+        public string HasloStr { get { return GetStr(Stale.HASLO_DB); } }
+
+        public SqlCredential Credential { get { return _Haslo == null ? null : new SqlCredential(Login, _Haslo); } }
+
+        public Guid? IdUzytkownika { get { return GetUid(Stale.ID_UZYTKOWNIKA); } }
+
+        public Guid? IdKthAltUzytkownika { get { return GetUid(Stale.ID_KTH_ALT_UZYTKOWNIKA); } }
+
+        public string LoginUzytkownika { get { return GetStr(Stale.UZY_LOGIN); } }
+
+        public string EMailUzytkownika { get { return GetStr(Stale.UZY_ADRES_EMAIL) ?? String.Empty; } }
+
+        public Guid IdFirmy { get { return GetUid(Stale.ID_FIRMY).Value; } }
+
+        public Guid IdKthAltFirmy { get { return GetUid(Stale.ID_KTH_ALT_FIRMY).Value; } }
+
+        public string NazwaFirmy { get { return GetStr(Stale.NAZWA_FIRMY); } }
+
+        public string AdresFirmy { get { return GetStr(Stale.ADRES_FIRMY); } }
+
+        public Guid IdOrganizacjiOddzialu { get { return GetUid(Stale.ID_ORGANIZACJI_ODDZIALU).Value; } }
+
+        public int Rok { get { return GetInt(Stale.ROK); } }
+
+        public int Miesiac { get { return GetInt(Stale.MIESIAC); } }
+
+        /// <summary>
+        /// Uchwyt głównego okna programu głównego.
+        /// </summary>
+        public IntPtr DelphiFormHandle { get { return new IntPtr(GetInt(Stale.MAIN_FORM_HANDLE)); } }
+
+        /// <summary>
+        /// Uchwyt obszaru klienta (MDI) głównego okna programu głównego.
+        /// </summary>
+        public IntPtr DelphiFormClientHandle { get { return new IntPtr(GetInt(Stale.MAIN_FORM_CLIENT_HANDLE)); } }
+
+        public void Dispose()
+        {
+            _Haslo?.Dispose();
+            _Haslo = null;
+            _Parametry.Clear();
+        }
+    }
+}

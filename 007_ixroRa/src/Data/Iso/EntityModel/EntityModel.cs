@@ -1,0 +1,3 @@
+namespace ixroRa.Data.Iso.EntityModel
+{
+}
