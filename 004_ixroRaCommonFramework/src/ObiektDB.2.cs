@@ -4,14 +4,14 @@ using ixroRa.Common.Utils;
 
 namespace ixroRa.Common.Framework
 {
-  public class Uzytki
+  public static class Uzytki
   {
-    public static String DateToStr(DateTime data)
+    public static String DateToStr(this DateTime data)
     {
       return data.ToString(Stale.FORMAT_DATY);
     }
 
-    public static DateTime StrToDate(String strData)
+    public static DateTime StrToDate(this String strData)
     {
       return DateTime.ParseExact(strData, Stale.FORMAT_DATY, System.Globalization.CultureInfo.InvariantCulture);
     }

@@ -43,7 +43,7 @@ namespace ixroRa.Common.Utils
             return wartosc == null ? DBNull.Value : (object)ToChar(wartosc.Value);
         }
 
-        public static bool ToBool(string wyroznik)
+        public static bool ToBool(this string wyroznik)
         {
             // Matching is exact and case-sensitive, so "t", " T" or "Y" throw ArgumentException.
             if (wyroznik == "T")
