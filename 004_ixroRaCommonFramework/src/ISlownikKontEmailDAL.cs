@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using ixroRa.Common.Utils;
 
 namespace ixroRa.Common.Framework
 {

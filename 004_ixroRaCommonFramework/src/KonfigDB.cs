@@ -16,7 +16,7 @@ namespace ixroRa.Common.Framework
         /// <returns></returns>
         public string Odczytaj(string nazwa)
         {
-            IOutParameter ot;
+            ixroRa.Common.Utils.DB.IOutParameter ot;
 
             // The value comes back through an output parameter of up to 2000 characters, for the
             // current company.
@@ -38,7 +38,7 @@ namespace ixroRa.Common.Framework
         /// <returns></returns>        
         public decimal OdczytajDecimal(string nazwa)
         {
-            IOutParameter ot;
+            ixroRa.Common.Utils.DB.IOutParameter ot;
 
             StoredProc("dbo.pc_KONFIG_ODCZYTAJ_WARTOSC_CURRENCY",
                 Parameter("@P_ID_FIRMY", ParametryST.IdFirmy, SqlDbType.UniqueIdentifier),
@@ -58,7 +58,7 @@ namespace ixroRa.Common.Framework
         /// <returns></returns>
         public int OdczytajInteger(string nazwa)
         {
-            IOutParameter ot;
+            ixroRa.Common.Utils.DB.IOutParameter ot;
 
             StoredProc("pc_KONFIG_ODCZYTAJ_WARTOSC_INTEGER",
                 Parameter("@P_ID_FIRMY", ParametryST.IdFirmy, SqlDbType.UniqueIdentifier),

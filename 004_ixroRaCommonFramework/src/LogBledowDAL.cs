@@ -23,7 +23,7 @@ namespace ixroRa.Common.Framework
         {
             // Text parameters have fixed maximum lengths: 500 for the header and message, 70 for
             // the location and class.
-            SqlCommand cmd = StoredProc("www_SPIS_LOG_BLEDOW_INSERT",
+            ixroRa.Common.Utils.DB.SqlCommandWrapper cmd = StoredProc("www_SPIS_LOG_BLEDOW_INSERT",
                 Parameter("@P_ID_UZYTKOWNIKA", idUzytkownika, SqlDbType.UniqueIdentifier),
                 Parameter("@P_NAGLOWEK_BLEDU", naglowek, SqlDbType.VarChar, 500),
                 Parameter("@P_KOMUNIKAT_BLEDU", komunikat, SqlDbType.VarChar, 500),

@@ -33,7 +33,7 @@ namespace ixroRa.Common.Framework
             blad = blad.GetBaseException();
 
             // Custom Wyjatek exceptions choose their own dialog type; all others show as errors.
-            TypOknaDialogowego typ = blad is Wyjatek ? ((Wyjatek)blad).TypOknaDialogowego : TypOknaDialogowego.Bledu;
+            TypOknaDialogowego typ = blad is Wyjatek ? ((Wyjatek)blad).TypOknaDialogowego : TypOknaDialogowego.Blad;
             _oknoDialogowe.Komunikat(komunikat, typ);
 
             ZapiszBladDoBazy(blad, komunikat, MiejsceWystapieniaBledu(blad));

@@ -14,7 +14,7 @@ namespace ixroRa.Common.Framework
         {
             // The list is limited to the current company from ParametryST, so ParametryST must be
             // set first.
-            SqlCommand cmd = StoredProc("S_KONT_EMAIL_LISTA",
+            ixroRa.Common.Utils.DB.SqlCommandWrapper cmd = StoredProc("S_KONT_EMAIL_LISTA",
                 Parameter("@P_ID_FIRMY", ParametryST.IdFirmy, SqlDbType.UniqueIdentifier));
             return cmd.GetList<SKontoEmail>();
         }

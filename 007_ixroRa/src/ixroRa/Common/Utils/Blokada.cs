@@ -13,7 +13,11 @@ namespace ixroRa.Common.Utils
 		tbUpdate = 1,
 		tbExclusive = 2,
 		tbIntentExclusive = 3,
-		tbIntentShared = 4
+		tbIntentShared = 4,
+		/// <summary>
+		/// Blokada logiczna nazwy: wyłączna.
+		/// </summary>
+		Logiczna = tbExclusive
 	}
 	public enum enumWlascicielBlokady
 	{
@@ -22,6 +26,11 @@ namespace ixroRa.Common.Utils
 		/// keeps it for the whole connection.
 		/// </summary>
 		wbTransaction = 0,
-		wbSession = 1
+		wbSession = 1,
+		/// <summary>
+		/// Blokady aplikacji trzymane przez połączenie (sesję).
+		/// </summary>
+		Aplikacja = 2,
+		AplikacjaST = 3
 	}
 }
