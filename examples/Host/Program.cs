@@ -1,0 +1,104 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using ixroRa.NET;
+
+namespace Host
+{
+    /// <summary>
+    /// Does what the Delphi main program does with the .NET half: creates BramkaNET, assigns the
+    /// parameters, calls InicjujCOM, runs what it is asked, prints the result, calls ZamknijCOM.
+    /// Host [-s NAME=TEXT]... [-i NAME=NUMBER]... ACTION [ARG] [PARAMETER]
+    ///   ACTION: okno DOCUMENTTYPE | wykonaj SERVICETYPE | rua XML | licencje | komunikaty ID_INSTALACJI
+    ///   PARAMETER: -d KEY=VALUE[,KEY=VALUE...] (two-row array) | -x XML | -f XMLFILE
+    /// </summary>
+    public static class Program
+    {
+        [STAThread]
+        public static int Main(string[] args)
+        {
+            Application.EnableVisualStyles();
+            var strs = new List<KeyValuePair<string, string>>();
+            var ints = new List<KeyValuePair<string, int>>();
+            var rest = new List<string>();
+            object parameter = null;
+            for (int i = 0; i < args.Length; i++)
+            {
+                switch (args[i])
+                {
+                    case "-s": strs.Add(Pair(args[++i])); break;
+                    case "-i": var p = Pair(args[++i]); ints.Add(new KeyValuePair<string, int>(p.Key, int.Parse(p.Value))); break;
+                    case "-d": parameter = Slownik(args[++i]); break;
+                    case "-x": parameter = args[++i]; break;
+                    case "-f": parameter = System.IO.File.ReadAllText(args[++i]); break;
+                    default: rest.Add(args[i]); break;
+                }
+            }
+            if (rest.Count == 0)
+            {
+                Console.Error.WriteLine("Host [-s NAME=TEXT] [-i NAME=NUMBER] okno|wykonaj|rua|licencje|komunikaty [ARG] [-d K=V,...|-x XML|-f FILE]");
+                return 2;
+            }
+            // The host owns the windows through a form of its own, as the Delphi main form does.
+            using (var hostForm = new Form { Text = "Host", ShowInTaskbar = false })
+            {
+                hostForm.CreateControl();
+                // Created by its ProgId, as COM does for the Delphi host.
+                IBramkaNET bramka = (IBramkaNET)Activator.CreateInstance(Type.GetType("ixroRa.NET.BramkaNET, ixroRa.WinApplication", true));
+                bramka.PrzypiszParametrInt("DelphiFormHandle", hostForm.Handle.ToInt32());
+                bramka.PrzypiszParametrInt("DelphiFormClientHandle", hostForm.Handle.ToInt32());
+                foreach (var s in strs) bramka.PrzypiszParametrStr(s.Key, s.Value);
+                foreach (var n in ints) bramka.PrzypiszParametrInt(n.Key, n.Value);
+                try
+                {
+                    bramka.InicjujCOM();
+                    object wynik = null;
+                    switch (rest[0])
+                    {
+                        case "okno": wynik = bramka.WyswietlOkno(rest[1], parameter); break;
+                        case "wykonaj": wynik = bramka.Wykonaj(rest[1], parameter); break;
+                        case "rua": bramka.WykonajRUA(rest.Count > 1 ? rest[1] : (string)parameter); break;
+                        case "licencje": bramka.WyswietlLicencje(); break;
+                        case "komunikaty":
+                            IntPtr okno = IntPtr.Zero;
+                            bramka.WyswietlKomunikaty(rest[1], ref okno);
+                            wynik = okno;
+                            break;
+                        default: Console.Error.WriteLine("Unknown action " + rest[0]); return 2;
+                    }
+                    Console.WriteLine("Result: " + (wynik == null ? "(null)" : "[" + wynik + "]"));
+                    return 0;
+                }
+                catch (Exception ex)
+                {
+                    Console.WriteLine("Error: " + ex);
+                    return 1;
+                }
+                finally
+                {
+                    bramka.ZamknijCOM();
+                }
+            }
+        }
+
+        private static KeyValuePair<string, string> Pair(string text)
+        {
+            int i = text.IndexOf('=');
+            return new KeyValuePair<string, string>(text.Substring(0, i), text.Substring(i + 1));
+        }
+
+        // A two-row array as the Delphi host builds it: row 0 holds the keys, row 1 the values.
+        private static object[,] Slownik(string text)
+        {
+            string[] pary = text.Split(',');
+            var wynik = new object[2, pary.Length];
+            for (int i = 0; i < pary.Length; i++)
+            {
+                var p = Pair(pary[i]);
+                wynik[0, i] = p.Key;
+                wynik[1, i] = p.Value;
+            }
+            return wynik;
+        }
+    }
+}
