@@ -30,7 +30,7 @@ namespace ixroRa.WinApplication.Framework
                     args.Caption = MessageCaption.WARNING;
                     args.Icon = SystemIcons.Warning;
                     break;
-                case TypOknaDialogowego.OstrzezenieBlad:
+                case TypOknaDialogowego.Blad:
                     args.Caption = MessageCaption.ERROR;
                     args.Icon = SystemIcons.Error;
                     break;
