@@ -10,6 +10,8 @@ using System.ComponentModel.DataAnnotations;
 using System.Data.Entity;
 using System.Linq;
 using System.Linq.Expressions;
+using CommandAttribute = DevExpress.Mvvm.DataAnnotations.CommandAttribute;
+using ICreationInfo = ixroRa.Common.Utils.ICreationInfo;
 
 namespace ixroRa.WinApplication.Framework
 {

@@ -6,6 +6,7 @@ namespace ixroRa.WinApplication.Framework
     using System;
     using System.Net;
     using System.Net.Mail;
+    using CommandAttribute = DevExpress.Mvvm.DataAnnotations.CommandAttribute;
 
     /// <summary>
     /// Dialog state is taken from the MailMessage passed as the view parameter, and the same object
