@@ -26,8 +26,8 @@ namespace ixroRa.WinApplication.Framework
     [Command(questionType: false)]
     protected override void Konfiguruj()
     {
-      // Parameter must hold the table name as a string; the cast throws otherwise.
-      EksportXlsDbListaVM.Parameter = new EksportXlsDbListaParameter() { TabelaRaportu = (String)Parameter };
+      // Parameter must hold the table name as a string (from the host: in the ParameterCOM); the cast throws otherwise.
+      EksportXlsDbListaVM.Parameter = new EksportXlsDbListaParameter() { TabelaRaportu = GetParameter<String>(p => (String)p.Value) };
       // Reload the list after the table is set so it is read from the right table.
       EksportXlsDbListaVM.Refresh();
     }

@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using DravodorMVVM.Core.Services;
 using ixroRa.WinApplication.Framework.BOL;
 using ixroRa.WinApplication.Framework.Services;
 using System.ComponentModel;
