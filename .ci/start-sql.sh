@@ -24,6 +24,14 @@ czekaj() { # czekaj <opis> <polecenie...>
   echo "start-sql: $opis did not come up" >&2; return 1
 }
 
+nasluch() { (exec 3<>/dev/tcp/127.0.0.1/"$TPORT") 2>/dev/null; }
+if mariadb-admin --socket="$SOCK" -uroot ping >/dev/null 2>&1 && nasluch && [ -z "${IXRORA_SQL_RELOAD:-}" ]; then
+  echo "start-sql: already running (MariaDB 127.0.0.1:$MPORT, SQL Server stand-in 127.0.0.1,$TPORT); IXRORA_SQL_RELOAD=1 reloads db/"
+  exit 0
+fi
+
+# MariaDB: started here => the database is (re)loaded from db/*.sql
+ZALADUJ="${IXRORA_SQL_RELOAD:-}"
 if ! mariadb-admin --socket="$SOCK" -uroot ping >/dev/null 2>&1; then
   if [ ! -d "$DATA/mysql" ]; then
     mkdir -p "$DATA"
@@ -33,22 +41,25 @@ if ! mariadb-admin --socket="$SOCK" -uroot ping >/dev/null 2>&1; then
     --user=root --pid-file="$DATA/mariadbd.pid" --log-error="$DATA/error.log" \
     --character-set-server=utf8mb4 --collation-server=utf8mb4_polish_ci --lower-case-table-names=1 >>"$DATA/mariadbd.out" 2>&1 &
   czekaj "MariaDB" mariadb-admin --socket="$SOCK" -uroot ping
+  ZALADUJ=1
 fi
 
-SQL() { mariadb --socket="$SOCK" -uroot "$@"; }
-SQL -e "DROP DATABASE IF EXISTS \`$BAZA\`; CREATE DATABASE \`$BAZA\` CHARACTER SET utf8mb4 COLLATE utf8mb4_polish_ci;
-  CREATE USER IF NOT EXISTS '$LOGIN'@'127.0.0.1' IDENTIFIED BY '$HASLO';
-  CREATE USER IF NOT EXISTS '$LOGIN'@'localhost' IDENTIFIED BY '$HASLO';
-  GRANT ALL ON *.* TO '$LOGIN'@'127.0.0.1'; GRANT ALL ON *.* TO '$LOGIN'@'localhost'; FLUSH PRIVILEGES;"
-for f in $(ls "$ROOT"/db/*.sql 2>/dev/null | sort); do
-  SQL --database="$BAZA" < "$f" || { echo "start-sql: loading $f failed" >&2; exit 1; }
-done
+SQL() { mariadb --socket="$SOCK" -uroot --default-character-set=utf8mb4 "$@"; }
+if [ -n "$ZALADUJ" ] || ! SQL -e "USE \`$BAZA\`" >/dev/null 2>&1; then
+  SQL -e "DROP DATABASE IF EXISTS \`$BAZA\`; CREATE DATABASE \`$BAZA\` CHARACTER SET utf8mb4 COLLATE utf8mb4_polish_ci;
+    CREATE USER IF NOT EXISTS '$LOGIN'@'127.0.0.1' IDENTIFIED BY '$HASLO';
+    CREATE USER IF NOT EXISTS '$LOGIN'@'localhost' IDENTIFIED BY '$HASLO';
+    GRANT ALL ON *.* TO '$LOGIN'@'127.0.0.1'; GRANT ALL ON *.* TO '$LOGIN'@'localhost'; FLUSH PRIVILEGES;"
+  for f in $(ls "$ROOT"/db/*.sql 2>/dev/null | LC_ALL=C sort); do
+    SQL --database="$BAZA" < "$f" || { echo "start-sql: loading $f failed" >&2; exit 1; }
+  done
+fi
 
-if ! (exec 3<>/dev/tcp/127.0.0.1/"$TPORT") 2>/dev/null; then
+if ! nasluch; then
   dotnet build "$ROOT/stubs/SqlServer/SqlServer.csproj" -nologo -v q -o "$DATA/listener" >"$DATA/listener-build.log" 2>&1 \
     || { cat "$DATA/listener-build.log" >&2; exit 1; }
   nohup dotnet "$DATA/listener/SqlServer.dll" --port "$TPORT" --mariadb-host 127.0.0.1 --mariadb-port "$MPORT" \
     --database "$BAZA" >"$DATA/listener.log" 2>&1 &
-  czekaj "TDS listener" bash -c "exec 3<>/dev/tcp/127.0.0.1/$TPORT"
+  czekaj "TDS listener" nasluch
 fi
 echo "start-sql: MariaDB 127.0.0.1:$MPORT, SQL Server stand-in 127.0.0.1,$TPORT (database $BAZA, login $LOGIN)"

@@ -150,6 +150,19 @@ namespace SqlServer
             var ramki = new Stack<Ramka>();
             ramki.Push(new Ramka());
             string pierwsze = null;
+            var przejscia = new List<(string, string)>();
+
+            // CAST(...)/COUNT(...)/CASE ... END, po którym stoi AS alias: alias dostaje typ wymuszony.
+            void Alias(int i)
+            {
+                int k = Nast(i);
+                if (k < z.Count && z[k].G == "AS")
+                {
+                    int a = Nast(k);
+                    if (a < z.Count && (z[a].R == Rodzaj.Ident || z[a].R == Rodzaj.Slowo)) { WymuszoneTypy[z[a].T] = ostatniTypCast; ostatniTypCast = null; }
+                }
+            }
+
             bool mialValues = false;
             string poprzednie = "";
 
@@ -282,17 +295,26 @@ namespace SqlServer
                     DomknijLimit(r);
                     wynik.Append(')');
                     poprzednie = ")";
-                    if (r.Otwierajacy == "CAST" && r.Limit == null && ostatniTypCast != null)
-                    {
-                        int k = Nast(i);
-                        if (k < z.Count && z[k].G == "AS")
-                        {
-                            int a = Nast(k);
-                            if (a < z.Count && (z[a].R == Rodzaj.Ident || z[a].R == Rodzaj.Slowo)) WymuszoneTypy[z[a].T] = ostatniTypCast;
-                        }
-                        ostatniTypCast = null;
-                    }
+                    if (r.Otwierajacy == "COUNT") ostatniTypCast = TypTds.Nowy(TypTds.INTN, 4);
+                    if ((r.Otwierajacy == "CAST" || r.Otwierajacy == "COUNT") && ostatniTypCast != null) Alias(i);
                     continue;
+                }
+
+                if (t.R == Rodzaj.Slowo && g == "END" && ostatniTypCast != null)
+                {
+                    wynik.Append(t.T);
+                    poprzednie = g;
+                    Alias(i);
+                    continue;
+                }
+                if ((t.R == Rodzaj.Symbol && t.T == ",") || g == "FROM") ostatniTypCast = null;
+
+                // [a].[b] AS [c]: typ wymuszony kolumny b przechodzi na alias c
+                if ((t.R == Rodzaj.Ident || t.R == Rodzaj.Slowo) && NastG(i) == ".")
+                {
+                    int b = Nast(Nast(i)), a = Nast(b), c = Nast(a);
+                    if (c < z.Count && z[a].G == "AS" && (z[c].R == Rodzaj.Ident || z[c].R == Rodzaj.Slowo) && z[b].R != Rodzaj.Symbol)
+                        przejscia.Add((z[b].T, z[c].T));
                 }
 
                 if (t.R == Rodzaj.Slowo && g == "AS" && ramki.Peek().Otwierajacy == "CAST")
@@ -344,6 +366,12 @@ namespace SqlServer
             }
             while (ramki.Count > 1) ramki.Pop();
             DomknijLimit(ramki.Peek());
+            for (bool zmiana = true; zmiana;)
+            {
+                zmiana = false;
+                foreach (var (zrodlo, alias) in przejscia)
+                    if (WymuszoneTypy.TryGetValue(zrodlo, out var typ) && !WymuszoneTypy.ContainsKey(alias)) { WymuszoneTypy[alias] = typ; zmiana = true; }
+            }
             return wynik.ToString();
         }
 

@@ -465,7 +465,7 @@ namespace SqlServer
         {
             var czesci = nazwa.Split('.').Select(BezNawiasow).Where(c => c.Length > 0).ToList();
             string proc = czesci.Last();
-            string schemat = czesci.Count >= 3 ? czesci[0] : null;
+            string schemat = null; // msdb.dbo.sp_send_dbmail i inne nazwy z bazą: procedura w bazie programu
             var opis = OpisProcedury(schemat, proc) ?? throw new BladSql(2812, "Could not find stored procedure '" + nazwa + "'.");
             var tvp = ps.Where(p => p.Wartosc is WartoscTvp).ToList();
             var przypisane = new Parametr[opis.Count];
@@ -592,27 +592,33 @@ namespace SqlServer
             {
                 if (rd.FieldCount == 0) continue;
                 var schemat = rd.GetColumnSchema();
+                var wiersze = new List<object[]>();
+                while (rd.Read())
+                {
+                    var wiersz = new object[schemat.Count];
+                    for (int i = 0; i < wiersz.Length; i++) wiersz[i] = rd.IsDBNull(i) ? DBNull.Value : rd.GetValue(i);
+                    wiersze.Add(wiersz);
+                }
                 var typy = new TypTds[schemat.Count];
                 w.U8(0x81); w.U16(typy.Length);
                 for (int i = 0; i < typy.Length; i++)
                 {
                     string nazwa = schemat[i].ColumnName;
-                    typy[i] = wymuszone != null && wymuszone.TryGetValue(nazwa, out var wt) ? wt : TypKolumny(schemat[i]);
+                    if (wymuszone != null && wymuszone.TryGetValue(nazwa, out var wt)) typy[i] = wt;
+                    else if (schemat[i].DataType == typeof(long) && string.IsNullOrEmpty(schemat[i].BaseColumnName)
+                        && wiersze.All(r => r[i] is DBNull || ((long)r[i] >= int.MinValue && (long)r[i] <= int.MaxValue)))
+                        typy[i] = TypTds.Nowy(TypTds.INTN, 4); // wyrażenie (COUNT, int + int): w T-SQL typu int
+                    else typy[i] = TypKolumny(schemat[i]);
                     w.U32(0); w.U16(0x0001 | 0x0008);
                     typy[i].ZapiszTyp(w);
                     w.BVarchar(nazwa);
                 }
-                long wierszy = 0;
-                while (rd.Read())
+                foreach (var wiersz in wiersze)
                 {
-                    var wiersz = new Zapis();
-                    wiersz.U8(0xD1);
-                    for (int i = 0; i < typy.Length; i++)
-                        typy[i].ZapiszWartosc(wiersz, rd.IsDBNull(i) ? DBNull.Value : rd.GetValue(i));
-                    w.Bajty(wiersz.DoTablicy());
-                    wierszy++;
+                    w.U8(0xD1);
+                    for (int i = 0; i < typy.Length; i++) typy[i].ZapiszWartosc(w, wiersz[i]);
                 }
-                ZapiszDone(w, tokenDone, DONE_MORE | DONE_COUNT, CMD_SELECT, wierszy);
+                ZapiszDone(w, tokenDone, DONE_MORE | DONE_COUNT, CMD_SELECT, wiersze.Count);
             } while (rd.NextResult());
         }
 
