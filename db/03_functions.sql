@@ -1,0 +1,38 @@
+-- Functions and system objects that the code names.
+DELIMITER $$
+
+-- dbo.fn_FIND_TABLE(@tableName) -> bit: does the table exist in this database (BaseDAL.FindTable)
+CREATE FUNCTION fn_FIND_TABLE(P_NAZWA_TABELI VARCHAR(128)) RETURNS TINYINT(1)
+READS SQL DATA
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM information_schema.TABLES
+                  WHERE TABLE_SCHEMA = DATABASE()
+                    AND TABLE_NAME = REPLACE(REPLACE(REPLACE(P_NAZWA_TABELI, 'dbo.', ''), '[', ''), ']', ''));
+END$$
+
+-- login of the session: the ApplicationName of the connection ("U:<login>"), which the SQL Server
+-- replacement puts into @APP_NAME when it opens the session
+CREATE FUNCTION fn_LOGIN_SESJI() RETURNS VARCHAR(128)
+NO SQL
+BEGIN
+  RETURN CASE WHEN @APP_NAME LIKE 'U:%' THEN SUBSTRING(@APP_NAME, 3) ELSE @APP_NAME END;
+END$$
+
+-- sp_getapplock / sp_releaseapplock (application locks, ObslugaBlokadAplikacji): result 0 = granted,
+-- 1 = granted after waiting, -1 = timeout; in RETURN_VALUE
+CREATE PROCEDURE sp_getapplock(IN Resource VARCHAR(255), IN LockMode VARCHAR(32), IN LockOwner VARCHAR(32),
+                               IN LockTimeout INT, IN DbPrincipal VARCHAR(128), INOUT RETURN_VALUE INT)
+BEGIN
+  DECLARE v_wynik INT;
+  SET v_wynik = GET_LOCK(CONCAT(DATABASE(), '.', Resource),
+                         CASE WHEN LockTimeout IS NULL OR LockTimeout < 0 THEN 31536000 ELSE LockTimeout / 1000 END);
+  SET RETURN_VALUE = CASE WHEN v_wynik = 1 THEN 0 ELSE -1 END;
+END$$
+
+CREATE PROCEDURE sp_releaseapplock(IN Resource VARCHAR(255), IN LockOwner VARCHAR(32), IN DbPrincipal VARCHAR(128),
+                                   INOUT RETURN_VALUE INT)
+BEGIN
+  SET RETURN_VALUE = CASE WHEN RELEASE_LOCK(CONCAT(DATABASE(), '.', Resource)) = 1 THEN 0 ELSE -999 END;
+END$$
+
+DELIMITER ;
