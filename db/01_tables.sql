@@ -1146,7 +1146,7 @@ CREATE TABLE MAIL_KOLEJKA (
   PRIMARY KEY (ID_MAILA)
 );
 
-CREATE TABLE sys_servers (
+CREATE TABLE servers (
   server_id INT NOT NULL,
   name VARCHAR(128) NOT NULL,
   data_source VARCHAR(4000),

@@ -21,7 +21,7 @@ END$$
 -- sp_getapplock / sp_releaseapplock (application locks, ObslugaBlokadAplikacji): result 0 = granted,
 -- 1 = granted after waiting, -1 = timeout; in RETURN_VALUE
 CREATE PROCEDURE sp_getapplock(IN Resource VARCHAR(255), IN LockMode VARCHAR(32), IN LockOwner VARCHAR(32),
-                               IN LockTimeout INT, IN DbPrincipal VARCHAR(128), INOUT RETURN_VALUE INT)
+                               IN LockTimeout INT, IN DbPrincipal VARCHAR(128), OUT RETURN_VALUE INT)
 BEGIN
   DECLARE v_wynik INT;
   SET v_wynik = GET_LOCK(CONCAT(DATABASE(), '.', Resource),
@@ -30,7 +30,7 @@ BEGIN
 END$$
 
 CREATE PROCEDURE sp_releaseapplock(IN Resource VARCHAR(255), IN LockOwner VARCHAR(32), IN DbPrincipal VARCHAR(128),
-                                   INOUT RETURN_VALUE INT)
+                                   OUT RETURN_VALUE INT)
 BEGIN
   SET RETURN_VALUE = CASE WHEN RELEASE_LOCK(CONCAT(DATABASE(), '.', Resource)) = 1 THEN 0 ELSE -999 END;
 END$$

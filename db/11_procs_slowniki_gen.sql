@@ -54,32 +54,6 @@ BEGIN
      AND (P_DODAWANIE_WWW IS NULL OR h.DODAWANIE_WWW = P_DODAWANIE_WWW);
 END$$
 
-DROP PROCEDURE IF EXISTS S_KONT_EMAIL_LISTA$$
--- list of e-mail accounts
--- callers: 004/SlownikKontEmailDAL.cs
-CREATE PROCEDURE S_KONT_EMAIL_LISTA(IN P_ID_FIRMY UUID)
-BEGIN
-  SELECT h.KONTO_EMAIL AS Konto_Email,
-           h.TEST AS Test
-    FROM S_KONT_EMAIL h
-   WHERE (P_ID_FIRMY IS NULL OR h.ID_FIRMY = P_ID_FIRMY);
-END$$
-
-DROP PROCEDURE IF EXISTS S_LATA_OBRACHUNKOWE_LOOKUP$$
--- lookup list of fiscal years
--- callers: 005/LataObrachunkoweDAL.cs
-CREATE PROCEDURE S_LATA_OBRACHUNKOWE_LOOKUP(IN P_ID_FIRMY UUID, IN P_BRAMKA_NET TINYINT(1))
-BEGIN
-  SELECT h.ID_ROKU_OBRACHUNKOWEGO AS IdRokuObrachunkowego,
-           h.NAZWA AS Nazwa,
-           h.ROK_OD AS RokOd,
-           h.MIESIAC_OD AS MiesiacOd,
-           h.ROK_DO AS RokDo,
-           h.MIESIAC_DO AS MiesiacDo
-    FROM S_LATA_OBRACHUNKOWE h
-   WHERE (P_ID_FIRMY IS NULL OR h.ID_FIRMY = P_ID_FIRMY);
-END$$
-
 DROP PROCEDURE IF EXISTS S_RODZAJE_AMORT_LISTA$$
 -- list of depreciation, depreciation kinds
 -- callers: 005/RodzajeAmortyzacjiDAL.cs

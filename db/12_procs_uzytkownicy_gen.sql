@@ -154,16 +154,6 @@ BEGIN
      AND (P_HASLO IS NULL OR h.HASLO = P_HASLO);
 END$$
 
-DROP PROCEDURE IF EXISTS www_SPRAWDZ_WERSJE$$
--- check web-site version against DB version (raises error on mismatch)
--- callers: 006/ObslugaLogowaniaDB.cs
-CREATE PROCEDURE www_SPRAWDZ_WERSJE(IN P_WEB_SITE_WERSJA VARCHAR(256))
-BEGIN
-  SELECT h.*
-    FROM WERSJE_WWW h
-   WHERE (P_WEB_SITE_WERSJA IS NULL OR h.WEB_SITE_WERSJA = P_WEB_SITE_WERSJA);
-END$$
-
 DROP PROCEDURE IF EXISTS www_UZYTK_REKORD$$
 -- read application user by id/contractor/login
 -- callers: 006/UzytkownicyDB.cs
