@@ -10,6 +10,20 @@ BEGIN
                     AND TABLE_NAME = REPLACE(REPLACE(REPLACE(P_NAZWA_TABELI, 'dbo.', ''), '[', ''), ']', ''));
 END$$
 
+-- typed results: a comparison or COUNT gives a BIGINT, which the client would not read as bit or int;
+-- a function's declared type travels with the result column
+CREATE FUNCTION fn_BIT(P_WARTOSC INT) RETURNS BOOLEAN
+DETERMINISTIC NO SQL
+BEGIN
+  RETURN P_WARTOSC <> 0;
+END$$
+
+CREATE FUNCTION fn_INT(P_WARTOSC BIGINT) RETURNS INT
+DETERMINISTIC NO SQL
+BEGIN
+  RETURN P_WARTOSC;
+END$$
+
 -- login of the session: the ApplicationName of the connection ("U:<login>"), which the SQL Server
 -- replacement puts into @APP_NAME when it opens the session
 CREATE FUNCTION fn_LOGIN_SESJI() RETURNS VARCHAR(128)

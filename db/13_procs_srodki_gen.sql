@@ -273,8 +273,8 @@ BEGIN
            CAST(NULL AS CHAR) AS DokPrzyjeciaSymbolRodzaju,
            CAST(NULL AS CHAR) AS DokPrzyjeciaSymbolPodrodzaju,
            CAST(NULL AS CHAR) AS DokPrzyjeciaNumer,
-           CAST(NULL AS SIGNED) AS DokPrzyjeciaRok,
-           CAST(NULL AS SIGNED) AS DokPrzyjeciaMiesiac,
+           fn_INT(CAST(NULL AS SIGNED)) AS DokPrzyjeciaRok,
+           fn_INT(CAST(NULL AS SIGNED)) AS DokPrzyjeciaMiesiac,
            j1.WartoscPoczatkowa AS WartoscPoczatkowa,
            j2.ID_KONTRAHENTA AS IdKontrahenta
     FROM ZAKUPY_TRWALE h
@@ -328,7 +328,7 @@ BEGIN
            h.ID_ZAKUPU AS IdZakupu,
            h.ID_ELEMENTU_DOK_ALT AS IdElementuDokAlt,
            h.NumerOld AS NumerOld,
-           h.Wymagany AS Wymagany,
+           fn_BIT(h.Wymagany) AS Wymagany,
            CAST(NULL AS CHAR) AS WymaganyAsString
     FROM KODY_ZT h
    WHERE (v_ile_P_TAB_ZAKUPY_TRWALE = 0 OR h.ID_ZAKUPU IN (SELECT ID_ZAKUPU FROM P_TAB_ZAKUPY_TRWALE));

@@ -7,7 +7,7 @@ DROP PROCEDURE IF EXISTS POTWIERDZENIA_STANU_PSD_KONFIGURACJA_LISTA$$
 -- callers: 005/StanKartotekiPsdDB.cs
 CREATE PROCEDURE POTWIERDZENIA_STANU_PSD_KONFIGURACJA_LISTA(IN P_ID_FIRMY UUID)
 BEGIN
-  SELECT h.Id_Konfiguracji_Potwierdzenia_Stanu_PSD AS Id_Konfiguracji_Potwierdzenia_Stanu_PSD,
+  SELECT fn_INT(h.Id_Konfiguracji_Potwierdzenia_Stanu_PSD) AS Id_Konfiguracji_Potwierdzenia_Stanu_PSD,
            h.Id_Firmy AS Id_Firmy,
            h.Pspk_Stan_Na_Dzien AS Pspk_Stan_Na_Dzien,
            h.Id_Utworzyl AS Id_Utworzyl
@@ -30,7 +30,7 @@ CREATE PROCEDURE POTWIERDZENIA_STANU_SW_ZESTAWIENIE(IN P_ID_FIRMY UUID, IN P_ID_
 BEGIN
   SELECT CAST(NULL AS UUID) AS IdOrganizacji,
            CAST(NULL AS CHAR) AS Lokalizacja,
-           CAST(NULL AS SIGNED) AS Aktywne,
+           fn_BIT(CAST(NULL AS SIGNED)) AS Aktywne,
            CAST(NULL AS CHAR) AS AktywneOpis,
            CAST(NULL AS DATETIME) AS DataPotwierdzenia,
            CAST(NULL AS DATETIME) AS DataZatwierdzenia
@@ -49,10 +49,10 @@ BEGIN
   SELECT h.ID_ORGANIZACJI AS IdOrganizacji,
            h.Lokalizacja AS Lokalizacja,
            h.NazwaPSD AS NazwaPSD,
-           h.NrTrasy AS NrTrasy,
-           h.NrPolki AS NrPolki,
-           h.TrasaPakowacz AS TrasaPakowacz,
-           h.PolkaPakowacz AS PolkaPakowacz,
+           fn_INT(h.NrTrasy) AS NrTrasy,
+           fn_INT(h.NrPolki) AS NrPolki,
+           fn_INT(h.TrasaPakowacz) AS TrasaPakowacz,
+           fn_INT(h.PolkaPakowacz) AS PolkaPakowacz,
            h.IdKontrahenta AS IdKontrahenta,
            h.Adres AS Adres,
            h.ImieOpiekunaPSD AS ImieOpiekunaPSD,
@@ -61,8 +61,8 @@ BEGIN
            CAST(NULL AS CHAR) AS NumerPotwierdzenia,
            CAST(NULL AS DATETIME) AS DataUtworzenia,
            CAST(NULL AS DATETIME) AS DataPotwierdzenia,
-           CAST(NULL AS SIGNED) AS Zeskanowany,
-           h.PustyPSD AS PustyPSD
+           fn_BIT(CAST(NULL AS SIGNED)) AS Zeskanowany,
+           fn_BIT(h.PustyPSD) AS PustyPSD
     FROM POTWIERDZENIA_STANU_PSD h
    WHERE (P_ID_ORGANIZACJI IS NULL OR h.ID_ORGANIZACJI = P_ID_ORGANIZACJI)
      AND (v_ile_P_TAB_ORGANIZACJE = 0 OR h.ID_ORGANIZACJI IN (SELECT ID_ORGANIZACJI FROM P_TAB_ORGANIZACJE));
@@ -108,10 +108,10 @@ BEGIN
   SELECT h.ID_ORGANIZACJI AS IdOrganizacji,
            h.Lokalizacja AS Lokalizacja,
            h.NazwaPSD AS NazwaPSD,
-           h.NrTrasy AS NrTrasy,
-           h.NrPolki AS NrPolki,
-           h.TrasaPakowacz AS TrasaPakowacz,
-           h.PolkaPakowacz AS PolkaPakowacz,
+           fn_INT(h.NrTrasy) AS NrTrasy,
+           fn_INT(h.NrPolki) AS NrPolki,
+           fn_INT(h.TrasaPakowacz) AS TrasaPakowacz,
+           fn_INT(h.PolkaPakowacz) AS PolkaPakowacz,
            h.IdKontrahenta AS IdKontrahenta,
            h.Adres AS Adres,
            h.ImieOpiekunaPSD AS ImieOpiekunaPSD,
@@ -120,8 +120,8 @@ BEGIN
            CAST(NULL AS CHAR) AS NumerPotwierdzenia,
            CAST(NULL AS DATETIME) AS DataUtworzenia,
            CAST(NULL AS DATETIME) AS DataPotwierdzenia,
-           CAST(NULL AS SIGNED) AS Zeskanowany,
-           h.PustyPSD AS PustyPSD
+           fn_BIT(CAST(NULL AS SIGNED)) AS Zeskanowany,
+           fn_BIT(h.PustyPSD) AS PustyPSD
     FROM POTWIERDZENIA_STANU_PSD h
    WHERE (v_ile_P_TAB_POTWIERDZENIA_STANU_PSD = 0 OR h.ID_POTWIERDZENIA_STANU_PSD IN (SELECT ID_POTWIERDZENIA_STANU_PSD FROM P_TAB_POTWIERDZENIA_STANU_PSD));
 END$$
