@@ -3,23 +3,6 @@ using System;
 using ixroRa.Common.Framework;
 
 namespace ixroRa.Common.FENTALIN {
-    #region IProtokolPrzegladView
-
-    [PresenterView]
-    public interface IProtokolPrzegladView : IPresenterView {
-        Guid IdProtokolu { get; }
-    }
-
-    #endregion IProtokolPrzegladView
-
-    #region IProtokolPrzegladPresenter
-
-    public interface IProtokolPrzegladPresenter : IPresenterBazowy<IProtokolPrzegladView> {
-        Guid IdProtokolu { get; }
-    }
-
-    #endregion IProtokolPrzegladPresenter
-
     #region ProtokolPrzegladPresenter
 
     public sealed class ProtokolPrzegladPresenter : PresenterBazowy<IProtokolPrzegladView>, IProtokolPrzegladPresenter {

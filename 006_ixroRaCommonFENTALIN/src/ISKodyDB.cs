@@ -8,6 +8,7 @@ namespace ixroRa.Common.FENTALIN
     public interface ISKodyDB : IServiceBazowy
     {
         SKody WczytajSlownikKodowLookup(bool wszystkie, bool nieWybrano, bool brakKodow, bool uzywaneST, bool uzywaneZT, bool? dodawanieWWW);
+        SKody WczytajSlownikKodowLookup(bool wszystkie, bool nieWybrano, bool brakKodow, bool uzywaneST, bool uzywaneZT, bool uzywaneWyp, bool? dodawanieWWW);
         SKod WczytajSKod(string symbol);
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using ixroRa.Common.Framework;
 
 namespace ixroRa.Common.FENTALIN

@@ -4,35 +4,6 @@ using ixroRa.Common.Framework;
 
 namespace ixroRa.Common.FENTALIN {
 
-    #region IStanKartotekiPsdFiltrView
-
-    [PresenterView]
-    public interface IStanKartotekiPsdFiltrView : IPresenterView {
-
-        Int64 Status { get; }
-
-        String NrTrasy { get; }
-
-        String IdKontrahenta { get; set; }
-
-        String NazwaSkr { get; set; }
-
-        Boolean PustyPSD { get; }
-
-        Boolean ZamknietyPSD { get; }
-
-    }
-
-    #endregion IStanKartotekiPsdFiltrView
-
-    #region IStanKartotekiPsdFiltrPresenter
-
-    public interface IStanKartotekiPsdFiltrPresenter : IPresenterBazowy<IStanKartotekiPsdFiltrView> {
-        event Action<StanKartotekiPsdFiltrEventArgs> OnWyswietlPotwierdzeniaStanowPSD;
-    }
-
-    #endregion IStanKartotekiPsdFiltrPresenter
-
     #region StanKartotekiPsdFiltrPresenter
 
     public sealed class StanKartotekiPsdFiltrPresenter : PresenterBazowy<IStanKartotekiPsdFiltrView>, IStanKartotekiPsdFiltrPresenter {

@@ -5,31 +5,6 @@ using ixroRa.Common.Framework;
 using ixroRa.Common.Models;
 
 namespace ixroRa.Common.FENTALIN {
-    #region IStanKartotekiPsdListaView
-
-    [PresenterView]
-    public interface IStanKartotekiPsdListaView : IPresenterView {
-        ObslugaSortowania ObslugaSortowania { get; }
-
-        void WyswietlPotwierdzeniaStanowPSD(PotwierdzenieStanuPsdLista lista);
-
-        Organizacje WybranePSD { get; set; }
-    }
-
-    #endregion IStanKartotekiPsdListaView
-
-    #region IStanKartotekiPsdListaPresenter
-
-    public interface IStanKartotekiPsdListaPresenter : IPresenterBazowy<IStanKartotekiPsdListaView> {
-        Organizacje WybranePSD { get; set; }
-
-        void WyswietlPotwierdzeniaStanowPSD(StanKartotekiPsdFiltrEventArgs e);
-
-        void Odswiez(Organizacje wybranePSD);
-    }
-
-    #endregion IStanKartotekiPsdListaPresenter
-
     #region StanKartotekiPsdListaPresenter
 
     public sealed class StanKartotekiPsdListaPresenter : PresenterBazowy<IStanKartotekiPsdListaView>, IStanKartotekiPsdListaPresenter {

@@ -344,7 +344,7 @@ namespace ixroRa.Common.FENTALIN
     /// </summary>
     public bool DostepnaEdycja(Guid idKthAltEdytujacego)
     {
-      return _Status == Framework.StaleST.STATUS_DOKUMENTU_NZATW && _IdUtworzyl == idKthAltEdytujacego;
+      return _Status == StaleST.STATUS_DOKUMENTU_NZATW && _IdUtworzyl == idKthAltEdytujacego;
     }
 
     /// <summary>
@@ -371,12 +371,12 @@ namespace ixroRa.Common.FENTALIN
     }
 
     /// <summary>
-    /// Accept needs a confirmed protocol whose flag is neither AkceptacjaNiedostepna nor Odrzucony,
+    /// Accept needs a confirmed protocol whose flag is neither NiePodlegaAkceptacji nor Odrzucony,
     /// plus the per-kind check.
     /// </summary>
     public bool DostepnaAkceptacja(Guid? idUzytkownikaST, Guid? idWirtualnegoMagazynu, Guid? idUzytkownika)
     {
-      return _Status == Framework.StaleST.STATUS_DOKUMENTU_ZATW && _AkceptacjaProtokolu != EnumAkceptacjaProtokolu.AkceptacjaNiedostepna &&
+      return _Status == StaleST.STATUS_DOKUMENTU_ZATW && _AkceptacjaProtokolu != EnumAkceptacjaProtokolu.NiePodlegaAkceptacji &&
              _AkceptacjaProtokolu != EnumAkceptacjaProtokolu.Odrzucony && MoznaZaakceptowacOdrzucicProtokol(true, idUzytkownikaST, idWirtualnegoMagazynu, idUzytkownika);
     }
 
@@ -386,13 +386,13 @@ namespace ixroRa.Common.FENTALIN
     /// </summary>
     public bool DostepneOdrzucenie(Guid? idUzytkownikaST, Guid? idWirtualnegoMagazynu, Guid? idUzytkownika)
     {
-      return _Status == Framework.StaleST.STATUS_DOKUMENTU_ZATW && _AkceptacjaProtokolu == EnumAkceptacjaProtokolu.Zaakceptowany &&
+      return _Status == StaleST.STATUS_DOKUMENTU_ZATW && _AkceptacjaProtokolu == EnumAkceptacjaProtokolu.Akceptacja &&
              MoznaZaakceptowacOdrzucicProtokol(false, idUzytkownikaST, idWirtualnegoMagazynu, idUzytkownika);
     }
 
     public bool DostepneZatwierdzenie(Guid idKthAltZatwierdzajacego)
     {
-      return _Status == Framework.StaleST.STATUS_DOKUMENTU_NZATW && _IdUtworzyl == idKthAltZatwierdzajacego;
+      return _Status == StaleST.STATUS_DOKUMENTU_NZATW && _IdUtworzyl == idKthAltZatwierdzajacego;
     }
     /// <summary>
     /// Any status except unconfirmed counts, but protocols with acceptance unavailable can never be
@@ -400,19 +400,19 @@ namespace ixroRa.Common.FENTALIN
     /// </summary>
     public bool DostepneOdblokowanie(Guid idKthAltOdblokowujacego)
     {
-      return _Status != Framework.StaleST.STATUS_DOKUMENTU_NZATW && _AkceptacjaProtokolu != EnumAkceptacjaProtokolu.AkceptacjaNiedostepna && _IdUtworzyl == idKthAltOdblokowujacego;
+      return _Status != StaleST.STATUS_DOKUMENTU_NZATW && _AkceptacjaProtokolu != EnumAkceptacjaProtokolu.NiePodlegaAkceptacji && _IdUtworzyl == idKthAltOdblokowujacego;
     }
 
     public bool DostepneAnulowanie(Guid idKthAltAnulujacego)
     {
-      return _Status == Framework.StaleST.STATUS_DOKUMENTU_NZATW && _IdUtworzyl == idKthAltAnulujacego;
+      return _Status == StaleST.STATUS_DOKUMENTU_NZATW && _IdUtworzyl == idKthAltAnulujacego;
     }
 
 
 
     public bool DostepnyWydruk()
     {
-      return _Status == Framework.StaleST.STATUS_DOKUMENTU_ZATW;
+      return _Status == StaleST.STATUS_DOKUMENTU_ZATW;
     }
 
     /// <summary>
@@ -424,11 +424,11 @@ namespace ixroRa.Common.FENTALIN
     }
 
     /// <summary>
-    /// Retry applies only after an acceptance error and only to the PP_S, PP_BZS and PP_BZU kinds.
+    /// Retry applies only after a rejection and only to the PP_S, PP_BZS and PP_BZU kinds.
     /// </summary>
     public bool DostepnePonowienie()
     {
-      return _AkceptacjaProtokolu == EnumAkceptacjaProtokolu.Blad &&
+      return _AkceptacjaProtokolu == EnumAkceptacjaProtokolu.Odrzucony &&
            (_IdRodzaju == ProtokolyStale.ID_RODZAJU_PP_S || _IdRodzaju == ProtokolyStale.ID_RODZAJU_PP_BZS || _IdRodzaju == ProtokolyStale.ID_RODZAJU_PP_BZU);
     }
 
@@ -439,7 +439,7 @@ namespace ixroRa.Common.FENTALIN
     public bool DostepnaAktualizacjaSYNORIX(Guid idFirmy)
     {
       return
-        idFirmy == Framework.StaleST.ID_FIRMY_KSA &&
+        idFirmy == StaleST.ID_FIRMY_KSA &&
         _IdRodzaju == ProtokolyStale.ID_RODZAJU_PZO_W  && 
         _SYNORIXUzytkownikaPrzyj == "000000000000";
     }

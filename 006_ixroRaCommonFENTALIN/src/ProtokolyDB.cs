@@ -60,16 +60,16 @@ namespace ixroRa.Common.FENTALIN
                     filtrAkceptacjaProtokolu = '*';
                     break;
                 case EnumAkceptacjaProtokoluFiltr.eapAkceptacja:
-                    filtrAkceptacjaProtokolu = ZnacznikAkceptacjiProtokolu.ToChar(EnumAkceptacjaProtokolu.apAkceptacja);
+                    filtrAkceptacjaProtokolu = ZnacznikAkceptacjiProtokolu.ToChar(EnumAkceptacjaProtokolu.Akceptacja);
                     break;
                 case EnumAkceptacjaProtokoluFiltr.eapBrakAkceptacji:
-                    filtrAkceptacjaProtokolu = ZnacznikAkceptacjiProtokolu.ToChar(EnumAkceptacjaProtokolu.apBrakAkceptacji);
+                    filtrAkceptacjaProtokolu = ZnacznikAkceptacjiProtokolu.ToChar(EnumAkceptacjaProtokolu.BrakAkceptacji);
                     break;
                 case EnumAkceptacjaProtokoluFiltr.eapNiePodlegajaceAkceptacji:
-                    filtrAkceptacjaProtokolu = ZnacznikAkceptacjiProtokolu.ToChar(EnumAkceptacjaProtokolu.apNiePodlegajaceAkceptacji);
+                    filtrAkceptacjaProtokolu = ZnacznikAkceptacjiProtokolu.ToChar(EnumAkceptacjaProtokolu.NiePodlegaAkceptacji);
                     break;
                 case EnumAkceptacjaProtokoluFiltr.eapOdrzucone:
-                    filtrAkceptacjaProtokolu = ZnacznikAkceptacjiProtokolu.ToChar(EnumAkceptacjaProtokolu.apOdrzucone);
+                    filtrAkceptacjaProtokolu = ZnacznikAkceptacjiProtokolu.ToChar(EnumAkceptacjaProtokolu.Odrzucony);
                     break;
                 default:
                     throw new ApplicationException("Nieobsługiwany filtr akceptacji protokołu.");
@@ -263,7 +263,7 @@ namespace ixroRa.Common.FENTALIN
                         // counter value. Insert uses 1; an update from 4 uses 6 (4 for the batch,
                         // 5 for the status change). If no source system was given, acceptance is
                         // recorded as ecrVB.
-                        this.AkceptujOdrzucProtokol(transakcja, idProtokolu, (akcja == Stale.STR_INSERT ? 1 : lpModyfikacji + 2), EnumAkceptacjaProtokolu.apAkceptacja, String.Empty, null, utworzylSystem ?? EnumSystemDravodor.ecrVB, false, idUzytkownika, idKthAltUzytkownika);
+                        this.AkceptujOdrzucProtokol(transakcja, idProtokolu, (akcja == Stale.STR_INSERT ? 1 : lpModyfikacji + 2), EnumAkceptacjaProtokolu.Akceptacja, String.Empty, null, utworzylSystem ?? EnumSystemDravodor.ecrVB, false, idUzytkownika, idKthAltUzytkownika);
                     }
                 }
             });
@@ -484,9 +484,9 @@ namespace ixroRa.Common.FENTALIN
             {
                 // Mode 1 reports acceptance and mode 2 rejection. Other acceptance values write
                 // the flag but send no mail.
-                if (statusAkceptacji == EnumAkceptacjaProtokolu.apAkceptacja || statusAkceptacji == EnumAkceptacjaProtokolu.apOdrzucone)
+                if (statusAkceptacji == EnumAkceptacjaProtokolu.Akceptacja || statusAkceptacji == EnumAkceptacjaProtokolu.Odrzucony)
                 {
-                    ZmienStatusProtokoluAlert(statusAkceptacji == EnumAkceptacjaProtokolu.apAkceptacja ? 1 : 2, idProtokolu, uwagi);
+                    ZmienStatusProtokoluAlert(statusAkceptacji == EnumAkceptacjaProtokolu.Akceptacja ? 1 : 2, idProtokolu, uwagi);
                 }
             }
         }
@@ -494,14 +494,14 @@ namespace ixroRa.Common.FENTALIN
         void IProtokolyDB.AkceptujProtokol(Protokol protokol, Guid? idOrganizacjiAkceptacji, EnumSystemDravodor akceptujeSystem)
         {
             // Runs on its own without a transaction and always requests the alert.
-            AkceptujOdrzucProtokol(null, protokol.IdProtokolu, protokol.LpModyfikacji, EnumAkceptacjaProtokolu.apAkceptacja, String.Empty, idOrganizacjiAkceptacji, akceptujeSystem, true);
+            AkceptujOdrzucProtokol(null, protokol.IdProtokolu, protokol.LpModyfikacji, EnumAkceptacjaProtokolu.Akceptacja, String.Empty, idOrganizacjiAkceptacji, akceptujeSystem, true);
         }
 
         void IProtokolyDB.OdrzucProtokol(Protokol protokol, String uwagi)
         {
             // Rejection always records the ecrVB system and no organisation. The remarks go both
             // to the protocol and to the alert mail.
-            AkceptujOdrzucProtokol(null, protokol.IdProtokolu, protokol.LpModyfikacji, EnumAkceptacjaProtokolu.apOdrzucone, uwagi, null, EnumSystemDravodor.ecrVB, true);
+            AkceptujOdrzucProtokol(null, protokol.IdProtokolu, protokol.LpModyfikacji, EnumAkceptacjaProtokolu.Odrzucony, uwagi, null, EnumSystemDravodor.ecrVB, true);
         }
 
         String IProtokolyDB.ZalacznikiDoProtokolu(Guid idProtokolu)

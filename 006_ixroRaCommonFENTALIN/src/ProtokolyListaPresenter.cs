@@ -177,8 +177,8 @@ namespace ixroRa.Common.FENTALIN
                 protokol.Status = status;
                 protokol.LpModyfikacji++;
                 // po zatwierdzeniu odrzuconego protokołu wracamy do stanu nie zaakceptowany
-                if (status == StaleST.STATUS_DOKUMENTU_ZATW && protokol.AkceptacjaProtokolu == EnumAkceptacjaProtokolu.eapOdrzucone)
-                    protokol.AkceptacjaProtokolu = EnumAkceptacjaProtokolu.eapBrakAkceptacji;
+                if (status == StaleST.STATUS_DOKUMENTU_ZATW && protokol.AkceptacjaProtokolu == EnumAkceptacjaProtokolu.Odrzucony)
+                    protokol.AkceptacjaProtokolu = EnumAkceptacjaProtokolu.BrakAkceptacji;
 
                 _Widok.ProtokolWybranyOdswiez(protokol);
             }
@@ -203,7 +203,7 @@ namespace ixroRa.Common.FENTALIN
 
             _ProtokolyDB.AkceptujProtokol(protokol, idOrganizacjiAkceptacji, EnumSystemDravodor.esInfoDokument);
 
-            protokol.AkceptacjaProtokolu = EnumAkceptacjaProtokolu.eapAkceptacja;
+            protokol.AkceptacjaProtokolu = EnumAkceptacjaProtokolu.Akceptacja;
             protokol.LpModyfikacji++;
             _Widok.ProtokolWybranyOdswiez(protokol);
             UstawDostepnoscPolecenProtokolu();
@@ -231,7 +231,7 @@ namespace ixroRa.Common.FENTALIN
                 zamowienieXml = _EZamowieniaService.DaneProtokoluXml(protokol);
 
             _ProtokolyDB.OdrzucProtokol(protokol, uwagi);
-            protokol.AkceptacjaProtokolu = EnumAkceptacjaProtokolu.eapOdrzucone;
+            protokol.AkceptacjaProtokolu = EnumAkceptacjaProtokolu.Odrzucony;
             protokol.LpModyfikacji++;
             if (akcjaUsunDokSt)
             {

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using ixroRa.Common.Framework;
 using ixroRa.Common.Utils;
 
@@ -41,6 +42,35 @@ namespace ixroRa.Common.FENTALIN
 
         }
         
+        /// <summary>
+        /// Loads the code dictionary lookup for the current firm, with the equipment usage filter.
+        /// The flags travel as single-character values, and the unused usage filters are sent as
+        /// null bits.
+        /// </summary>
+        public SKody WczytajSlownikKodowLookup(bool wszystkie, bool nieWybrano, bool brakKodow,
+                                               bool uzywaneST, bool uzywaneZT, bool uzywaneWyp,
+                                               bool? dodawanieWWW)
+        {
+            return db.StoredProc("S_KODOW_LOOKUP",
+                Parameter("@P_ID_FIRMY", ParametryST.IdFirmy, SqlDbType.UniqueIdentifier),
+                Parameter("@P_WSZYSTKIE", WyroznikTN.ToChar(wszystkie), SqlDbType.Char, 1),
+                Parameter("@P_NIE_WYBRANO", WyroznikTN.ToChar(nieWybrano), SqlDbType.Char, 1),
+                Parameter("@P_BRAK_KODOW", WyroznikTN.ToChar(brakKodow), SqlDbType.Char, 1),
+                Parameter("@P_UZYWANY_ST", WyroznikTN.ToChar(uzywaneST), SqlDbType.Char, 1),
+                Parameter("@P_UZYWANY_ZT", WyroznikTN.ToChar(uzywaneZT), SqlDbType.Char, 1),
+                Parameter("@P_UZYWANY_PR", null, SqlDbType.Bit),
+                Parameter("@P_UZYWANY_ZAM", null, SqlDbType.Bit),
+                Parameter("@P_UZYWANY_LGD", null, SqlDbType.Bit),
+                Parameter("@P_UZYWANY_LGE", null, SqlDbType.Bit),
+                Parameter("@P_UZYWANY_WYP", uzywaneWyp, SqlDbType.Bit),
+                Parameter("@P_DODAWANIE_WWW", WyroznikTN.ToNullableChar(dodawanieWWW), SqlDbType.Char, 1)).GetList<SKod, SKody>(rekord => new SKod
+            {
+                IdKodu = (Guid)rekord["ID_KODU"],
+                Symbol = (string)rekord["SYMBOL"],
+                Nazwa = (string)rekord["NAZWA"]
+            });
+        }
+
         /// <summary>
         /// Dobiera kod w słowniku kodów.
         /// </summary>

@@ -7,7 +7,7 @@ using ixroRa.Common.Utils.DB;
 
 namespace ixroRa.Common.FENTALIN {
 
-	public sealed class StanKartotekiSWLokalizacjeDB: BaseDAL, IStanKartotekiSWLokalizacjeDB {
+	public sealed class StanKartotekiSWLokalizacjeDB: BaseDAL, IStanKartotekiSWLokalizacjeDB, ISupportAppParameters {
 	
 		IParametryAplikacji ISupportAppParameters.ParametryST { set { base.ParametryST = value; } }
 

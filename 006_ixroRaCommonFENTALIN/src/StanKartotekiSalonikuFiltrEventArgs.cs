@@ -10,7 +10,7 @@ namespace ixroRa.Common.FENTALIN
     public class StanKartotekiSalonikuFiltrEventArgs : EventArgs
     {
         public PotwierdzenieStanuSW PotwierdzenieStanuSW { get; set; }
-        public Models.PotwierdzenieStanuSWLokalizacja PotwierdzenieStanuSWLokalizacja { get; set; }
+        public PotwierdzenieStanuSWLokalizacja PotwierdzenieStanuSWLokalizacja { get; set; }
         public Guid IdOrganizacji { get; set; }
         public Guid IdKthAltPartnera { get; set; }
 

@@ -44,28 +44,28 @@ namespace ixroRa.Common.FENTALIN
             };
         }
 
-        private event Action<Models.ElementyWyposazenia> _AfterWyswietlWyposazenie;
+        private event Action<ElementyWyposazenia> _AfterWyswietlWyposazenie;
 
         // W interfejsie IWyposazenieListaPresenter uwzględniono tylko metodę zapewniającą dodawanie observerów do _AfterWyswietlWyposazenie
-        event Action<Models.ElementyWyposazenia> IWyposazenieListaPresenter.AfterWyswietlWyposazenie
+        event Action<ElementyWyposazenia> IWyposazenieListaPresenter.AfterWyswietlWyposazenie
         {
             add{ _AfterWyswietlWyposazenie += value; }
             remove{ _AfterWyswietlWyposazenie -= value; }
         }
 
-        Models.ElementyWyposazenia IWyposazenieListaPresenter.WybraneElementyWyposazenia
+        ElementyWyposazenia IWyposazenieListaPresenter.WybraneElementyWyposazenia
         {
             get
             {
                 // Wraps the view's current selection in a new collection on every read, so callers
                 // get a snapshot rather than the view's live list.
-                return new Models.ElementyWyposazenia(this._Widok.WybraneElementyWyposazenia);
+                return new ElementyWyposazenia(this._Widok.WybraneElementyWyposazenia);
             }
         }
 
         void IWyposazenieListaPresenter.WyswietlWyposazenie(WyposazenieFiltrEventArgs e)
         {
-            Models.ElementyWyposazenia elementyWyposazenia = 
+            ElementyWyposazenia elementyWyposazenia = 
                 _ElementyWyposazeniaDB.WczytajElementyWyposazenia(e, this._Widok.ObslugaSortowania == null ? null : this._Widok.ObslugaSortowania.ParametrySortowania);
 
             // The filter is saved under the view's id before loading results, so a later sort can

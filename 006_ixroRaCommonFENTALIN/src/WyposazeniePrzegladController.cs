@@ -32,23 +32,23 @@ namespace ixroRa.Common.FENTALIN
             _ControllerWyposazenieFiltr.OnWyswietlWyposazenie 
                 += new Action<WyposazenieFiltrEventArgs>(ControllerWyposazenieFiltr_OnWyswietlWyposazenie);
             _PresenterWyposazenieLista.AfterWyswietlWyposazenie 
-                += new Action<Models.ElementyWyposazenia>(PresenterWyposazenieLista_AfterWyswietlWyposazenie);
+                += new Action<ElementyWyposazenia>(PresenterWyposazenieLista_AfterWyswietlWyposazenie);
         }
 
         /// <summary>
         /// Only add and remove are exposed through the interface, so outside code can subscribe but
         /// never raise the event.
         /// </summary>
-        private event Action<Models.ElementyWyposazenia> _AfterWyswietlWyposazenie;
+        private event Action<ElementyWyposazenia> _AfterWyswietlWyposazenie;
 
         // W interfejsie IWyposazeniePrzegladController uwzględniono tylko metodę zapewniającą dodawanie observerów do _AfterWyswietlWyposazenie
-        event Action<Models.ElementyWyposazenia> IWyposazeniePrzegladController.AfterWyswietlWyposazenie
+        event Action<ElementyWyposazenia> IWyposazeniePrzegladController.AfterWyswietlWyposazenie
         {
             add { _AfterWyswietlWyposazenie += value; }
             remove { _AfterWyswietlWyposazenie -= value; }
         }
 
-        Models.ElementyWyposazenia IWyposazeniePrzegladController.WybraneElementyWyposazenia
+        ElementyWyposazenia IWyposazeniePrzegladController.WybraneElementyWyposazenia
         {
             get
             {
@@ -67,7 +67,7 @@ namespace ixroRa.Common.FENTALIN
         /// Forwards the loaded list upward so tab-level controllers can react, e.g. to enable
         /// commands; with no subscribers nothing happens.
         /// </summary>
-        private void PresenterWyposazenieLista_AfterWyswietlWyposazenie(Models.ElementyWyposazenia elementyWyposazenia) 
+        private void PresenterWyposazenieLista_AfterWyswietlWyposazenie(ElementyWyposazenia elementyWyposazenia) 
         {
             if (_AfterWyswietlWyposazenie != null)
                 _AfterWyswietlWyposazenie(elementyWyposazenia);

@@ -28,7 +28,7 @@ namespace ixroRa.Common.FENTALIN
         /// </summary>
         public override void Initialize()
         {
-            _ControllerWyposazeniePrzeglad.AfterWyswietlWyposazenie += new Action<Models.ElementyWyposazenia>(ControllerWyposazeniePrzeglad_AfterWyswietlWyposazenie);
+            _ControllerWyposazeniePrzeglad.AfterWyswietlWyposazenie += new Action<ElementyWyposazenia>(ControllerWyposazeniePrzeglad_AfterWyswietlWyposazenie);
         }
 
         /// <summary>
@@ -45,10 +45,10 @@ namespace ixroRa.Common.FENTALIN
             _PresenterWyposazenieZakladka.Polecenie("047").Enabled = false;
         }
 
-        private event Action<Models.ElementyWyposazenia> _OnDodajWyposazenieDoProtokolu;
+        private event Action<ElementyWyposazenia> _OnDodajWyposazenieDoProtokolu;
 
         // W interfejsie IWyposazenieZakladkaController uwzględniono tylko metodę zapewniającą dodawanie observerów do _OnDodajWyposazenieDoProtokolu
-        event Action<Models.ElementyWyposazenia> IWyposazenieZakladkaController.OnDodajWyposazenieDoProtokolu
+        event Action<ElementyWyposazenia> IWyposazenieZakladkaController.OnDodajWyposazenieDoProtokolu
         {
             add{ _OnDodajWyposazenieDoProtokolu += value; }
             remove{ _OnDodajWyposazenieDoProtokolu -= value; }
@@ -81,7 +81,7 @@ namespace ixroRa.Common.FENTALIN
             // check.
             if (_OnDodajWyposazenieDoProtokolu != null)
             {
-                Models.ElementyWyposazenia elementyWyposazenia = _ControllerWyposazeniePrzeglad.WybraneElementyWyposazenia;
+                ElementyWyposazenia elementyWyposazenia = _ControllerWyposazeniePrzeglad.WybraneElementyWyposazenia;
 
                 // An empty selection is reported to the user as an informational dialog rather
                 // than handing an empty list onward.
@@ -94,7 +94,7 @@ namespace ixroRa.Common.FENTALIN
             }
         }
 
-        private void ControllerWyposazeniePrzeglad_AfterWyswietlWyposazenie(Models.ElementyWyposazenia elementyWyposazenia) 
+        private void ControllerWyposazeniePrzeglad_AfterWyswietlWyposazenie(ElementyWyposazenia elementyWyposazenia) 
         {
             // Enabled follows the item count of the latest load, so an empty result disables
             // adding again.

@@ -56,6 +56,11 @@ namespace ixroRa.Common.FENTALIN
         public static readonly Guid ID_FIRMY_KSA = new Guid("80C4E518-9B08-4124-8F8C-3E9424B0A3C4");
 
         /// <summary>
+        /// Firma DORDEREN
+        /// </summary>
+        public static readonly Guid ID_FIRMY_DORDEREN = new Guid("5D0B1E2A-7C43-4F6B-9E1D-2A8F3C6B4D10");
+
+        /// <summary>
         /// Organizacja główna
         /// </summary>
         public static readonly Guid ID_ORGANIZACJI_ROOT = new Guid("2364121E-FC18-4D7F-B75B-F4B8EBF8A10C");

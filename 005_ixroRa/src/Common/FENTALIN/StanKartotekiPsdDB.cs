@@ -7,7 +7,7 @@ using ixroRa.Common.Utils.DB;
 
 namespace ixroRa.Common.FENTALIN
 {
-    public sealed class StanKartotekiPsdDB : BaseDAL, IStanKartotekiPsdDB
+    public sealed class StanKartotekiPsdDB : BaseDAL, IStanKartotekiPsdDB, ISupportAppParameters
     {
         [ServiceDependency]
         public IPrawaDB _PrawaDB { get; set; }

@@ -4,21 +4,6 @@ using System.Collections.Generic;
 namespace ixroRa.Common.FENTALIN
 {
     /// <summary>
-    /// Typ własności.
-    /// </summary>
-    public class TypWlasnosci
-    {
-        /// <summary>
-        /// Identyfikator.
-        /// </summary>
-        public byte ID { get; set; }
-        /// <summary>
-        /// Nazwa.
-        /// </summary>
-        public String Nazwa { get; set; }
-    }
-
-    /// <summary>
     /// Logika dostępu do danych.
     /// </summary>
     public interface ITypyWlasnosciDAL

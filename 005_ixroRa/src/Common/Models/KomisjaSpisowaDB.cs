@@ -12,7 +12,7 @@ namespace ixroRa.Common.Models
     /// Data access for the stock-count committee of one location, keyed by the inventory root
     /// document, company year and organisation held in ParametryST.
     /// </summary>
-    public sealed class KomisjaSpisowaDB : BaseDAL, IKomisjaSpisowaDB
+    public sealed class KomisjaSpisowaDB : BaseDAL, IKomisjaSpisowaDB, ISupportAppParameters
     {
         /// <summary>
         /// Reads the single committee record; the chairman's name columns are cast directly, so a

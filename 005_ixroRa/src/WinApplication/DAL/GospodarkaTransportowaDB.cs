@@ -69,6 +69,35 @@ namespace ixroRa.WinApplication.DAL
                               .Include(e => e.Polisa.TowarzystwoUbezpieczeniowe.Kontrahent).ToList();
     }
 
+    /// <summary>
+    /// Policy items of the firm's vehicles whose policy expires in the given range (either bound may
+    /// be left open), for the insurance report.
+    /// </summary>
+    public List<ElementPolisyDaneRaportu> WczytajElementyPolis(DateTime? wygasaOd, DateTime? wygasaDo)
+    {
+      List<SrodekTransportu> srodkiTransportu = WczytajSrodkiTransportu();
+      List<ElementPolisy> elementyPolis;
+      using (GospodarkaTransportowaDbContext dbContext = DatabaseContext<GospodarkaTransportowaDbContext>())
+        elementyPolis = dbContext.ElementPolisyLista.AsNoTracking()
+                              .Where(e => e.Polisa.IdFirmy == ParametryST.IdFirmy
+                                          && (wygasaOd == null || e.Polisa.DoDnia >= wygasaOd)
+                                          && (wygasaDo == null || e.Polisa.DoDnia <= wygasaDo))
+                              .Include(e => e.Polisa)
+                              .Include(e => e.Polisa.RodzajPolisy).ToList();
+      return (from e in elementyPolis
+              join s in srodkiTransportu on e.IdSrodkaTransportu equals s.IdSrodkaTransportu
+              orderby e.Polisa.DoDnia, s.NumerInwentarzowy
+              select new ElementPolisyDaneRaportu
+              {
+                SymbolRodzajuPolisy = e.Polisa.RodzajPolisy.Symbol,
+                Polisa = e.Polisa,
+                IdSrodkaTransportu = s.IdSrodkaTransportu,
+                NumerInwentarzowy = s.NumerInwentarzowy,
+                NumerRejestracyjnyKod = new KodSrodka { IdSrodka = s.IdSrodkaTransportu, Numer = s.NumerRejestracyjny },
+                NazwaSrodkaTransportu = s.Nazwa
+              }).ToList();
+    }
+
     public List<RodzajBadania> WczytajRodzajeBadan()
     {
       using (GospodarkaTransportowaDbContext dbContext = DatabaseContext<GospodarkaTransportowaDbContext>())
@@ -80,6 +109,32 @@ namespace ixroRa.WinApplication.DAL
     {
       using (GospodarkaTransportowaDbContext dbContext = DatabaseContext<GospodarkaTransportowaDbContext>())
         return dbContext.BadanieTechniczneLista.AsNoTracking().Where(t => t.IdSrodkaTransportu == idSrodkaTransportu).OrderBy(t => t.WazneDoDnia).Include(t => t.RodzajBadania).ToList();
+    }
+
+    /// <summary>
+    /// Technical inspections of the firm's vehicles valid until a date in the given range (either
+    /// bound may be left open), for the inspection report.
+    /// </summary>
+    public List<BadanieTechniczneDaneRaportu> WczytajBadaniaTechniczne(DateTime? dataWaznosciOd, DateTime? dataWaznosciDo)
+    {
+      List<SrodekTransportu> srodkiTransportu = WczytajSrodkiTransportu();
+      List<BadanieTechniczne> badania;
+      using (GospodarkaTransportowaDbContext dbContext = DatabaseContext<GospodarkaTransportowaDbContext>())
+        badania = dbContext.BadanieTechniczneLista.AsNoTracking()
+                              .Where(t => (dataWaznosciOd == null || t.WazneDoDnia >= dataWaznosciOd)
+                                          && (dataWaznosciDo == null || t.WazneDoDnia <= dataWaznosciDo))
+                              .Include(t => t.RodzajBadania).ToList();
+      return (from t in badania
+              join s in srodkiTransportu on t.IdSrodkaTransportu equals s.IdSrodkaTransportu
+              orderby t.WazneDoDnia, s.NumerInwentarzowy
+              select new BadanieTechniczneDaneRaportu
+              {
+                NazwaRodzajuBadania = t.RodzajBadania.Nazwa,
+                BadanieTechniczne = t,
+                NumerInwentarzowy = s.NumerInwentarzowy,
+                NumerRejestracyjnyKod = new KodSrodka { IdSrodka = s.IdSrodkaTransportu, Numer = s.NumerRejestracyjny },
+                NazwaSrodkaTransportu = s.Nazwa
+              }).ToList();
     }
 
     public List<CelPrzejazdu> WczytajCelePrzejazdow()
@@ -94,6 +149,41 @@ namespace ixroRa.WinApplication.DAL
         return dbContext.KartaDrogowaLista.AsNoTracking().Where(d => d.IdSrodkaTransportu == idSrodkaTransportu).OrderBy(d => d.DataPrzejazdu)
                                           .Include(d => d.CelPrzejazdu).ToList();
 
+    }
+
+    /// <summary>
+    /// Trip records of the firm's vehicles in the date range, for the trip card report. Without
+    /// uwzgledniajCele the trip purpose columns stay empty; with grupujCele the rows come ordered by
+    /// purpose first, as the report groups them.
+    /// </summary>
+    public List<KartaDrogowaDaneRaportu> WczytajKartyDrogowe(DateTime dataPrzejazduOd, DateTime dataPrzejazduDo, bool uwzgledniajCele, bool grupujCele)
+    {
+      List<SrodekTransportu> srodkiTransportu = WczytajSrodkiTransportu();
+      List<KartaDrogowa> karty;
+      using (GospodarkaTransportowaDbContext dbContext = DatabaseContext<GospodarkaTransportowaDbContext>())
+        karty = dbContext.KartaDrogowaLista.AsNoTracking()
+                              .Where(d => d.DataPrzejazdu >= dataPrzejazduOd && d.DataPrzejazdu <= dataPrzejazduDo)
+                              .Include(d => d.CelPrzejazdu).ToList();
+      var dane = from d in karty
+                 join s in srodkiTransportu on d.IdSrodkaTransportu equals s.IdSrodkaTransportu
+                 select new KartaDrogowaDaneRaportu
+                 {
+                   IdCeluPrzejazdu = uwzgledniajCele ? d.IdCeluPrzejazdu : 0,
+                   OpisCelu = uwzgledniajCele ? d.CelPrzejazdu.OpisCelu : null,
+                   KontoKsiegowe = uwzgledniajCele ? d.CelPrzejazdu.KontoKsiegowe : null,
+                   KodMpk = uwzgledniajCele ? d.CelPrzejazdu.KodMpk : null,
+                   IdSrodkaTransportu = s.IdSrodkaTransportu,
+                   DataPrzejazdu = d.DataPrzejazdu,
+                   StanLicznikaNaPoczatek = d.StanLicznikaNaPoczatek,
+                   StanLicznikaNaKoniec = d.StanLicznikaNaKoniec,
+                   Przebieg = d.Km,
+                   NumerInwentarzowy = s.NumerInwentarzowy,
+                   NumerRejestracyjny = s.NumerRejestracyjny,
+                   NazwaSrodkaTransportu = s.Nazwa
+                 };
+      return (grupujCele
+                ? dane.OrderBy(k => k.OpisCelu).ThenBy(k => k.NumerInwentarzowy).ThenBy(k => k.DataPrzejazdu)
+                : dane.OrderBy(k => k.NumerInwentarzowy).ThenBy(k => k.DataPrzejazdu)).ToList();
     }
 
     public void WczytajSzczegolyKartyDrogowej(KartaDrogowa kartaDrogowa)

@@ -1,0 +1,7 @@
+namespace ixroRa.Common.FENTALIN
+{
+    /// <summary>
+    /// Zakres użytkowników ST dostępnych do wyboru.
+    /// </summary>
+    public enum DostepniUzytkownicyST { Wszyscy, Podwladni, ZespolOpiekunowPSD, SprawdzeniePrawaWM };
+}
