@@ -45,8 +45,8 @@ namespace Host
                 hostForm.CreateControl();
                 // Created by its ProgId, as COM does for the Delphi host.
                 IBramkaNET bramka = (IBramkaNET)Activator.CreateInstance(Type.GetType("ixroRa.NET.BramkaNET, ixroRa.WinApplication", true));
-                bramka.PrzypiszParametrInt("DelphiFormHandle", hostForm.Handle.ToInt32());
-                bramka.PrzypiszParametrInt("DelphiFormClientHandle", hostForm.Handle.ToInt32());
+                bramka.PrzypiszParametrInt("MAIN_FORM_HANDLE", hostForm.Handle.ToInt32());
+                bramka.PrzypiszParametrInt("MAIN_FORM_CLIENT_HANDLE", hostForm.Handle.ToInt32());
                 foreach (var s in strs) bramka.PrzypiszParametrStr(s.Key, s.Value);
                 foreach (var n in ints) bramka.PrzypiszParametrInt(n.Key, n.Value);
                 try
