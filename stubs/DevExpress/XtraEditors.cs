@@ -344,13 +344,14 @@ namespace DevExpress.XtraEditors
     {
         public TextEdit()
         {
-            TextBox.TextChanged += (s, e) => InnerValueChanged(ParseText(TextBox.Text));
+            if (TextBox != null)
+                TextBox.TextChanged += (s, e) => InnerValueChanged(ParseText(TextBox.Text));
         }
 
         protected override Control CreateInner() { return new TextBox(); }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemTextEdit(); }
 
-        protected TextBox TextBox { get { return (TextBox)Inner; } }
+        protected TextBox TextBox { get { return Inner as TextBox; } }
 
         public new RepositoryItemTextEdit Properties { get { return (RepositoryItemTextEdit)base.Properties; } }
 
@@ -374,19 +375,20 @@ namespace DevExpress.XtraEditors
                 text = ((IFormattable)value).ToString(format.Trim('{', '}').Replace("0:", string.Empty), CultureInfo.CurrentCulture);
             else
                 text = Convert.ToString(value, CultureInfo.CurrentCulture) ?? string.Empty;
-            TextBox.Text = FormatValue(value, text);
+            Inner.Text = FormatValue(value, text);
         }
 
         protected override void ApplyProperties()
         {
             base.ApplyProperties();
             var p = Properties;
+            if (TextBox == null) return;
             TextBox.ReadOnly = p.ReadOnly;
             TextBox.MaxLength = p.MaxLength > 0 ? p.MaxLength : 32767;
             TextBox.PasswordChar = p.PasswordChar;
         }
 
-        public override void SelectAll() { TextBox.SelectAll(); }
+        public override void SelectAll() { if (TextBox != null) TextBox.SelectAll(); }
     }
 
     public class MemoEdit : TextEdit
@@ -439,13 +441,17 @@ namespace DevExpress.XtraEditors
             buttonPanel.Controls.Clear();
             foreach (EditorButton button in Properties.Buttons)
             {
+                // The list of a lookup opens from its own arrow.
+                if (button.Kind == ButtonPredefines.Combo && Inner is ComboBox) continue;
                 var b = new Button
                 {
                     Text = button.Caption ?? ButtonText(button.Kind),
-                    Width = Math.Max(20, Height),
+                    Width = 24,
+                    Padding = Padding.Empty,
                     Height = Math.Max(18, Height - 2),
                     Margin = Padding.Empty,
-                    FlatStyle = FlatStyle.System,
+                    FlatStyle = FlatStyle.Standard,
+                    Font = new Font(Font.FontFamily, 7f),
                     Tag = button,
                     Visible = button.Visible,
                     Enabled = button.Enabled,
@@ -484,7 +490,7 @@ namespace DevExpress.XtraEditors
         protected override void ApplyProperties()
         {
             base.ApplyProperties();
-            if (Properties.TextEditStyle == TextEditStyles.HideTextEditor || Properties.TextEditStyle == TextEditStyles.DisableTextEditor)
+            if (TextBox != null && (Properties.TextEditStyle == TextEditStyles.HideTextEditor || Properties.TextEditStyle == TextEditStyles.DisableTextEditor))
                 TextBox.ReadOnly = true;
         }
     }
@@ -688,8 +694,8 @@ namespace DevExpress.XtraEditors
 
         public override string Text
         {
-            get { return Properties.Caption; }
-            set { Properties.Caption = value; }
+            get { return Properties == null ? base.Text : Properties.Caption; }
+            set { if (Properties == null) base.Text = value; else Properties.Caption = value; }
         }
     }
 
@@ -892,8 +898,8 @@ namespace DevExpress.XtraEditors
 
         public override string Text
         {
-            get { return Combo.Text; }
-            set { Combo.Text = value; }
+            get { return Inner == null ? base.Text : Combo.Text; }
+            set { if (Inner == null) base.Text = value; else Combo.Text = value; }
         }
 
         /// <summary>Refills the list after a change of the data source's rows.</summary>

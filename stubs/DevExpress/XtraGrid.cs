@@ -875,6 +875,12 @@ namespace DevExpress.XtraGrid.Views.Base
             grid.ColumnHeaderMouseClick += OnHeaderClick;
             grid.CellDoubleClick += OnCellDoubleClick;
             grid.CellClick += OnCellClick;
+            grid.HandleCreated += OnGridCreated;
+            grid.VisibleChanged += OnGridCreated;
+            grid.MouseDown += OnUserInput;
+            grid.KeyDown += OnUserKeyDown;
+            grid.MouseUp += OnUserInputEnd;
+            grid.KeyUp += OnUserKeyUp;
             Refill();
         }
 
@@ -889,6 +895,12 @@ namespace DevExpress.XtraGrid.Views.Base
             grid.ColumnHeaderMouseClick -= OnHeaderClick;
             grid.CellDoubleClick -= OnCellDoubleClick;
             grid.CellClick -= OnCellClick;
+            grid.HandleCreated -= OnGridCreated;
+            grid.VisibleChanged -= OnGridCreated;
+            grid.MouseDown -= OnUserInput;
+            grid.KeyDown -= OnUserKeyDown;
+            grid.MouseUp -= OnUserInputEnd;
+            grid.KeyUp -= OnUserKeyUp;
             grid = null;
         }
 
@@ -980,9 +992,48 @@ namespace DevExpress.XtraGrid.Views.Base
 
         protected virtual bool PaintCell(DataGridViewCellPaintingEventArgs e, GridColumn column) { return false; }
 
+        /// <summary>A grid that is being shown selects its first cell by itself: the view's focus and selection are put back.</summary>
+        void OnGridCreated(object sender, EventArgs e)
+        {
+            var g = grid;
+            if (g == null || !g.IsHandleCreated) return;
+            g.BeginInvoke((Action)(() => { if (grid == g) PushFocus(); }));
+        }
+
+        void PushFocus()
+        {
+            syncing = true;
+            try
+            {
+                grid.ClearSelection();
+                if (IsValidRowHandle(focusedRowHandle) && grid.ColumnCount > 0 && focusedRowHandle < grid.RowCount)
+                {
+                    var col = grid.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Visible);
+                    if (col != null) grid.CurrentCell = grid[col.Index, focusedRowHandle];
+                    grid.Rows[focusedRowHandle].Selected = true;
+                }
+                foreach (var i in selected.Where(i => i < grid.RowCount)) grid.Rows[i].Selected = true;
+            }
+            finally { syncing = false; }
+        }
+
+        // Only the user's clicks and keys move the focused row; the grid's own moves (when shown, refilled) are undone.
+        bool userInput;
+        void OnUserInput(object sender, MouseEventArgs e) { userInput = true; }
+        void OnUserInputEnd(object sender, MouseEventArgs e) { userInput = false; }
+        void OnUserKeyDown(object sender, KeyEventArgs e) { userInput = true; if (KeyDown != null) KeyDown(this, e); }
+        void OnUserKeyUp(object sender, KeyEventArgs e) { userInput = false; }
+
+        public event KeyEventHandler KeyDown;
+
         void OnCurrentCellChanged(object sender, EventArgs e)
         {
             if (syncing || grid.CurrentCell == null) return;
+            if (!userInput)
+            {
+                if (grid.CurrentCell.RowIndex != focusedRowHandle) OnGridCreated(grid, EventArgs.Empty);
+                return;
+            }
             syncing = true;
             try
             {
@@ -995,7 +1046,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         void OnGridSelectionChanged(object sender, EventArgs e)
         {
-            if (syncing || !OptionsSelection.MultiSelect) return;
+            if (syncing || !OptionsSelection.MultiSelect || !userInput) return;
             selected.Clear();
             foreach (DataGridViewRow r in grid.SelectedRows) selected.Add(r.Index);
             RaiseSelectionChanged(CollectionChangeAction.Refresh, GridControl.InvalidRowHandle);
