@@ -234,6 +234,15 @@ namespace DevExpress.Utils.MVVM
             return this;
         }
 
+        /// <summary>The command given as a method group (<c>vm =&gt; vm.Zapisz</c>).</summary>
+        public MVVMContextFluentAPI<TViewModel> BindCommand<TTarget>(TTarget target, Expression<Func<TViewModel, Action>> commandSelector)
+            where TTarget : class
+        {
+            var command = POCOState.GetCommand(ViewModel, BindingHelper.MethodOfGroup(commandSelector).Name);
+            Keep(new CommandBinding(target, command, () => null));
+            return this;
+        }
+
         /// <summary>Calls the action with the property's value now and on every change.</summary>
         public MVVMContextFluentAPI<TViewModel> SetTrigger<TValue>(Expression<Func<TViewModel, TValue>> selectorExpression, Action<TValue> triggerAction)
         {
@@ -362,6 +371,31 @@ namespace DevExpress.Utils.MVVM
             if (call == null)
                 throw new ArgumentException("Expected a method call: " + commandSelector);
             return POCOState.GetCommand(viewModel, call.Method.Name);
+        }
+
+        /// <summary>The method of a method-group conversion inside a selector.</summary>
+        public static MethodInfo MethodOfGroup(LambdaExpression selector)
+        {
+            MethodInfo found = null;
+            var stack = new Stack<Expression>();
+            stack.Push(selector.Body);
+            while (stack.Count > 0 && found == null)
+            {
+                var e = stack.Pop();
+                var c = e as ConstantExpression;
+                if (c != null && c.Value is MethodInfo) found = (MethodInfo)c.Value;
+                var u = e as UnaryExpression;
+                if (u != null) stack.Push(u.Operand);
+                var call = e as MethodCallExpression;
+                if (call != null)
+                {
+                    if (call.Object != null) stack.Push(call.Object);
+                    foreach (var a in call.Arguments) stack.Push(a);
+                }
+            }
+            if (found == null)
+                throw new ArgumentException("Expected a method: " + selector);
+            return found;
         }
 
         public static object ArgumentOf(LambdaExpression commandSelector)
