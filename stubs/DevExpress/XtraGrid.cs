@@ -763,6 +763,17 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             var value = GetRowCellValue(rowHandle, column.FieldName);
             string text;
+            // A lookup column editor shows the text of the row its value points at.
+            var lookup = column.ColumnEdit as RepositoryItemLookUpEditBase;
+            if (lookup != null && lookup.DataSource != null && value != null && value != DBNull.Value)
+            {
+                var row = DevExpress.XtraEditors.LookUpEditBase.ListRows(lookup.DataSource).FirstOrDefault(r =>
+                {
+                    var v = string.IsNullOrEmpty(lookup.ValueMember) ? r : Field(r, lookup.ValueMember);
+                    return Equals(v, value) || Equals(Convert.ToString(v, CultureInfo.InvariantCulture), Convert.ToString(value, CultureInfo.InvariantCulture));
+                });
+                if (row != null) value = Field(row, lookup.DisplayMember) ?? value;
+            }
             if (value == null || value == DBNull.Value) text = string.Empty;
             else if (value is bool) text = (bool)value ? "Tak" : "Nie";
             else if (!string.IsNullOrEmpty(column.DisplayFormat.FormatString))
