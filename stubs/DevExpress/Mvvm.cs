@@ -148,7 +148,7 @@ namespace DevExpress.Mvvm
         string Title { get; set; }
         DXWindowState WindowState { get; set; }
         bool IsWindowAlive { get; }
-        void Show(string documentType, object viewModel, object parameter, object parentViewModel);
+        void Show(string documentType, object viewModel = null, object parameter = null, object parentViewModel = null);
         void Activate();
         void Restore();
         void Hide();

@@ -194,6 +194,24 @@ namespace DevExpress.XtraEditors
         }
     }
 
+    public class EditBindings : IEnumerable
+    {
+        readonly ControlBindingsCollection bindings;
+        internal EditBindings(ControlBindingsCollection bindings) { this.bindings = bindings; }
+
+        public void Add(Binding binding) { bindings.Add(binding); }
+        public Binding Add(string propertyName, object dataSource, string dataMember) { return bindings.Add(propertyName, dataSource, dataMember); }
+        public Binding Add(string propertyName, object dataSource, string dataMember, bool formattingEnabled) { return bindings.Add(propertyName, dataSource, dataMember, formattingEnabled); }
+        public Binding Add(string propertyName, object dataSource, string dataMember, bool formattingEnabled, DataSourceUpdateMode updateMode) { return bindings.Add(propertyName, dataSource, dataMember, formattingEnabled, updateMode); }
+        public void AddRange(Binding[] bindings) { foreach (var b in bindings) this.bindings.Add(b); }
+        public void Remove(Binding binding) { bindings.Remove(binding); }
+        public void Clear() { bindings.Clear(); }
+        public int Count { get { return bindings.Count; } }
+        public Binding this[int index] { get { return bindings[index]; } }
+        public Binding this[string propertyName] { get { return bindings[propertyName]; } }
+        public IEnumerator GetEnumerator() { return bindings.GetEnumerator(); }
+    }
+
     /// <summary>Base of the editors: a control hosting the matching WinForms control, with EditValue and Properties.</summary>
     [DefaultBindingProperty("EditValue")]
     public abstract class BaseEdit : Control
@@ -223,6 +241,11 @@ namespace DevExpress.XtraEditors
         protected abstract RepositoryItem CreateRepositoryItem();
 
         public RepositoryItem Properties { get { return properties; } }
+
+        EditBindings bindings;
+
+        /// <summary>The control's bindings (Control.DataBindings), with AddRange.</summary>
+        public new EditBindings DataBindings { get { return bindings ?? (bindings = new EditBindings(base.DataBindings)); } }
 
         public event EventHandler EditValueChanged;
         public event ConvertEditValueEventHandler ParseEditValue;
