@@ -90,8 +90,11 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 
-    public class PanelControl : Panel
+    public class PanelControl : Panel, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
+
         readonly AppearanceObject appearance = new AppearanceObject();
 
         public PanelControl()
@@ -115,8 +118,11 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class GroupControl : GroupBox
+    public class GroupControl : GroupBox, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
+
         string caption;
         bool showCaption = true;
 
@@ -135,12 +141,16 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class SplitterControl : Splitter
+    public class SplitterControl : Splitter, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 
-    public class ListBoxControl : ListBox
+    public class ListBoxControl : ListBox, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 
     public class XtraMessageBoxArgs
@@ -214,8 +224,11 @@ namespace DevExpress.XtraEditors
 
     /// <summary>Base of the editors: a control hosting the matching WinForms control, with EditValue and Properties.</summary>
     [DefaultBindingProperty("EditValue")]
-    public abstract class BaseEdit : Control
+    public abstract class BaseEdit : Control, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
+
         readonly RepositoryItem properties;
         object editValue;
         bool showing;

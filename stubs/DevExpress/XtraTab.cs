@@ -1,5 +1,6 @@
 // Stand-in for DevExpress tabs (DevExpress.XtraTab): a TabControl and its TabPages.
 using System;
+using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -31,8 +32,11 @@ namespace DevExpress.XtraTab
         public Image Image { get; set; }
     }
 
-    public class XtraTabControl : TabControl
+    public class XtraTabControl : TabControl, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
+
         XtraTabPage current;
         DefaultBoolean showTabHeader = DefaultBoolean.Default;
 
