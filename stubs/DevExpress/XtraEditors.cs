@@ -51,12 +51,7 @@ namespace DevExpress.XtraEditors
         public Image Image
         {
             get { return button.Image; }
-            set
-            {
-                button.Image = value;
-                button.ImageAlign = ContentAlignment.MiddleLeft;
-                button.TextImageRelation = TextImageRelation.ImageBeforeText;
-            }
+            set { button.Image = value; }
         }
 
         ImageAlignToText imageToTextAlignment;
@@ -77,6 +72,19 @@ namespace DevExpress.XtraEditors
     {
         SimpleButtonImageOptions imageOptions;
         public SimpleButtonImageOptions ImageOptions { get { return imageOptions ?? (imageOptions = new SimpleButtonImageOptions(this)); } }
+
+        /// <summary>The image stands before the text, not over it.</summary>
+        public new Image Image
+        {
+            get { return base.Image; }
+            set
+            {
+                base.Image = value;
+                ImageAlign = ContentAlignment.MiddleLeft;
+                if (TextImageRelation == TextImageRelation.Overlay)
+                    TextImageRelation = TextImageRelation.ImageBeforeText;
+            }
+        }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 

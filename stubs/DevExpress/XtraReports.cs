@@ -523,11 +523,7 @@ namespace DevExpress.XtraReports.UI
         internal BandCollection(XRControl owner) { this.owner = owner; }
         public new void Add(Band band) { band.Parent = owner; base.Add(band); }
         public new void AddRange(IEnumerable<Band> bands) { foreach (var b in bands) Add(b); }
-        public Band this[string name] { get { return this.FirstOrDefault(b => b.Name == name); } }
-        public Band this[BandKind kind] { get { return this.FirstOrDefault(b => b.GetType().Name == kind + "Band"); } }
     }
-
-    public enum BandKind { TopMargin, ReportHeader, PageHeader, GroupHeader, Detail, DetailReport, GroupFooter, ReportFooter, PageFooter, BottomMargin, SubBand }
 
     public class DetailReportBand : Band
     {
