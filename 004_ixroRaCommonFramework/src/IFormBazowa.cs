@@ -7,6 +7,7 @@ namespace ixroRa.Common.Framework
     /// </summary>
     public interface IFormBazowa
     {
+        void Initialize(object parameter);
         IEnumerable Kontrolki { get; }
     }
 

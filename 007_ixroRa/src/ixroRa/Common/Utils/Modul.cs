@@ -5,6 +5,10 @@ namespace ixroRa.Common.Utils
 {
     public enum EnumKody
     {
+        /// <summary>
+        /// Kod nie jest dodawany (konfiguracja "-").
+        /// </summary>
+        NIE_DODAWAC = -1,
         Kwadracikowy = 0,
         EAN13 = 1,
         EAN128 = 2,

@@ -22,6 +22,16 @@ namespace ixroRa.Common.Utils
             return SYNORIX.Klient.WebService.Uzytki.ObiektDoXml(obiekt.GetType(), obiekt, pominNaglowekXML, serializer);
         }
 
+        /// <summary>
+        /// XML bez deklaracji (nagłówka &lt;?xml ... ?&gt;).
+        /// </summary>
+        public static string XmlBezNaglowka(string xml)
+        {
+            if (xml == null || !xml.StartsWith("<?xml"))
+                return xml;
+            return xml.Substring(xml.IndexOf("?>") + 2).TrimStart();
+        }
+
         public static XmlSerializer Serializer<T>(XmlAttributeOverrides overrides)
         {
             return new XmlSerializer(typeof(T), overrides);

@@ -17,12 +17,12 @@ namespace ixroRa.Common.Utils
             return wartosc == null ? null : ToString(wartosc.Value);
         }
 
-        public static char ToChar(bool wartosc)
+        public static char ToChar(this bool wartosc)
         {
             return wartosc ? 'T' : 'N';
         }
 
-        public static char? ToNullableChar(bool? wartosc)
+        public static char? ToNullableChar(this bool? wartosc)
         {
             return wartosc == null ? null : (char?)ToChar(wartosc.Value);
         }
@@ -38,7 +38,7 @@ namespace ixroRa.Common.Utils
         /// <summary>
         /// Null becomes DBNull.Value, as database parameters require.
         /// </summary>
-        public static object ToDbChar(bool? wartosc)
+        public static object ToDbChar(this bool? wartosc)
         {
             return wartosc == null ? DBNull.Value : (object)ToChar(wartosc.Value);
         }
