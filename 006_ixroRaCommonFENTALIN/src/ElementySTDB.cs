@@ -128,7 +128,7 @@ namespace ixroRa.Common.FENTALIN
 
                             // This mapper is built with pobranoDefinicjeZSS true, unlike the
                             // single-purchase read in KodyZakupuDB.
-                            kodyZakupu = reader.GetList<KodZakupu, KodyZakupu>(new KodZakupuRowMapper(pobranoDefinicjeZSS: true));
+                            kodyZakupu = reader.GetList<KodZakupu, KodyZakupu>(new KodZakupuRowMapper(pelneDaneKodu: true));
 
                         });
 

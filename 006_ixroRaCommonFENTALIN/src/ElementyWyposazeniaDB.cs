@@ -6,6 +6,7 @@ using ixroRa.Common.Framework;
 using ixroRa.Common.Models;
 using ixroRa.Common.Utils;
 using Microsoft.SqlServer.Server;
+using SortowanePoleEventArgs = ixroRa.Common.Utils.SortowanePoleEventArgs;
 
 namespace ixroRa.Common.FENTALIN
 {

@@ -9,7 +9,7 @@ namespace ixroRa.Common.FENTALIN
     /// Bazowe mapowanie rekordu na firmę
     /// </summary>
     /// <typeparam name="T">Typ firmy</typeparam>
-    public abstract class FirmaRowMapper<T> : IRowMapper<T> where T : Firma
+    public abstract class FirmaRowMapper<T> : Framework.IRowMapper<T> where T : Firma
     {
         /// <summary>
         /// Utworzenie obiektu firmy

@@ -50,7 +50,7 @@ namespace ixroRa.Common.FENTALIN
 		/// is returned. TFirmy needs a parameterless constructor so that GetList can create the
 		/// list.
 		/// </summary>
-		private TFirmy WczytajFirmyInternal<TFirma, TFirmy>(bool logowanieUST, Guid? idUzytkownika, int trybPracy, IRowMapper<TFirma> rowMapper)
+		private TFirmy WczytajFirmyInternal<TFirma, TFirmy>(bool logowanieUST, Guid? idUzytkownika, int trybPracy, Framework.IRowMapper<TFirma> rowMapper)
 			where TFirma : class
 			where TFirmy : List<TFirma>, new()
 		{

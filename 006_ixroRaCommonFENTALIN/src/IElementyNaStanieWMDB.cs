@@ -1,6 +1,7 @@
 using ixroRa.Common.Framework;
 using ixroRa.Common.Utils;
 using System;
+using SortowanePoleEventArgs = ixroRa.Common.Utils.SortowanePoleEventArgs;
 
 namespace ixroRa.Common.FENTALIN
 {

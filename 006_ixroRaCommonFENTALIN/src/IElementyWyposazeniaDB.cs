@@ -1,4 +1,5 @@
 using ixroRa.Common.Framework;
+using SortowanePoleEventArgs = ixroRa.Common.Utils.SortowanePoleEventArgs;
 
 namespace ixroRa.Common.FENTALIN
 {

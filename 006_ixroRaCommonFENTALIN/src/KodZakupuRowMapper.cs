@@ -5,7 +5,7 @@ using ixroRa.Common.Utils;
 
 namespace ixroRa.Common.FENTALIN
 {
-    public sealed class KodZakupuRowMapper : IRowMapper<KodZakupu>
+    public sealed class KodZakupuRowMapper : Framework.IRowMapper<KodZakupu>
     {
         private readonly bool _PelneDaneKodu;
 

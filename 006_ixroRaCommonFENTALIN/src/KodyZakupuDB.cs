@@ -30,7 +30,7 @@ namespace ixroRa.Common.FENTALIN
                               Parameter("@P_ID_S_ELEMENTU", idSElementu, System.Data.SqlDbType.UniqueIdentifier),
                               Parameter("@P_WYPOSAZENIE", WyroznikTN.ToChar(wyposazenie), System.Data.SqlDbType.Char, 1),
                               Parameter("@P_AKTUALIZACJA_ELEMENTOW_ST", WyroznikTN.ToChar(aktualizacjaElementowST), System.Data.SqlDbType.Char, 1))
-                     .GetList<KodZakupu, KodyZakupu>(new KodZakupuRowMapper(pobranoDefinicjeZSS: false));
+                     .GetList<KodZakupu, KodyZakupu>(new KodZakupuRowMapper(pelneDaneKodu: false));
 
         ///<inheritdoc/>
         KodyIKP IKodyZakupuDB.WczytajKodyZakupu(Guid idZakupu) =>
@@ -58,7 +58,7 @@ namespace ixroRa.Common.FENTALIN
                                  Parameter("@P_ID_ZAKUPU", idZakupu, System.Data.SqlDbType.UniqueIdentifier),
                                  Parameter("@P_ZT_WYPOSAZENIE", wyposazenie, System.Data.SqlDbType.Char, 1),
                                  Parameter("@P_LP_ODBLOKOWANIA", lpOdblokowania, System.Data.SqlDbType.Int))
-                         .GetList<KodZakupu, KodyZakupu>(new KodZakupuRowMapper(pobranoDefinicjeZSS: true));
+                         .GetList<KodZakupu, KodyZakupu>(new KodZakupuRowMapper(pelneDaneKodu: true));
 
         ///<inheritdoc/>
         void IKodyZakupuDB.AktualizujKodyZakupu(SqlTransaction transakcja, Guid idZakupu,

@@ -8,7 +8,7 @@ namespace ixroRa.Common.FENTALIN
     /// <summary>
     /// Stateless, so one instance can be reused across rows.
     /// </summary>
-    public sealed class ProtokolRowMapper : IRowMapper<Protokol>
+    public sealed class ProtokolRowMapper : Framework.IRowMapper<Protokol>
     {
         /// <summary>
         /// Builds one Protokol from the current row of the record; it does not advance the reader.

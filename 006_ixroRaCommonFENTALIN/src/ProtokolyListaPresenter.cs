@@ -5,6 +5,7 @@ using DevExpress.XtraReports.UI;
 using ixroRa.Common.Framework;
 using ixroRa.Common.Models;
 using ixroRa.Common.Utils;
+using SortowanePoleEventArgs = ixroRa.Common.Utils.SortowanePoleEventArgs;
 
 namespace ixroRa.Common.FENTALIN
 {

@@ -10,4 +10,5 @@ namespace ixroRa.Common.Utils.FileImportExport { }
 namespace ixroRa.Common.Utils.SqlExtensions { }
 namespace ixroRa.Common.Utils.Data { }
 namespace ixroRa.Common.Utils.dane { }
+namespace ixroRa.Common.Utils.ReportService { }
 namespace ixroRa.Common.Exceptions { }

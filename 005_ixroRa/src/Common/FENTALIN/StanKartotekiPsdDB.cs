@@ -4,6 +4,7 @@ using ixroRa.Common.Framework;
 using ixroRa.Common.Models;
 using ixroRa.Common.Utils;
 using ixroRa.Common.Utils.DB;
+using SortowanePoleEventArgs = ixroRa.Common.Utils.SortowanePoleEventArgs;
 
 namespace ixroRa.Common.FENTALIN
 {

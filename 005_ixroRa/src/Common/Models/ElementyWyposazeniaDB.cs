@@ -6,6 +6,7 @@ using ixroRa.Common.Utils.DB;
 using ixroRa.Common.FENTALIN;
 using System.Data;
 using System.Data.SqlClient;
+using SortowanePoleEventArgs = ixroRa.Common.Utils.SortowanePoleEventArgs;
 
 namespace ixroRa.Common.Models {
 
@@ -63,7 +64,7 @@ namespace ixroRa.Common.Models {
                                // has been read completely, or the codes would be read from the
                                // wrong set.
                                reader.NextResult();
-                               kodyZakupu = reader.GetList<KodZakupu, KodyZakupu>(new KodZakupuRowMapper(przekazujemyInfoOWyposazeniu: true));
+                               kodyZakupu = reader.GetList<KodZakupu, KodyZakupu>(new KodZakupuRowMapper(pelneDaneKodu: true));
                            });
 
             // When the list is empty the items keep their null code list. Every item that is

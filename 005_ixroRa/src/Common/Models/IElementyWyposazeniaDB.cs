@@ -3,6 +3,7 @@ using ixroRa.Common.FENTALIN;
 using ixroRa.Common.Utils.DB;
 using System.Data.SqlClient;
 using ixroRa.Common.Utils;
+using SortowanePoleEventArgs = ixroRa.Common.Utils.SortowanePoleEventArgs;
 
 namespace ixroRa.Common.Models
 {

@@ -9,7 +9,7 @@ namespace ixroRa.Common.Models
     /// <summary>
     /// Maps a purchase code row, optionally with the purchase and document element links.
     /// </summary>
-    public sealed class KodZakupuRowMapper : IRowMapper<KodZakupu>
+    public sealed class KodZakupuRowMapper : Utils.IRowMapper<KodZakupu>
     {
         private readonly Boolean _pelneDaneKodu;
 

@@ -10,7 +10,7 @@ namespace ixroRa.Common.Models {
     /// Shared by the single-record read and the list read, so both return the same two columns in
     /// the same form.
     /// </summary>
-    public sealed class KomisjaRowMapper : IRowMapper<Komisja> {
+    public sealed class KomisjaRowMapper : Utils.DB.IRowMapper<Komisja> {
 
         public Komisja MapRow(IDataRecord record) {
             return new Komisja {

@@ -10,6 +10,7 @@ using System.Data.Entity;
 using System.Data.Entity.Infrastructure;
 using System.Data.SqlClient;
 using System.Linq;
+using SqlCommandWrapper = ixroRa.Common.Utils.DB.SqlCommandWrapper;
 
 namespace ixroRa.Common.Models
 {
