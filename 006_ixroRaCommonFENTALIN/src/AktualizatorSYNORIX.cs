@@ -263,7 +263,7 @@ namespace ixroRa.Common.FENTALIN
         /// Saves one contractor and its addresses. All commands are built before the transaction
         /// starts and are bound to it, so nothing runs outside the transaction.
         /// </summary>
-        private void ZapiszZmiany(SqlConnection conn, Kontrahent kontrahent)
+        private void ZapiszZmiany(SqlConnection conn, SYNORIX.Klient.WebService.ObiektyXml.Kth.Kontrahent kontrahent)
         {
             // ws_KTH_KONTRAHENCI_BATCH
             SqlCommand sqlCommandKth = new SqlCommand();

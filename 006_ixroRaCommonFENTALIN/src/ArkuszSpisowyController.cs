@@ -72,7 +72,7 @@ namespace ixroRa.Common.FENTALIN
                         sElement.IdGrupySr,
                         StatusInwent.ZTNEW);
 
-                    _PresenterArkuszSpisowy.PrzejdzNaZakladke(ZakladkaArkusza.DodajEdytujElement);
+                    _PresenterArkuszSpisowy.PrzejdzNaZakladke(ZakladkaArkusza.ElementArkusza);
                 };
 
             // Picking a row on the sheet opens the same editor in edit mode with the row's saved
@@ -94,7 +94,7 @@ namespace ixroRa.Common.FENTALIN
                         _PresenterElementyArkuszaLista.ElementStArkuszaIdZakupuInwentWwwWybrany,
                         _PresenterElementyArkuszaLista.ElementStArkuszaIdGrupySrWybrany,
                         _PresenterElementyArkuszaLista.ElementStArkuszaStatus);
-                    _PresenterArkuszSpisowy.PrzejdzNaZakladke(ZakladkaArkusza.DodajEdytujElement);
+                    _PresenterArkuszSpisowy.PrzejdzNaZakladke(ZakladkaArkusza.ElementArkusza);
                 };
 
             _PresenterElementyArkuszaLista.OnUsunZArkusza += PresenterElementyArkuszaLista_OnUsunZArkusza;
@@ -224,7 +224,7 @@ namespace ixroRa.Common.FENTALIN
 
             UsunParametrKodSkanu();
 
-            _PresenterArkuszSpisowy.PrzejdzNaZakladke(ZakladkaArkusza.PodgladWszystkich);
+            _PresenterArkuszSpisowy.PrzejdzNaZakladke(ZakladkaArkusza.ArkuszSpisowy);
         }
 
         [Command("083", true)]
@@ -248,7 +248,7 @@ namespace ixroRa.Common.FENTALIN
 
             _PresenterElementyArkuszaLista.ElementStArkuszaIndeksWybrany = indeksWybrany;
 
-            _PresenterArkuszSpisowy.PrzejdzNaZakladke(ZakladkaArkusza.PodgladWszystkich);
+            _PresenterArkuszSpisowy.PrzejdzNaZakladke(ZakladkaArkusza.ArkuszSpisowy);
         }
 
         [Command("084", true)]
@@ -256,7 +256,7 @@ namespace ixroRa.Common.FENTALIN
         {
             UsunParametrKodSkanu();
 
-            _PresenterArkuszSpisowy.PrzejdzNaZakladke(ZakladkaArkusza.PodgladWszystkich);
+            _PresenterArkuszSpisowy.PrzejdzNaZakladke(ZakladkaArkusza.ArkuszSpisowy);
         }
 
         [Command("085", typeof(IArkuszSpisowyPresenter))]
@@ -282,9 +282,9 @@ namespace ixroRa.Common.FENTALIN
 
             // A Spis document continues to the print tab of this screen. Other document types load
             // the print view.
-            if (rodzajInwentaryzacji == RodzajInwentaryzacjiWWW.Spis)
+            if (rodzajInwentaryzacji == RodzajInwentaryzacjiWWW.SpisIlosciowySElementow)
             {
-                _PresenterArkuszSpisowy.PrzejdzNaZakladke(ZakladkaArkusza.Wydruk);
+                _PresenterArkuszSpisowy.PrzejdzNaZakladke(ZakladkaArkusza.WydrukArkusza);
             }
             else
             {
@@ -342,7 +342,7 @@ namespace ixroRa.Common.FENTALIN
                     string.Format("Kod zeskanowanej nadwyżki wybrany do dodania: {0}.", kod));
             }
 
-            _PresenterArkuszSpisowy.PrzejdzNaZakladke(ZakladkaArkusza.DodajEdytuj);
+            _PresenterArkuszSpisowy.PrzejdzNaZakladke(ZakladkaArkusza.SElementow);
         }
 
         void PresenterElementyArkuszaLista_OnUsunZArkusza(Guid idZakupuInwentWWW)

@@ -6,6 +6,8 @@ namespace ixroRa.Common.FENTALIN
     using ixroRa.Common.Framework;
     using ixroRa.Common.Utils;
     using ixroRa.Common.Utils.DB;
+    using IOutParameter = ixroRa.Common.Utils.DB.IOutParameter;
+    using SqlCommandWrapper = ixroRa.Common.Utils.DB.SqlCommandWrapper;
 
     /// <summary>
     /// Pobranie z bazy danych

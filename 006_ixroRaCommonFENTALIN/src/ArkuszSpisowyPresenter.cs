@@ -52,7 +52,7 @@ namespace ixroRa.Common.FENTALIN
                 string.Empty,
                 string.Empty,
                 null,
-                FiltrStatusSkanu.Dostarczony,
+                FiltrStatusSkanu.Zeskanowane,
                 FiltrStatusAktualizacji.Wszystkie);
 
             // When no location with a delivered scan is found, the command 081 is hidden and no

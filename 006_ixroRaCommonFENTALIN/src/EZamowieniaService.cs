@@ -23,7 +23,7 @@ namespace ixroRa.Common.FENTALIN {
         /// any other system, and when no purchase id is given and the protocol has no elements.
         /// </summary>
         XDocument IEZamowieniaService.DaneProtokoluXml(Protokol protokol, Guid? idZakupu) {
-            if (protokol.System != EnumSystemDravodor.ekstern) return null;
+            if (protokol.System != EnumSystemDravodor.eZamowienia) return null;
             XElement eZamProtokol = new XElement("EZamProtokol", new XAttribute("IdProtokolu", protokol.IdProtokolu));
             Action<Guid> actDodajElementProtokolu = id =>
                 eZamProtokol.Add(new XElement("EZamElementProtokolu", new XAttribute("IdZakupu", id)));

@@ -109,7 +109,7 @@ namespace ixroRa.Common.FENTALIN
             // is called.
             if (elementyNaStanieWM.Count == 0)
             {
-               throw new Wyjatek("Nie wybrano elementu.", TypOknaDialogowego.Informacyjne);
+               throw new Wyjatek("Nie wybrano elementu.", TypOknaDialogowego.Informacja);
             }
 
             this._OnDodajElementyWMDoProtokolu(elementyNaStanieWM);

@@ -86,7 +86,7 @@ namespace ixroRa.Common.FENTALIN
                 Parametr("@P_KODY_ST", WyroznikTN.ToChar(wczytajKodyST))
             }).ExecuteReader(reader =>
             {
-                elementyProtokolu = reader.GetList<ElementProtokolu, ElementyProtokolu>(record => { return OdczytajElementProtokolu<ElementProtokolu>(record); });
+                elementyProtokolu = Framework.DataReaderExtensions.GetList<ElementProtokolu, ElementyProtokolu>(reader, record => { return OdczytajElementProtokolu<ElementProtokolu>(record); });
 
                 // The second result set is read only when codes were requested, because the
                 // procedure is called with the same flag.
@@ -218,7 +218,7 @@ namespace ixroRa.Common.FENTALIN
                 Parametr("@P_ID_S_ELEMENTU", elementZeSlownika ? elementProtokolu.IdSElementu : (Guid?)null),
                 Parametr("@P_ZT_WYPOSAZENIE", akcja == Stale.STR_DELETE ? null : WyroznikTN.ToDbChar(elementProtokolu.Wyposazenie)),
                 Parametr("@P_ZT_CHARAKTERYSTYKA", elementProtokolu.Charakterystyka),
-                Parametr("@P_ID_UZYTKOWNIKA", idUzytkownika ?? ParametryBazoweExtensions.IdUzytkownika(_Sesja.Parametry)),
+                Parametr("@P_ID_UZYTKOWNIKA", idUzytkownika ?? _Sesja.Parametry.IdUzytkownika),
                 Parametr("@P_ID_KTH_ALT_UZYTKOWNIKA", idKthAltUzytkownika ?? ParametryBazoweExtensions.IdKthAltUzytkownika(_Sesja.Parametry)),
                 parKeWersjaWiersza,
                 Parametr("@P_ZAPIS_DO_BUFORA", WyroznikTN.ToChar(akcja == Stale.STR_INSERT)),

@@ -97,7 +97,7 @@ namespace ixroRa.Common.FENTALIN
                         {
                             // Non-nullable columns are cast directly and throw if the procedure
                             // returns NULL; optional ones go through AsString or AsNullable.
-                            odp = reader.GetList<ElementST, ElementyST>(record => new ElementST()
+                            odp = Framework.DataReaderExtensions.GetList<ElementST, ElementyST>(reader, record => new ElementST()
                             {
                                 IdSrodka = (Guid)record["ID_SRODKA"],
                                 IdZakupu = (Guid)record["ID_ZAKUPU"],

@@ -54,7 +54,7 @@ namespace ixroRa.Common.FENTALIN
                                                       // decimal and are converted, so 2023m becomes 2023.
                                                       // An item counts as liquidated only when
                                                       // WYP_ZLIKWIDOWANE is exactly "T".
-                                                      elementyWyposazenia = reader.GetList<ElementWyposazenia, ElementyWyposazenia>(record => new ElementWyposazenia()
+                                                      elementyWyposazenia = Framework.DataReaderExtensions.GetList<ElementWyposazenia, ElementyWyposazenia>(reader, record => new ElementWyposazenia()
                                                                                                                                             {
                                                                                                                                                 IdZakupu = (Guid) record["ID_ZAKUPU"],
                                                                                                                                                 Symbol = (string) record["SE_SYMBOL"],
@@ -80,7 +80,7 @@ namespace ixroRa.Common.FENTALIN
                                                       // set has been consumed. Moving this before the item
                                                       // mapping would map the wrong rows.
                                                       reader.NextResult();
-                                                      kodyZakupu = reader.GetList(new KodZakupuRowMapper(true));
+                                                      kodyZakupu = reader.GetList<KodZakupu, KodyZakupu>(new KodZakupuRowMapper(true));
                                                   });
 
             // With no items there is nothing to attach codes to, so the join is skipped.

@@ -9,6 +9,7 @@ namespace ixroRa.Common.FENTALIN
     [Flags]
     public enum EnumUtworzylPrzekazalPrzyjalFiltr
     {
+        Nic = 0,
         Utworzyl = 1,
         Przekazal = 2,
         Przyjal = 4

@@ -10,7 +10,7 @@ namespace ixroRa.Common.FENTALIN
     /// </summary>
     public interface IEZamowieniaService : IServiceBazowy, ISupportAppParameters
     {
-        XDocument DaneProtokoluXml(Protokol protokol, Guid? idZakupu);
+        XDocument DaneProtokoluXml(Protokol protokol, Guid? idZakupu = null);
 
         bool UsunProtokolPrzyjeciaNaStan(XDocument daneProtokoluXml);
     }

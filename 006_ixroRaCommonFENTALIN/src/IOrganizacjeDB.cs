@@ -19,7 +19,7 @@ namespace ixroRa.Common.FENTALIN
         /// </summary>
         int? IdFirmyFK(out string blad);
         Organizacja LokalizacjaUzytkownikaST(Guid idUzytkownikaST);
-        Organizacja WczytajOrganizacje(Guid? idOrganizacji, string kod, bool? zamknieta);
+        Organizacja WczytajOrganizacje(Guid? idOrganizacji, string kod = null, bool? zamknieta = null);
         /// <summary>
         /// Updates are passed as XML in the daneXML argument.
         /// </summary>

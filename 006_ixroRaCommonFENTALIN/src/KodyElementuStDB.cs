@@ -4,6 +4,7 @@ using System.Data.SqlClient;
 using ixroRa.Common.Framework;
 using ixroRa.Common.Utils;
 using ixroRa.Common.Utils.DB;
+using SqlCommandWrapper = ixroRa.Common.Utils.DB.SqlCommandWrapper;
 
 namespace ixroRa.Common.FENTALIN
 {

@@ -55,7 +55,7 @@ namespace ixroRa.Common.FENTALIN
     /// <summary>
     /// Maps a KOMISJE row. ID_KOMISJI and KMS_NAZWA must not be NULL, or the cast throws.
     /// </summary>
-    public sealed class KomisjaRowMapper : IRowMapper<Komisja>
+    public sealed class KomisjaRowMapper : Framework.IRowMapper<Komisja>
     {
         public Komisja MapRow(IDataRecord record)
         {

@@ -294,7 +294,7 @@ namespace ixroRa.Common.FENTALIN
                 case "EAN128":
                     return EnumKody.EAN128;
                 case "CODE128":
-                    return EnumKody.CODE128;
+                    return EnumKody.Code128;
                 default:
                     throw new ApplicationException("Nieobsługiwany rodzaj kodu w konfiguracji.");
             }

@@ -4,6 +4,7 @@ using System.Diagnostics.CodeAnalysis;
 using ixroRa.Common.Framework;
 using ixroRa.Common.Utils;
 using ixroRa.Common.Utils.DB;
+using IOutParameter = ixroRa.Common.Framework.IOutParameter;
 
 namespace ixroRa.Common.FENTALIN
 {

@@ -368,7 +368,7 @@ namespace ixroRa.Common.FENTALIN
 					SYNORIXUzytkownikaPrzyj = synorixUzytkownikaPrzyj
 				},
 				konfiguracjaProtokolu.IdKonfiguracjiProtokolu, null, null, null,
-				elementyStProtokoluDoDodania, false, string.Empty, EnumSystemDravodor.Brak, null, null, false);
+				elementyStProtokoluDoDodania, false, string.Empty, EnumSystemDravodor.ixroRa, null, null, false);
 			}
 
 			if (true) //to do wyciętego kodu parametry dla widoczności przycisków w pasku narzędzi

@@ -24,7 +24,7 @@ namespace ixroRa.Common.FENTALIN {
                     && (protokol.IdUzytkownikaStPrzyj != null
                         && protokol.IdOrganizacjiLokPrzyj != null
                         && protokol.IdUzytkownikaStPrzyj == idUzytkownikaST.Value
-                        && _OrganizacjeDB.WczytajOrganizacje(protokol.IdOrganizacjiLokPrzyj).ZewnetrznyPSD != EnumPSD.ekstern);
+                        && _OrganizacjeDB.WczytajOrganizacje(protokol.IdOrganizacjiLokPrzyj).ZewnetrznyPSD != EnumPSD.ZawieraPSD);
         }
 
         /// <summary>

@@ -182,7 +182,7 @@ namespace ixroRa.Common.FENTALIN
             #endregion
 
             const String spProtokolBatchName = "www_WM_PROTOKOLY_BATCH";
-            ixroRa.Common.Utils.DB.IOutParameter numerProtokoluOut;
+            ixroRa.Common.Framework.IOutParameter numerProtokoluOut;
             var parameterWMP_NUMER_PROTOKOLU = Parameter("@P_WMP_NUMER_PROTOKOLU", null, System.Data.SqlDbType.VarChar, 20, out numerProtokoluOut);
             var spProtokolBatch = UtworzSP(spProtokolBatchName,
                 Parameter("@P_AKCJA", akcja, System.Data.SqlDbType.Char, 6),
@@ -232,7 +232,7 @@ namespace ixroRa.Common.FENTALIN
                         {
                             // Elements reporting no extra data are not written back on update.
                             // Only elements that return something other than None are edited.
-                            if (element.ObslugaDodatkowychDanych(this.ParametryST.IdFirmy) == ElementProtokoluDodatkoweDane.None)
+                            if (element.ObslugaDodatkowychDanych(this.ParametryST.IdFirmy) == ElementProtokoluDodatkoweDane.Brak)
                             {
                                 continue;
                             }
@@ -263,7 +263,7 @@ namespace ixroRa.Common.FENTALIN
                         // counter value. Insert uses 1; an update from 4 uses 6 (4 for the batch,
                         // 5 for the status change). If no source system was given, acceptance is
                         // recorded as ecrVB.
-                        this.AkceptujOdrzucProtokol(transakcja, idProtokolu, (akcja == Stale.STR_INSERT ? 1 : lpModyfikacji + 2), EnumAkceptacjaProtokolu.Akceptacja, String.Empty, null, utworzylSystem ?? EnumSystemDravodor.ecrVB, false, idUzytkownika, idKthAltUzytkownika);
+                        this.AkceptujOdrzucProtokol(transakcja, idProtokolu, (akcja == Stale.STR_INSERT ? 1 : lpModyfikacji + 2), EnumAkceptacjaProtokolu.Akceptacja, String.Empty, null, utworzylSystem ?? EnumSystemDravodor.ixroRa, false, idUzytkownika, idKthAltUzytkownika);
                     }
                 }
             });
@@ -386,7 +386,7 @@ namespace ixroRa.Common.FENTALIN
             }
             #endregion
 
-            ixroRa.Common.Utils.DB.IOutParameter numerProtokoluOut;
+            ixroRa.Common.Framework.IOutParameter numerProtokoluOut;
             SqlCommand zmienStatus = UtworzSP("www_WM_PROTOKOLY_ZMIEN_STATUS",
                 Parameter("@P_ID_PROTOKOLU", idProtokolu, System.Data.SqlDbType.UniqueIdentifier),
                 Parameter("@P_ID_FIRMY", ParametryST.IdFirmy, System.Data.SqlDbType.UniqueIdentifier),
@@ -501,7 +501,7 @@ namespace ixroRa.Common.FENTALIN
         {
             // Rejection always records the ecrVB system and no organisation. The remarks go both
             // to the protocol and to the alert mail.
-            AkceptujOdrzucProtokol(null, protokol.IdProtokolu, protokol.LpModyfikacji, EnumAkceptacjaProtokolu.Odrzucony, uwagi, null, EnumSystemDravodor.ecrVB, true);
+            AkceptujOdrzucProtokol(null, protokol.IdProtokolu, protokol.LpModyfikacji, EnumAkceptacjaProtokolu.Odrzucony, uwagi, null, EnumSystemDravodor.ixroRa, true);
         }
 
         String IProtokolyDB.ZalacznikiDoProtokolu(Guid idProtokolu)

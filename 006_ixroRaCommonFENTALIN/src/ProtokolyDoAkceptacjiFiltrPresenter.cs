@@ -148,7 +148,7 @@ namespace ixroRa.Common.FENTALIN
                 // task stays in the session. The flag after the number is 1 only for the "awaiting
                 // acceptance" filter.
                 _OnWyswietlListeProtokolow(new ProtokolyFiltrEventArgs(UproszczonyFiltrWMUStUzytkZalog(),
-                    EnumUtworzylPrzekazalPrzyjalFiltr.ewppFiltrUzytkUtworzylPrzekazalPrzyjal, _Widok.AkceptacjaProtokolu,
+                    EnumUtworzylPrzekazalPrzyjalFiltr.Utworzyl | EnumUtworzylPrzekazalPrzyjalFiltr.Przekazal | EnumUtworzylPrzekazalPrzyjalFiltr.Przyjal, _Widok.AkceptacjaProtokolu,
                     0, 0,  
                     _Widok.OdDatyWybrano ? new DateTime?(_Widok.OdDatyProtokolu) : null,
                     _Widok.DoDatyWybrano ? new DateTime?(_Widok.DoDatyProtokolu) : null,

@@ -78,7 +78,7 @@ namespace ixroRa.Common.FENTALIN
             if (_OnWyswietlListeProtokolow != null)
             {
                 // sprawdzić czy wybrano użytkownika ST / wyposażenia
-                _ControllerUzytkownicySTLookup.Activate(new TrybLookupEventArgs(EnumTrybLookup.Przeglad));
+                _ControllerUzytkownicySTLookup.Activate(new TrybLookupEventArgs(EnumTrybLookup.Down));
 
                 Guid idUzytkownikaST;
                 // A warehouse must be selected in every filter mode, because its id is always
@@ -116,7 +116,7 @@ namespace ixroRa.Common.FENTALIN
                             }
                             else
                             {
-                                throw new Wyjatek("Nie wskazano użytkownika ST.", TypOknaDialogowego.Niekrytyczny);
+                                throw new Wyjatek("Nie wskazano użytkownika ST.", TypOknaDialogowego.Ostrzezenie);
                             }
                         }
                         else
@@ -251,7 +251,7 @@ namespace ixroRa.Common.FENTALIN
                 _PresenterProtokolyFiltr.FiltrWMUStUzytkZalog != EnumWMUStUzytkZalogFiltr.ewuuFiltrUSt)
             {
                 // sprawdzić czy wybrano użytkownika ST / wyposażenia
-                _ControllerUzytkownicySTLookup.Activate(new TrybLookupEventArgs(EnumTrybLookup.Przeglad));
+                _ControllerUzytkownicySTLookup.Activate(new TrybLookupEventArgs(EnumTrybLookup.Down));
             }
         }
 

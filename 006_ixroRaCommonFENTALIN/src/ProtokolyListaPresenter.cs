@@ -202,7 +202,7 @@ namespace ixroRa.Common.FENTALIN
             if (!_Widok.PotwierdzAkceptacje())
                 return;
 
-            _ProtokolyDB.AkceptujProtokol(protokol, idOrganizacjiAkceptacji, EnumSystemDravodor.esInfoDokument);
+            _ProtokolyDB.AkceptujProtokol(protokol, idOrganizacjiAkceptacji, EnumSystemDravodor.ixroRa);
 
             protokol.AkceptacjaProtokolu = EnumAkceptacjaProtokolu.Akceptacja;
             protokol.LpModyfikacji++;

@@ -67,7 +67,7 @@ namespace ixroRa.Common.FENTALIN
 
 			// The external address is loaded only when the location has an external PSD; otherwise
 			// the field prints empty.
-			var adresPSD = (_Organizacja.ZewnetrznyPSD == EnumPSD.Tak) ? _KontrahenciDB.WczytajKontrahenta(_Organizacja.IdKontrahenta, true, true).Adres() : string.Empty;
+			var adresPSD = (_Organizacja.ZewnetrznyPSD == EnumPSD.ZawieraPSD) ? _KontrahenciDB.WczytajKontrahenta(_Organizacja.IdKontrahenta, true, true).Adres() : string.Empty;
 
 			// Ustawienie numeru kodu kreskowego arkusza
 			IGeneratorKodowKreskowych generator = null;
@@ -171,7 +171,7 @@ namespace ixroRa.Common.FENTALIN
 				nazwa = string.Format("{0}_mpz_{1}", nazwa, _Sesja.Parametry[Stale.ORG_KOD_MPZ]);
 				// An external PSD adds route, shelf and contractor id; a missing route or shelf
 				// number prints as "x", e.g. "_trasa_x_polka_3_synorix_…".
-				if (_Organizacja.ZewnetrznyPSD == EnumPSD.Tak)
+				if (_Organizacja.ZewnetrznyPSD == EnumPSD.ZawieraPSD)
 					nazwa = string.Format("{0}_trasa_{1}_polka_{2}_synorix_{3}", nazwa, _Organizacja.NrTrasy.HasValue ? Convert.ToString(_Organizacja.NrTrasy.Value) : "x", _Organizacja.NrPolki.HasValue ? Convert.ToString(_Organizacja.NrPolki.Value) : "x",
 							_Organizacja.IdKontrahenta);
 				// Asks the barcode service for the number again rather than reusing the one

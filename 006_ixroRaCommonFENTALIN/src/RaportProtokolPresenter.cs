@@ -375,7 +375,7 @@ namespace ixroRa.Common.FENTALIN {
         }
 
         private bool OrganizacjaPSD(Organizacja orgPSD) {
-            return orgPSD != null && orgPSD.ZewnetrznyPSD == EnumPSD.TakPSD;
+            return orgPSD != null && orgPSD.ZewnetrznyPSD == EnumPSD.ZawieraPSD;
         }
 
         private bool OrganizacjaPrzekPSD() {

@@ -68,7 +68,7 @@ namespace ixroRa.Common.FENTALIN
 		{
 			// Any mode other than choosing for a protocol loads with the browse right; that mode
 			// loads with the insert right. The last argument is true only in browse mode.
-			List<RodzajProtokolu> rodzajeProtokolow = _RodzajeProtokolowDB.WczytajRodzajeProtokolow((grupyProtokolowLookupTrybPracy != EnumGrupyProtokolowLookupTrybPracy.egplTrybPracyWyborDoProtokolu) ? Stale.STR_BROWSE : Stale.STR_INSERT, idGrupy, grupyProtokolowLookupTrybPracy == EnumGrupyProtokolowLookupTrybPracy.egplTrybPracyPrzeglad);
+			RodzajeProtokolow rodzajeProtokolow = _RodzajeProtokolowDB.WczytajRodzajeProtokolow((grupyProtokolowLookupTrybPracy != EnumGrupyProtokolowLookupTrybPracy.egplTrybPracyWyborDoProtokolu) ? Stale.STR_BROWSE : Stale.STR_INSERT, idGrupy, grupyProtokolowLookupTrybPracy == EnumGrupyProtokolowLookupTrybPracy.egplTrybPracyPrzeglad);
 			_Widok.WyswietlRodzajeProtokolow(rodzajeProtokolow);
 			// After the list is reloaded, the current view id is announced even if it did not
 			// change.

@@ -23,12 +23,12 @@ namespace ixroRa.Common.FENTALIN
         {
             // ST counts as used for every kind except Tylko_ZT, so each non-exclusive kind enables
             // both ST and ZT.
-            get { return _Widok.RodzajKodu != EnumSKodowLookupRodzajKodu.Tylko_ZT; }
+            get { return _Widok.RodzajKodu != EnumSKodowLookupRodzajKodu.sklKodElementuST; }
         }
 
         bool ISKodowRodzajPresenter.UzywaneZT
         {
-            get { return _Widok.RodzajKodu != EnumSKodowLookupRodzajKodu.Tylko_ST; }
+            get { return _Widok.RodzajKodu != EnumSKodowLookupRodzajKodu.sklKodST; }
         }
 
         /// <summary>

@@ -184,9 +184,9 @@ namespace ixroRa.Common.FENTALIN
             // changed locally.
             if (prawa.DanePracownikaSynorix == null) throw new System.ApplicationException($"Odczyt praw nie powiódł się. Nie odnaleziono w SYNORIX aktywnego użytkownika o loginie \"{login}\".");
 
-            // The match is by the SYNORIX employee identifier and active users only; the login is used
+            // The match is by the SYNORIX employee identifier (the user's contractor id); the login is used
             // only to explain a failure.
-            Uzytkownik uzytkownik = _UzytkownicyDB.OdczytajUzytkownika(prawa.DanePracownikaSynorix.IuPracownika, filtrujAktywnych: true);
+            Uzytkownik uzytkownik = _UzytkownicyDB.OdczytajUzytkownika(prawa.DanePracownikaSynorix.IuPracownika, identyfikatorKontrahenta: true);
             if (uzytkownik == null)
             {
                 //szukanie użytkownika za pomocą loginu tylko po to, żeby podać przyczynę niezidentyfikowania

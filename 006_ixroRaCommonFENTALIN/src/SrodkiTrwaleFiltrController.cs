@@ -92,7 +92,7 @@ namespace ixroRa.Common.FENTALIN
 				// A code number is meaningless without a code kind, so the search is refused.
 				if (flag && _PresenterSKodowLookup.Kod.IdKodu == StaleST.ID_BRAK_LOOKUP)
 				{
-					throw new Wyjatek("Nie wybrano rodzaju kodu.");
+					throw new Wyjatek("Nie wybrano rodzaju kodu.", TypOknaDialogowego.Ostrzezenie);
 				}
 				e.IdOrganizacjiLok = _ControllerOrganizacjeLookup.IdOrganizacji;
 				e.IdUzytkownikaST = _ControllerUzytkownicySTLookup.IdUzytkownikaST;
@@ -106,7 +106,7 @@ namespace ixroRa.Common.FENTALIN
 				// name filter alone does not count.
 				if (!flag && e.NumerInwentarzowy.Length == 0 && !e.IdOrganizacjiLok.HasValue && !e.IdUzytkownikaST.HasValue && _Sesja.Parametry.IdFirmy == StaleST.ID_FIRMY_KSA && _Sesja.Typ() == TypSesji.tsScentralizowana)
 				{
-					throw new Wyjatek("Nie ustawiono opcji filtrowania. Ilość środków trwałych do wyświetlenia może być bardzo duża. Wymagane jest podanie numeru inwentarzowego, kodu, lokalizacji lub użytkownika ST.");
+					throw new Wyjatek("Nie ustawiono opcji filtrowania. Ilość środków trwałych do wyświetlenia może być bardzo duża. Wymagane jest podanie numeru inwentarzowego, kodu, lokalizacji lub użytkownika ST.", TypOknaDialogowego.Ostrzezenie);
 				}
 				// The event is raised only after the filter has been filled in from the lookups
 				// and has passed both checks.

@@ -75,8 +75,8 @@ namespace ixroRa.Common.FENTALIN
 			_Widok.OnZaznaczElementST += Widok_OnZaznaczElementST;
 			_Widok.OnWyswietlDodawanieKodowElementuST += Widok_OnWyswietlDodawanieKodowElementuST;
 			// Both code kinds share one check, each tagged with its own kind.
-			_Widok.OnZaznaczKodSrodka += (KodSrodka kod) => Widok_OnZaznaczKod(kod, EnumSKodowLookupRodzajKodu.ekrstST);
-			_Widok.OnZaznaczKodZakupu += (KodZakupu kod) => Widok_OnZaznaczKod(kod, EnumSKodowLookupRodzajKodu.ekrstZT);
+			_Widok.OnZaznaczKodSrodka += (KodSrodka kod) => Widok_OnZaznaczKod(kod, EnumSKodowLookupRodzajKodu.sklKodST);
+			_Widok.OnZaznaczKodZakupu += (KodZakupu kod) => Widok_OnZaznaczKod(kod, EnumSKodowLookupRodzajKodu.sklKodElementuST);
 		}
 
 		void ISrodkiTrwaleListaPresenter.WyswietlListeSrodkowTrwalych(SrodkiTrwaleFiltrEventArgs e)
@@ -131,7 +131,7 @@ namespace ixroRa.Common.FENTALIN
 		{
 			// The location and user filters apply to elements only when their flags are set;
 			// otherwise null is passed.
-			return _ElementySTDB.WczytajListeElementowST(idSrodka, srodkiTrwale, e.UwzgledniajTylkoElemSTLokFiltr ? e.IdOrganizacjiLok : null, e.UwzgledniajTylkoElemSTUSTFiltr ? e.IdUzytkownikaST : null, e.FiltrPunktowZewnetrznych, e.TylkoElementyDoPrzekazania, uwzglednijDodaneNiedostepneWyborElemwntsST: true);
+			return _ElementySTDB.WczytajListeElementowST(idSrodka, srodkiTrwale, e.UwzgledniajTylkoElemSTLokFiltr ? e.IdOrganizacjiLok : null, e.UwzgledniajTylkoElemSTUSTFiltr ? e.IdUzytkownikaST : null, e.FiltrPunktowZewnetrznych, e.TylkoElementyDoPrzekazania, wczytajKody: true);
 		}
 
 		private ElementyST Widok_OnWyswietlListeElementowST(SrodekTrwaly srodekTrwaly, bool wybranoST)
@@ -174,7 +174,7 @@ namespace ixroRa.Common.FENTALIN
 			SrodkiTrwaleFiltrEventArgs srodkiTrwaleFiltrEventArgs = (SrodkiTrwaleFiltrEventArgs)_Widok.StanWidoku[Id];
 			// A code matches when its kind fits (or either kind is allowed), its id fits (or all
 			// ids are allowed), and its number equals the filter number exactly.
-			return (srodkiTrwaleFiltrEventArgs.RodzajKodu == rodzajKodu || srodkiTrwaleFiltrEventArgs.RodzajKodu == EnumSKodowLookupRodzajKodu.ekrstZTorST) && (srodkiTrwaleFiltrEventArgs.IdKodu == StaleST.ID_WSZYSTKIE_LOOKUP || srodkiTrwaleFiltrEventArgs.IdKodu == kod.IdKodu) && srodkiTrwaleFiltrEventArgs.NumerKodu == kod.Numer;
+			return (srodkiTrwaleFiltrEventArgs.RodzajKodu == rodzajKodu || srodkiTrwaleFiltrEventArgs.RodzajKodu == EnumSKodowLookupRodzajKodu.sklWszystkieKody) && (srodkiTrwaleFiltrEventArgs.IdKodu == StaleST.ID_WSZYSTKIE_LOOKUP || srodkiTrwaleFiltrEventArgs.IdKodu == kod.IdKodu) && srodkiTrwaleFiltrEventArgs.NumerKodu == kod.Numer;
 		}
 	}
 }

@@ -8,6 +8,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Xml.Serialization;
+using IOutParameter = ixroRa.Common.Framework.IOutParameter;
 
 namespace ixroRa.Common.FENTALIN
 {

@@ -212,7 +212,7 @@ namespace ixroRa.Common.FENTALIN
 				EZadanie ezadanie = (EZadanie)_Sesja.Parametry[StaleST.E_ZADANIE, null];
 				if (ezadanie != null && ezadanie is EZadaniePrzegladStanuKartoteki) _Sesja.Parametry.UsunParametr(StaleST.E_ZADANIE);
 
-				((IObiektCtrlPres)_ControllerUzytkownicySTLookup).Activate(new TrybLookupEventArgs(EnumTrybLookup.Wybor));
+				((IObiektCtrlPres)_ControllerUzytkownicySTLookup).Activate(new TrybLookupEventArgs(EnumTrybLookup.Down));
 				if (_PresenterStanKartotekiFiltr.FiltrUzytkZalogowanyPodlegly == EnumFiltrUzytkZalogowanyPodlegly.UzytkZalogowany)
 				{
 					// Session ids stored as DBNull become null here.
@@ -261,7 +261,7 @@ namespace ixroRa.Common.FENTALIN
 		private void PolecenieStanKartotekiUzytkZalogowany_OnWykonaj()
 		{
 			_PresenterStanKartotekiFiltr.Polecenie("065").Enabled = true;
-			((IObiektCtrlPres)_ControllerUzytkownicySTLookup).Activate(new TrybLookupEventArgs(EnumTrybLookup.Wybor));
+			((IObiektCtrlPres)_ControllerUzytkownicySTLookup).Activate(new TrybLookupEventArgs(EnumTrybLookup.Down));
 			// Listeners are told with null, which the list presenters treat as no filter and no
 			// row limit.
 			if (_OnWyswietlStanKartoteki != null) _OnWyswietlStanKartoteki(null);

@@ -43,7 +43,7 @@ namespace ixroRa.Common.FENTALIN
 		/// Konstruktor.
 		/// </summary>
 		public StanKartotekiFiltrEventArgs()
-			: this(EnumStanKartotekiSortowanieSt.NrInwentarzowy, string.Empty, string.Empty, string.Empty, FiltrPunktowZewnetrznych.Wszystkie, false, false, int.MaxValue)
+			: this(EnumStanKartotekiSortowanieSt.NrInwentarzowy, string.Empty, string.Empty, string.Empty, FiltrPunktowZewnetrznych.Brak, false, false, int.MaxValue)
 		{
 		}
 

@@ -76,7 +76,7 @@ namespace ixroRa.Common.FENTALIN
 				{
 					// Without the Wewnetrzne flag only external points are shown; with it,
 					// external points are left out.
-					if ((_Widok.FiltrPunktowZewnetrznych & FiltrPunktowZewnetrznych.Wewnetrzne) != FiltrPunktowZewnetrznych.Wewnetrzne)
+					if ((_Widok.FiltrPunktowZewnetrznych & FiltrPunktowZewnetrznych.NieUwzgledniaj) != FiltrPunktowZewnetrznych.NieUwzgledniaj)
 					{
 						opis += "[tylko punkty zewnętrzne]";
 					}

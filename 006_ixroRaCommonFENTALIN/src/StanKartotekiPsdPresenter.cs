@@ -15,7 +15,7 @@ namespace ixroRa.Common.FENTALIN
         {
             _Widok.Informacja("Firma:", string.Format("{0} ({1}.{2})",
                 (string)_Sesja.Parametry[Framework.Stale.NAZWA_FIRMY],
-                _Sesja.Parametry.Serwer, _Sesja.Parametry.Baza));
+                _Sesja.Parametry.Serwer, _Sesja.Parametry.Baza), 1);
         }
 
         public override void Run()

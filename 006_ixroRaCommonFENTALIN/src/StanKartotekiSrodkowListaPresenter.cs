@@ -2,6 +2,7 @@ using System;
 
 using ixroRa.Common.Framework;
 using ixroRa.Common.Framework.Extensions;
+using ixroRa.Common.Utils;
 
 namespace ixroRa.Common.FENTALIN
 {

@@ -208,7 +208,7 @@ namespace ixroRa.Common.FENTALIN
         /// </summary>
         private void PresenterUzytkownicySTWybor_OnWyswietlUzytkownikowST()
         {
-            _ControllerUzytkownicySTPrzeglad.Activate(new TrybLookupEventArgs(EnumTrybLookup.ShowModal));
+            _ControllerUzytkownicySTPrzeglad.Activate(new TrybLookupEventArgs(EnumTrybLookup.Down));
         }
 
         /// <summary>

@@ -33,7 +33,7 @@ namespace ixroRa.Common.FENTALIN
                 IdDokumentuInwentRoot = (Guid)record["ID_DOKUMENTU_INWENT_ROOT"],
                 RokFirma = (int)record["ROK_FIRMA"],
                 RodzajInwentaryzacjiWWW = ((string)record["RODZAJ_INWENT_WWW"] == "K") ?
-                    RodzajInwentaryzacjiWWW.KompletnaPelna : RodzajInwentaryzacjiWWW.Szczegolowa,
+                    RodzajInwentaryzacjiWWW.SpisNaPodstawieKartoteki : RodzajInwentaryzacjiWWW.SpisIlosciowySElementow,
                 Nazwa = (string)record["NAZWA_INWENT"],
                 StanNaDzien = (DateTime)record["STAN_NA_DZIEN"],
             }

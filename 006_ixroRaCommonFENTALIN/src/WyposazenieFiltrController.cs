@@ -59,7 +59,7 @@ namespace ixroRa.Common.FENTALIN
             if (_OnWyswietlWyposazenie != null)
             {
                 if (e.NumerKodu.Length > 0 && (_PresenterSKodowLookup.Kod.IdKodu == StaleST.ID_BRAK_LOOKUP))
-                    throw new Wyjatek("Nie wybrano rodzaju kodu.", TypOknaDialogowego.Error);
+                    throw new Wyjatek("Nie wybrano rodzaju kodu.", TypOknaDialogowego.Blad);
 
                 e.Kod = _PresenterSKodowLookup.Kod;
                 e.IdUzytkownikaST = _ControllerUzytkownicySTLookup.IdUzytkownikaST;

@@ -87,7 +87,7 @@ namespace ixroRa.Common.FENTALIN
                 // than handing an empty list onward.
                 if (elementyWyposazenia.Count == 0)
                 {
-                    throw new Wyjatek("Nie wybrano elementów wyposażenia.", TypOknaDialogowego.Informacyjny);
+                    throw new Wyjatek("Nie wybrano elementów wyposażenia.", TypOknaDialogowego.Informacja);
                 }
                 
                 _OnDodajWyposazenieDoProtokolu(elementyWyposazenia);

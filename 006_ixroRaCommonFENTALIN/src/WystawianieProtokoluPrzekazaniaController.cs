@@ -62,7 +62,7 @@ namespace ixroRa.Common.FENTALIN
 				if (this._ControllerUzytkownicySTLookup.IdUzytkownikaST == null)
 				{
 					this._ControllerUzytkownicySTLookup.Activate(
-							new TrybLookupEventArgs(EnumTrybLookup.NastepujacyPoWywolaniuTrybuGeneralnego));
+							new TrybLookupEventArgs(EnumTrybLookup.UpDown));
 				}
 			}
 		}
@@ -165,7 +165,7 @@ namespace ixroRa.Common.FENTALIN
 				else
 				{
 					this._ControllerOrganizacjeLookup.Activate(
-							new TrybLookupEventArgs(EnumTrybLookup.NastepujacyPoWywolaniuTrybuGeneralnego));
+							new TrybLookupEventArgs(EnumTrybLookup.UpDown));
 				}
 
 				this._PresenterWystawianieProtokoluPrzekazania.LokalizacjaOpis = true;

@@ -87,7 +87,7 @@ namespace ixroRa.Common.FENTALIN {
             base.Activate();
             if (_ControllerGrupyRodzaje.IloscRodzajow > 0) {
                 switch (_PresenterZakladka.ZakladkaElementowDoProtokolu) {
-                    case EnumIndeksZakladkiWM.eizRaportowanie:
+                    case EnumIndeksZakladkiWM.eizKartoteka:
                         // Reporting preselects PP_S only when elements were handed over, so an
                         // empty selection leaves the current kind alone.
                         if (_PresenterZakladka.ElementyDoProtokolu != null) {
@@ -178,7 +178,7 @@ namespace ixroRa.Common.FENTALIN {
             // The same check as the enabled state of command 019, repeated in case the command is
             // run anyway.
             if (_ControllerGrupyRodzaje.IloscRodzajow == 0) {
-                throw new Wyjatek("Nie wskazano rodzaju protokołu.", TypOknaDialogowego.Wyjatek);
+                throw new Wyjatek("Nie wskazano rodzaju protokołu.", TypOknaDialogowego.Blad);
             }
             // With no subscriber, issuing does nothing.
             if (_OnWystawProtokol != null) {

@@ -1,4 +1,5 @@
 using System;
+using ixroRa.Common.Framework;
 
 
 namespace ixroRa.Common.FENTALIN
@@ -44,7 +45,7 @@ namespace ixroRa.Common.FENTALIN
 			{
 				if(this._IdOrganizacjiDlaWystawianegoProtokolu == null)
 				{
-					throw new Wyjatek("Nie wskazano lokalizacji.", TypOknaDialogowego.Komunikat);
+					throw new Wyjatek("Nie wskazano lokalizacji.", TypOknaDialogowego.Informacja);
 				}
 				return this._IdOrganizacjiDlaWystawianegoProtokolu.Value;
 			}
@@ -61,7 +62,7 @@ namespace ixroRa.Common.FENTALIN
 				if (this._IdWirtualnegoMagazynuDlaWystawianegoProtokolu == null ||
 						this._IdWirtualnegoMagazynuDlaWystawianegoProtokolu.Value  == Guid.Empty)
 				{
-					throw new Wyjatek("Nie wskazano wirtualnego magazynu.", TypOknaDialogowego.Komunikat);
+					throw new Wyjatek("Nie wskazano wirtualnego magazynu.", TypOknaDialogowego.Informacja);
 				}
 				return this._IdWirtualnegoMagazynuDlaWystawianegoProtokolu.Value;
 			}
@@ -73,7 +74,7 @@ namespace ixroRa.Common.FENTALIN
 			{
 				if (this._IdUzytkownikaStDlaWystawianegoProtokolu == null)
 				{
-					throw new Wyjatek("Nie wskazano użytkownika.", TypOknaDialogowego.Komunikat);
+					throw new Wyjatek("Nie wskazano użytkownika.", TypOknaDialogowego.Informacja);
 				}
 				return this._IdUzytkownikaStDlaWystawianegoProtokolu.Value;
 			}

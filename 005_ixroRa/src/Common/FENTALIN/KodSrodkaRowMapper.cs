@@ -9,7 +9,7 @@ namespace ixroRa.Common.FENTALIN
     /// Maps one row of the asset code list to a KodSrodka. The direct casts throw on a DBNull
     /// column, so all six columns must be non-null.
     /// </summary>
-    public sealed class KodSrodkaRowMapper : IRowMapper<KodSrodka>
+    public sealed class KodSrodkaRowMapper : Utils.DB.IRowMapper<KodSrodka>, Utils.IRowMapper<KodSrodka>
     {
         public KodSrodka MapRow(IDataRecord record)
         {

@@ -6,6 +6,7 @@ using ixroRa.Common.Utils;
 using ixroRa.Common.Utils.DB;
 using ixroRa.Common.FENTALIN;
 using ixroRa.Common.Framework;
+using IOutParameter = ixroRa.Common.Utils.DB.IOutParameter;
 
 namespace ixroRa.Common.FENTALIN
 {

@@ -10,7 +10,7 @@ namespace ixroRa.Common.FENTALIN
     /// Reprezentuje obiekt mapujący dane z relacyjnej bazy danych na obiekty modelu domeny.
     /// </summary>
     public sealed class MpzRowMapper
-        : IRowMapper<Mpz>
+        : Utils.DB.IRowMapper<Mpz>
     {
         /// <summary>
         /// Reads only ID_ORGANIZACJI, NAZWA and KOD; a DBNull in any of them makes the cast throw

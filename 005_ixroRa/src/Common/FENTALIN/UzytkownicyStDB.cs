@@ -7,6 +7,8 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Linq.Expressions;
+using IOutParameter = ixroRa.Common.Utils.DB.IOutParameter;
+using SqlCommandWrapper = ixroRa.Common.Utils.DB.SqlCommandWrapper;
 
 namespace ixroRa.Common.FENTALIN
 {
@@ -89,7 +91,7 @@ namespace ixroRa.Common.FENTALIN
 				Parameter("@P_START_ROW_INDEX", startRowIndex, SqlDbType.Int),
 				Parameter("@P_MAXIMUM_ROWS", maximumRows, SqlDbType.Int)
 				).
-			GetList(MapRow);
+			GetList<UzytkownikST, UzytkownicyST>(MapRow);
 		}
 
         //<<[październik 2016]:
@@ -100,14 +102,14 @@ namespace ixroRa.Common.FENTALIN
                 new SqlParameter("@P_TRYB_PRACY", 0) { SqlDbType = SqlDbType.Int },
                 new SqlParameter("@P_ID_ORGANIZACJI", idOrganizacji) { SqlDbType = SqlDbType.UniqueIdentifier },
                 new SqlParameter("@P_LOK_NADRZEDNE", WyroznikTN.ToChar(true)) { SqlDbType = SqlDbType.Char, Size=1 }
-                ).GetList(MapRow);
+                ).GetList<UzytkownikST, UzytkownicyST>(MapRow);
         }
 
         UzytkownicyST IUzytkownicyStDB.WczytajSkladKomisji(int idKomisji)
         {
             return StoredProc("KOMISJE_SKLAD_LISTA",
                 Parameter("@P_ID_KOMISJI", idKomisji, SqlDbType.Int)
-                ).GetList(MapRow);
+                ).GetList<UzytkownikST, UzytkownicyST>(MapRow);
         }
 
         UzytkownikST IUzytkownicyStDB.WczytajUzytkownikaST(Guid idUzytkownikaST)

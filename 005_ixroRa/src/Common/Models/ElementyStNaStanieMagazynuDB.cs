@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using ixroRa.WinApplication.Models;
 using ixroRa.Common.Framework;
 using ixroRa.Common.Framework.Narzedzia;
@@ -21,11 +22,11 @@ namespace ixroRa.Common.Models
         {
             //wywołanie procedury 
             return StoredProc("www_ELEMENTY_ST_NA_STANIE_MAGAZYNU_LISTA",
-                Parameter("@P_ID_FIRMY", ParametryST.IdFirmy),
-                Parameter("@P_ID_ORGANIZACJI", idOrganizacji),
-                Parameter("@P_ID_ORGANIZACJI_ODDZIALU", idOrganizacjiOddzialu),
-                Parameter("@P_KOD_MPZ", kodMPZ,20),
-                Parameter("@P_SYMBOLE_XML", string.IsNullOrEmpty(symboleXML) ? (object)null : symboleXML)
+                Parameter("@P_ID_FIRMY", ParametryST.IdFirmy, SqlDbType.UniqueIdentifier),
+                Parameter("@P_ID_ORGANIZACJI", idOrganizacji, SqlDbType.UniqueIdentifier),
+                Parameter("@P_ID_ORGANIZACJI_ODDZIALU", idOrganizacjiOddzialu, SqlDbType.UniqueIdentifier),
+                Parameter("@P_KOD_MPZ", kodMPZ, SqlDbType.NVarChar, 20),
+                Parameter("@P_SYMBOLE_XML", string.IsNullOrEmpty(symboleXML) ? (object)null : symboleXML, SqlDbType.NVarChar, -1)
                 ).GetList<ElementStNaStanieMagazynu, ElementyStNaStanieMagazynu>();
         }
 

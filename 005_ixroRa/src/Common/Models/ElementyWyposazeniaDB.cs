@@ -33,7 +33,7 @@ namespace ixroRa.Common.Models {
                             this.Parameter("@P_NAZWA_WYPOSAZENIA", e.NazwaWyposazenia, SqlDbType.VarChar, 70),
                             this.Parameter("@P_TAB_KODY", new KodyTVP(e.NumeryKodow), "dbo.KODY_LISTA_UDT")
                            ).ExecuteReader(delegate (IDataReader reader) {
-                               elementyWyposazenia = reader.GetList<ElementWyposazenia, ElementyWyposazenia>(delegate (IDataRecord record) {
+                               elementyWyposazenia = Utils.DataReaderExtensions.GetList<ElementWyposazenia, ElementyWyposazenia>(reader, delegate (IDataRecord record) {
                                    return new ElementWyposazenia {
                                        // zakup:
                                        IdZakupu = (System.Guid)record["ID_ZAKUPU"],

@@ -1,6 +1,7 @@
 using ixroRa.Common.Framework;
 using ixroRa.Common.Utils.DB;
 using System.Data.SqlClient;
+using IOutParameter = ixroRa.Common.Utils.DB.IOutParameter;
 
 namespace ixroRa.Common.Models
 {

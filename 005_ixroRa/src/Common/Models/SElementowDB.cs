@@ -5,6 +5,7 @@ using ixroRa.Common.Framework;
 using ixroRa.Common.FENTALIN;
 using ixroRa.Common.Utils;
 using ixroRa.Common.Utils.DB;
+using IOutParameter = ixroRa.Common.Utils.DB.IOutParameter;
 
 namespace ixroRa.Common.Models
 {

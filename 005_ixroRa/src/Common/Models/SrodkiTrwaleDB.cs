@@ -11,6 +11,8 @@ using System.Data.Entity.Infrastructure;
 using System.Data.SqlClient;
 using System.Linq;
 using SqlCommandWrapper = ixroRa.Common.Utils.DB.SqlCommandWrapper;
+using IOutParameter = ixroRa.Common.Utils.DB.IOutParameter;
+using ContextEF = ixroRa.Common.Utils.DB.ContextEF;
 
 namespace ixroRa.Common.Models
 {
@@ -128,7 +130,7 @@ namespace ixroRa.Common.Models
         {
             SrodkiTrwale srodkiTrwale;
 
-            srodkiTrwale = SpSrodkiTrwaleLista(e, startST, iloscST).GetList(
+            srodkiTrwale = SpSrodkiTrwaleLista(e, startST, iloscST).GetList<SrodekTrwaly, SrodkiTrwale>(
                 record => OdczytajSrodekTrwaly<SrodekTrwaly>(record));
 
             // Codes are loaded with one extra call per asset, so a page of N assets costs N

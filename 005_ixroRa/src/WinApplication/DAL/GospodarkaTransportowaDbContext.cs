@@ -5,6 +5,10 @@ using ixroRa.Common.FENTALIN;
 using ixroRa.Common.Models;
 using ixroRa.Common.Utils.DB;
 using ixroRa.WinApplication.Models;
+using AdresKontrahentaTypeConfiguration = ixroRa.Common.FENTALIN.AdresKontrahentaTypeConfiguration;
+using KontrahentTypeConfiguration = ixroRa.Common.FENTALIN.KontrahentTypeConfiguration;
+using OrganizacjaTypeConfiguration = ixroRa.Common.FENTALIN.OrganizacjaTypeConfiguration;
+using TypKontrahentaTypeConfiguration = ixroRa.Common.FENTALIN.TypKontrahentaTypeConfiguration;
 
 namespace ixroRa.WinApplication.DAL
 {
