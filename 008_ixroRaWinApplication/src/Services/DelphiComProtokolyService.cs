@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using DevExpress.Mvvm;
 using ixroRa.Common.Framework;
 using ixroRa.Common.Utils;
 using ixroRa.WinApplication.Framework;
@@ -55,7 +56,21 @@ namespace ixroRa.WinApplication.Services
         public void Show(string target, object parameter)
         {
             KonfigurujSesje();
-            new WindowServiceST(_Owner.Handle.ToInt32()).Show(target, null, parameter, null);
+            WindowServiceST windowService = new WindowServiceST(_Owner.Handle.ToInt32());
+            // Prezentery otwierają dalsze widoki (np. "RaportWin") przez usługę okien Delphi COM,
+            // zarejestrowaną na czas pokazania widoku.
+            bool rejestracja = ServiceContainer.Default.GetService<IWindowService>(ServiceKey.DELPHI_COM_WINDOW_SERVICE) == null;
+            if (rejestracja)
+                ServiceContainer.Default.RegisterService(ServiceKey.DELPHI_COM_WINDOW_SERVICE, windowService);
+            try
+            {
+                windowService.Show(target, null, parameter, null);
+            }
+            finally
+            {
+                if (rejestracja)
+                    ServiceContainer.Default.UnregisterService(windowService);
+            }
         }
     }
 }
