@@ -227,9 +227,9 @@ namespace ObslugaKOLEx2
                         kodWJava = WczytajLicencjeZBazyKOLEx2(serwer, baza, login, haslo, idAplikacji.ToString("B").ToUpper(), nipBiuraRach, out licencja, out bladJava);
                         if (kodWJava == 0)
                         {
-                            // Only a licence of type Firma is accepted from the accounting office;
+                            // Only a licence of type BiuroRachunkowe is accepted from the accounting office;
                             // any other type is rejected with an exception, not a false result.
-                            if (licencja.Typ != ObslugaKOLEx2.BOL.Licencja.TypLicencji.Firma)
+                            if (licencja.Typ != ObslugaKOLEx2.TypLicencji.BiuroRachunkowe)
                                 throw new ApplicationException(string.Format("Wystąpił błąd podczas odczytu licencji biura rachunkowego:\r\nNieobsługiwany typ licencji: {0}.", licencja.TypStr));
                             firmaObslugiwanaPrzezBiuroRach = true;
                             return true;
@@ -555,12 +555,12 @@ namespace ObslugaKOLEx2
             {
                 // Flags are sent as the BOOL enum, not as bool, to match the schema of the
                 // request.
-                input.NaWierzchu = naWierzchu.Value ? BOOL.TRUE : BOOL.FALSE;
+                input.NaWierzchu = naWierzchu.Value ? BOOL.TAK : BOOL.NIE;
                 input.NaWierzchuSpecified = true;
             }
             if (anulowany.HasValue)
             {
-                input.Anulowany = anulowany.Value ? BOOL.TRUE : BOOL.FALSE;
+                input.Anulowany = anulowany.Value ? BOOL.TAK : BOOL.NIE;
                 input.AnulowanySpecified = true;
             }
 
