@@ -126,16 +126,16 @@ namespace ObslugaKOLEx2
 
         static int AddRef(IntPtr self)
         {
-            var obiekt = Obiekt<ObiektCOM>(self);
             lock (s_Obiekty)
-                return ++obiekt._Licznik;
+                return s_Obiekty.TryGetValue(self, out var obiekt) ? ++obiekt._Licznik : 0;
         }
 
         static int Release(IntPtr self)
         {
-            var obiekt = Obiekt<ObiektCOM>(self);
             lock (s_Obiekty)
             {
+                if (!s_Obiekty.TryGetValue(self, out var obiekt))
+                    return 0;
                 if (--obiekt._Licznik > 0)
                     return obiekt._Licznik;
                 foreach (IntPtr wskaznik in obiekt._Wskazniki)
