@@ -1,0 +1,170 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.Entity;
+using System.Data.SqlClient;
+using System.Linq;
+using ixroRa.Common.Models;
+using ixroRa.Common.Utils.DB;
+using ixroRa.WinApplication.Models;
+using Xunit;
+
+namespace ixroRa.Tests.SqlServer
+{
+    /// <summary>
+    /// The program's own data access (007 command wrappers, EF6 contexts) through System.Data.SqlClient,
+    /// against the SQL Server stand-in (stubs/SqlServer, 127.0.0.1,14330) and the MariaDB database of db/,
+    /// both started by .ci/start-sql.sh.
+    /// </summary>
+    public class BazaDanychTests
+    {
+        private static string Polaczenie()
+        {
+            return new SqlConnectionStringBuilder
+            {
+                DataSource = "127.0.0.1," + (Environment.GetEnvironmentVariable("IXRORA_SQL_PORT") ?? "14330"),
+                InitialCatalog = Environment.GetEnvironmentVariable("IXRORA_SQL_DB") ?? "IXRORA",
+                UserID = "ixrora",
+                Password = "ixrora",
+                ApplicationName = "U:test",
+            }.ConnectionString;
+        }
+
+        private static SqlParameter Par(string nazwa, object wartosc, SqlDbType typ, int rozmiar)
+        {
+            return new SqlParameter(nazwa, wartosc ?? DBNull.Value) { SqlDbType = typ, Size = rozmiar };
+        }
+
+        private static string OdczytajKonfig(SqlCommandWrapper zapytanie, SqlParameter pWartosc)
+        {
+            zapytanie.ExecuteNonQuery();
+            return pWartosc.Value as string;
+        }
+
+        [Fact]
+        public void KonfigST_ZapisanaWartoscWracaParametremWyjsciowym()
+        {
+            string wartosc = "Wartość łódź " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            new SqlCommandWrapperDB(Polaczenie(), null, "KONFIG_ST_ZAPIS", CommandType.StoredProcedure,
+                Par("@P_NAZWA", "TEST_SQL_ZAPIS", SqlDbType.VarChar, 50),
+                Par("@P_GRUPA", "TESTY", SqlDbType.VarChar, 50),
+                Par("@P_WARTOSC", wartosc, SqlDbType.VarChar, 256)).ExecuteNonQuery();
+
+            var pWartosc = Par("@P_WARTOSC", null, SqlDbType.VarChar, 256);
+            pWartosc.Direction = ParameterDirection.InputOutput;
+            var odczyt = new SqlCommandWrapperDB(Polaczenie(), null, "KONFIG_ST_ODCZYT", CommandType.StoredProcedure,
+                Par("@P_NAZWA", "TEST_SQL_ZAPIS", SqlDbType.VarChar, 50),
+                Par("@P_GRUPA", "TESTY", SqlDbType.VarChar, 50),
+                pWartosc);
+
+            Assert.Equal(wartosc, OdczytajKonfig(odczyt, pWartosc));
+        }
+
+        [Fact]
+        public void Transakcja_WycofanieCofaZapisProcedury()
+        {
+            using (var conn = new SqlConnection(Polaczenie()))
+            {
+                conn.Open();
+                conn.StoredProc("KONFIG_ST_ZAPIS",
+                    Par("@P_NAZWA", "TEST_SQL_TRANSAKCJA", SqlDbType.VarChar, 50),
+                    Par("@P_GRUPA", "TESTY", SqlDbType.VarChar, 50),
+                    Par("@P_WARTOSC", "przed", SqlDbType.VarChar, 256)).ExecuteNonQuery();
+
+                var pWartosc = Par("@P_WARTOSC", null, SqlDbType.VarChar, 256);
+                pWartosc.Direction = ParameterDirection.InputOutput;
+                var odczyt = conn.StoredProc("KONFIG_ST_ODCZYT",
+                    Par("@P_NAZWA", "TEST_SQL_TRANSAKCJA", SqlDbType.VarChar, 50),
+                    Par("@P_GRUPA", "TESTY", SqlDbType.VarChar, 50),
+                    pWartosc);
+
+                using (SqlTransaction tran = conn.BeginTransaction())
+                {
+                    var zapis = conn.StoredProc("KONFIG_ST_ZAPIS",
+                        Par("@P_NAZWA", "TEST_SQL_TRANSAKCJA", SqlDbType.VarChar, 50),
+                        Par("@P_GRUPA", "TESTY", SqlDbType.VarChar, 50),
+                        Par("@P_WARTOSC", "w transakcji", SqlDbType.VarChar, 256));
+                    zapis.Transaction = tran;
+                    zapis.ExecuteNonQuery();
+
+                    odczyt.Transaction = tran;
+                    Assert.Equal("w transakcji", OdczytajKonfig(odczyt, pWartosc));
+                    tran.Rollback();
+                }
+
+                odczyt.Transaction = null;
+                Assert.Equal("przed", OdczytajKonfig(odczyt, pWartosc));
+            }
+        }
+
+        /// <summary>
+        /// The asset browse's steps as SrodkiTrwaleDB takes them: the SQL text from SRODKI_TRWALE_PRZEGLAD_SQL
+        /// (varchar(max) output) run on an EF context's connection, then the TVP of the chosen ownership types
+        /// (UidTVP, dbo.UID_UDT) for SRODKI_TRWALE_PRZEGLAD_TMP on that same session.
+        /// </summary>
+        [Fact]
+        public void PrzegladSrodkowTrwalych_SkladniaSqlITypyWlasnosciNaJednejSesji()
+        {
+            var pSql = Par("@P_SKLADNIA_SQL_TMP", null, SqlDbType.VarChar, -1);
+            pSql.Direction = ParameterDirection.InputOutput;
+            new SqlCommandWrapperDB(Polaczenie(), null, "SRODKI_TRWALE_PRZEGLAD_SQL", CommandType.StoredProcedure, pSql).ExecuteNonQuery();
+
+            var typy = new List<Guid> { Guid.NewGuid(), Guid.NewGuid() };
+            using (var dbc = new ContextEF(new SqlConnection(Polaczenie()), contextOwnsConnection: true))
+            {
+                dbc.Database.Connection.Open();
+                dbc.Query(pSql.Value.ToString()).ExecuteNonQuery();
+                dbc.StoredProc("SRODKI_TRWALE_PRZEGLAD_TMP",
+                    new SqlParameter("@P_TAB_TYPY_WLASNOSCI", SqlDbType.Structured)
+                    {
+                        TypeName = "dbo.UID_UDT",
+                        Value = ((ITableValuedParameter)new UidTVP(typy)).Records(),
+                    }).ExecuteNonQuery();
+
+                // the session's selection of ownership types that SRODKI_TRWALE_PRZEGLAD filters by
+                var wybrane = dbc.Query("SELECT ID FROM TMP_ST_TYPY_WLASNOSCI").GetList(r => r.GetGuid(0));
+                Assert.Equal(typy.OrderBy(g => g), wybrane.OrderBy(g => g));
+            }
+        }
+
+        /// <summary>
+        /// The users' operation log: a row saved through EF6 SaveChanges (bigint identity key) and read back
+        /// with LogOperacjiWWWDB's query.
+        /// </summary>
+        [Fact]
+        public void LogOperacjiWWW_SaveChangesIOdczytLinq()
+        {
+            Database.SetInitializer<LogOperacjiWWWDbContext>(null);
+            var idKthAlt = Guid.NewGuid();
+            var wpis = new LogOperacjiWWW
+            {
+                IdFirmyInt = 7,
+                IdKthAlt = idKthAlt,
+                TypOperacji = "L_SK",
+                Tresc = "Logowanie",
+                DataUtworzenia = new DateTime(2026, 3, 1, 12, 30, 15),
+                Dane = "<prawa><prawo>ST</prawo></prawa>",
+            };
+            using (var dbContext = new LogOperacjiWWWDbContext(new SqlConnection(Polaczenie()), true))
+            {
+                dbContext.LogOperacjiLista.Add(wpis);
+                dbContext.SaveChanges();
+            }
+            Assert.True(wpis.IdLogOperacji > 0);
+
+            using (var dbContext = new LogOperacjiWWWDbContext(new SqlConnection(Polaczenie()), true))
+            {
+                var lista = dbContext.LogOperacjiLista
+                    .AsNoTracking()
+                    .Where(lo => lo.IdKthAlt == idKthAlt && lo.IdFirmyInt == 7 && lo.TypOperacji == "L_SK")
+                    .OrderByDescending(lo => lo.IdLogOperacji)
+                    .ToList();
+
+                var odczytany = Assert.Single(lista);
+                Assert.Equal(wpis.IdLogOperacji, odczytany.IdLogOperacji);
+                Assert.Equal(wpis.DataUtworzenia, odczytany.DataUtworzenia);
+                Assert.Equal(wpis.Dane, odczytany.Dane);
+            }
+        }
+    }
+}
