@@ -605,9 +605,6 @@ namespace SqlServer
                 {
                     string nazwa = schemat[i].ColumnName;
                     if (wymuszone != null && wymuszone.TryGetValue(nazwa, out var wt)) typy[i] = wt;
-                    else if (schemat[i].DataType == typeof(long) && string.IsNullOrEmpty(schemat[i].BaseColumnName)
-                        && wiersze.All(r => r[i] is DBNull || ((long)r[i] >= int.MinValue && (long)r[i] <= int.MaxValue)))
-                        typy[i] = TypTds.Nowy(TypTds.INTN, 4); // wyrażenie (COUNT, int + int): w T-SQL typu int
                     else typy[i] = TypKolumny(schemat[i]);
                     w.U32(0); w.U16(0x0001 | 0x0008);
                     typy[i].ZapiszTyp(w);
