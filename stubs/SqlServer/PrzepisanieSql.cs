@@ -24,6 +24,7 @@ namespace SqlServer
         {
             public string Otwierajacy;
             public string Limit;
+            public string PierwszyAlias;
         }
 
         /// <summary>Typy kolumn wyniku wymuszone przez CAST(... AS typ) AS alias.</summary>
@@ -150,7 +151,13 @@ namespace SqlServer
             var ramki = new Stack<Ramka>();
             ramki.Push(new Ramka());
             string pierwsze = null;
-            var przejscia = new List<(string, string)>();
+            // aliasy kolumn wg poziomu nawiasów: typ wymuszony albo przejście z kolumny poziomu głębszego
+            var wymuszenia = new List<(string Alias, int Poziom, TypTds Typ)>();
+            var przejscia = new List<(string Zrodlo, string Alias, int Poziom)>();
+            void Zapamietaj(string alias)
+            {
+                if (ramki.Peek().PierwszyAlias == null) ramki.Peek().PierwszyAlias = alias;
+            }
 
             // CAST(...)/COUNT(...)/CASE ... END, po którym stoi AS alias: alias dostaje typ wymuszony.
             void Alias(int i)
@@ -159,7 +166,12 @@ namespace SqlServer
                 if (k < z.Count && z[k].G == "AS")
                 {
                     int a = Nast(k);
-                    if (a < z.Count && (z[a].R == Rodzaj.Ident || z[a].R == Rodzaj.Slowo)) { WymuszoneTypy[z[a].T] = ostatniTypCast; ostatniTypCast = null; }
+                    if (a < z.Count && (z[a].R == Rodzaj.Ident || z[a].R == Rodzaj.Slowo))
+                    {
+                        wymuszenia.Add((z[a].T, ramki.Count - 1, ostatniTypCast));
+                        Zapamietaj(z[a].T);
+                        ostatniTypCast = null;
+                    }
                 }
             }
 
@@ -297,6 +309,16 @@ namespace SqlServer
                     poprzednie = ")";
                     if (r.Otwierajacy == "COUNT") ostatniTypCast = TypTds.Nowy(TypTds.INTN, 4);
                     if ((r.Otwierajacy == "CAST" || r.Otwierajacy == "COUNT") && ostatniTypCast != null) Alias(i);
+                    else if (r.PierwszyAlias != null && NastG(i) == "AS")
+                    {
+                        // (SELECT COUNT(1) AS [A1] ...) AS [C1]: podzapytanie skalarne
+                        int a = Nast(Nast(i));
+                        if (a < z.Count && (z[a].R == Rodzaj.Ident || z[a].R == Rodzaj.Slowo))
+                        {
+                            przejscia.Add((r.PierwszyAlias, z[a].T, ramki.Count - 1));
+                            Zapamietaj(z[a].T);
+                        }
+                    }
                     continue;
                 }
 
@@ -314,7 +336,10 @@ namespace SqlServer
                 {
                     int b = Nast(Nast(i)), a = Nast(b), c = Nast(a);
                     if (c < z.Count && z[a].G == "AS" && (z[c].R == Rodzaj.Ident || z[c].R == Rodzaj.Slowo) && z[b].R != Rodzaj.Symbol)
-                        przejscia.Add((z[b].T, z[c].T));
+                    {
+                        przejscia.Add((z[b].T, z[c].T, ramki.Count - 1));
+                        Zapamietaj(z[c].T);
+                    }
                 }
 
                 if (t.R == Rodzaj.Slowo && g == "AS" && ramki.Peek().Otwierajacy == "CAST")
@@ -366,11 +391,23 @@ namespace SqlServer
             }
             while (ramki.Count > 1) ramki.Pop();
             DomknijLimit(ramki.Peek());
-            for (bool zmiana = true; zmiana;)
+            TypTds Typ(string alias, int poziom, int zaglebienie)
             {
-                zmiana = false;
-                foreach (var (zrodlo, alias) in przejscia)
-                    if (WymuszoneTypy.TryGetValue(zrodlo, out var typ) && !WymuszoneTypy.ContainsKey(alias)) { WymuszoneTypy[alias] = typ; zmiana = true; }
+                if (zaglebienie > 50) return null;
+                foreach (var w in wymuszenia) if (w.Poziom == poziom && w.Alias.Equals(alias, StringComparison.OrdinalIgnoreCase)) return w.Typ;
+                foreach (var p in przejscia)
+                {
+                    if (p.Poziom != poziom || !p.Alias.Equals(alias, StringComparison.OrdinalIgnoreCase)) continue;
+                    var glebsze = wymuszenia.Select(w => (w.Alias, w.Poziom)).Concat(przejscia.Select(q => (q.Alias, q.Poziom)))
+                        .Where(q => q.Poziom > poziom && q.Alias.Equals(p.Zrodlo, StringComparison.OrdinalIgnoreCase)).Select(q => q.Poziom).DefaultIfEmpty(-1).Min();
+                    if (glebsze >= 0) return Typ(p.Zrodlo, glebsze, zaglebienie + 1);
+                }
+                return null;
+            }
+            foreach (var alias in wymuszenia.Where(w => w.Poziom == 0).Select(w => w.Alias).Concat(przejscia.Where(p => p.Poziom == 0).Select(p => p.Alias)))
+            {
+                var typ = Typ(alias, 0, 0);
+                if (typ != null) WymuszoneTypy[alias] = typ;
             }
             return wynik.ToString();
         }
