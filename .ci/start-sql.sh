@@ -2,7 +2,8 @@
 # Starts the SQL Server stand-in: MariaDB on 127.0.0.1:3307 (data in /tmp/ixrora-mariadb) with the
 # program's database from db/*.sql, and the TDS listener stubs/SqlServer on 127.0.0.1:14330.
 # The program then connects with server "127.0.0.1,14330", database IXRORA, login ixrora, password ixrora.
-# Settings can be changed through the environment variables below.
+# Settings can be changed through the environment variables below; IXRORA_SQL_TRACE=1 makes the listener
+# write every request and its MariaDB rewrite to $DATA/listener.log.
 set -e
 ROOT="$(cd "$(dirname "$0")/.." && pwd)"
 DATA="${IXRORA_SQL_DATA:-/tmp/ixrora-mariadb}"
@@ -59,7 +60,7 @@ if ! nasluch; then
   dotnet build "$ROOT/stubs/SqlServer/SqlServer.csproj" -nologo -v q -o "$DATA/listener" >"$DATA/listener-build.log" 2>&1 \
     || { cat "$DATA/listener-build.log" >&2; exit 1; }
   nohup dotnet "$DATA/listener/SqlServer.dll" --port "$TPORT" --mariadb-host 127.0.0.1 --mariadb-port "$MPORT" \
-    --database "$BAZA" >"$DATA/listener.log" 2>&1 &
+    --database "$BAZA" ${IXRORA_SQL_TRACE:+--trace} >"$DATA/listener.log" 2>&1 &
   czekaj "TDS listener" nasluch
 fi
 echo "start-sql: MariaDB 127.0.0.1:$MPORT, SQL Server stand-in 127.0.0.1,$TPORT (database $BAZA, login $LOGIN)"
