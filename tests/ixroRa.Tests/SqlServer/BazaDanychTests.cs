@@ -12,7 +12,7 @@ using Xunit;
 namespace ixroRa.Tests.SqlServer
 {
     /// <summary>
-    /// The program's own data access (007 command wrappers, EF6 contexts) through System.Data.SqlClient,
+    /// The program's own data access (004 KonfigST, 007 command wrappers, EF6 contexts) through System.Data.SqlClient,
     /// against the SQL Server stand-in (stubs/SqlServer, 127.0.0.1,14330) and the MariaDB database of db/,
     /// both started by .ci/start-sql.sh.
     /// </summary>
@@ -20,14 +20,8 @@ namespace ixroRa.Tests.SqlServer
     {
         private static string Polaczenie()
         {
-            return new SqlConnectionStringBuilder
-            {
-                DataSource = "127.0.0.1," + (Environment.GetEnvironmentVariable("IXRORA_SQL_PORT") ?? "14330"),
-                InitialCatalog = Environment.GetEnvironmentVariable("IXRORA_SQL_DB") ?? "IXRORA",
-                UserID = "ixrora",
-                Password = "ixrora",
-                ApplicationName = "U:test",
-            }.ConnectionString;
+            return SqlConnectionHelper.ConnectionString("127.0.0.1," + (Environment.GetEnvironmentVariable("IXRORA_SQL_PORT") ?? "14330"),
+                Environment.GetEnvironmentVariable("IXRORA_SQL_DB") ?? "IXRORA", "ixrora", "ixrora", SqlConnectionHelper.ApplicationNameU("test"));
         }
 
         private static SqlParameter Par(string nazwa, object wartosc, SqlDbType typ, int rozmiar)
@@ -45,19 +39,14 @@ namespace ixroRa.Tests.SqlServer
         public void KonfigST_ZapisanaWartoscWracaParametremWyjsciowym()
         {
             string wartosc = "Wartość łódź " + Guid.NewGuid().ToString("N").Substring(0, 8);
-            new SqlCommandWrapperDB(Polaczenie(), null, "KONFIG_ST_ZAPIS", CommandType.StoredProcedure,
-                Par("@P_NAZWA", "TEST_SQL_ZAPIS", SqlDbType.VarChar, 50),
-                Par("@P_GRUPA", "TESTY", SqlDbType.VarChar, 50),
-                Par("@P_WARTOSC", wartosc, SqlDbType.VarChar, 256)).ExecuteNonQuery();
+            using (var conn = new SqlConnection(Polaczenie()))
+            {
+                conn.Open();
+                var konfig = new ixroRa.Common.Framework.KonfigST(conn);
+                konfig.Zapis("TEST_SQL_ZAPIS", "TESTY", wartosc);
 
-            var pWartosc = Par("@P_WARTOSC", null, SqlDbType.VarChar, 256);
-            pWartosc.Direction = ParameterDirection.InputOutput;
-            var odczyt = new SqlCommandWrapperDB(Polaczenie(), null, "KONFIG_ST_ODCZYT", CommandType.StoredProcedure,
-                Par("@P_NAZWA", "TEST_SQL_ZAPIS", SqlDbType.VarChar, 50),
-                Par("@P_GRUPA", "TESTY", SqlDbType.VarChar, 50),
-                pWartosc);
-
-            Assert.Equal(wartosc, OdczytajKonfig(odczyt, pWartosc));
+                Assert.Equal(wartosc, konfig.Odczyt("TEST_SQL_ZAPIS", "TESTY"));
+            }
         }
 
         [Fact]
