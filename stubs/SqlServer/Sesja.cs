@@ -612,8 +612,11 @@ namespace SqlServer
                 }
                 foreach (var wiersz in wiersze)
                 {
-                    w.U8(0xD1);
-                    for (int i = 0; i < typy.Length; i++) typy[i].ZapiszWartosc(w, wiersz[i]);
+                    // cały wiersz albo nic: błąd konwersji nie może zostawić w strumieniu połowy wiersza
+                    var b = new Zapis();
+                    b.U8(0xD1);
+                    for (int i = 0; i < typy.Length; i++) typy[i].ZapiszWartosc(b, wiersz[i]);
+                    w.Bajty(b.DoTablicy());
                 }
                 ZapiszDone(w, tokenDone, DONE_MORE | DONE_COUNT, CMD_SELECT, wiersze.Count);
             } while (rd.NextResult());
