@@ -56,35 +56,65 @@ namespace SqlServer
             strumien = klient.GetStream();
         }
 
+        private class Komunikat
+        {
+            public byte Typ;
+            public byte Status;
+            public byte[] Dane;
+        }
+
+        private Komunikat Czytaj()
+        {
+            var dane = CzytajKomunikat(out byte typ, out byte status);
+            return dane == null ? null : new Komunikat { Typ = typ, Status = status, Dane = dane };
+        }
+
         public void Obsluz()
         {
             try
             {
+                // Odczyt następnego komunikatu biegnie obok wykonania żądania, żeby ATTENTION klienta
+                // (przekroczony CommandTimeout) przerwał zapytanie na MariaDB.
+                var odczyt = System.Threading.Tasks.Task.Run(Czytaj);
                 while (true)
                 {
-                    byte[] dane = CzytajKomunikat(out byte typ, out byte status);
-                    if (dane == null) break;
+                    var k = odczyt.GetAwaiter().GetResult();
+                    if (k == null) break;
                     var w = new Zapis();
-                    try
+                    if (k.Typ == 0x06)
                     {
-                        if (baza != null && (status & 0x08) != 0) ResetujSesje();
-                        switch (typ)
+                        ZapiszDone(w, DONE, DONE_ATTN, 0, 0);
+                        Wyslij(w);
+                        odczyt = System.Threading.Tasks.Task.Run(Czytaj);
+                        continue;
+                    }
+                    if (k.Typ == 0x10)
+                    {
+                        bool zalogowano = Wykonaj(k, w);
+                        Wyslij(w);
+                        if (!zalogowano) return;
+                        odczyt = System.Threading.Tasks.Task.Run(Czytaj);
+                        continue;
+                    }
+                    var praca = System.Threading.Tasks.Task.Run(() => Wykonaj(k, w));
+                    odczyt = System.Threading.Tasks.Task.Run(Czytaj);
+                    if (System.Threading.Tasks.Task.WaitAny(praca, odczyt) == 1 && !praca.IsCompleted)
+                    {
+                        var nast = odczyt.GetAwaiter().GetResult();
+                        if (nast == null || nast.Typ == 0x06)
                         {
-                            case 0x12: Prelogin(w); break;
-                            case 0x10: if (!Zaloguj(dane, w)) { Wyslij(w); return; } break;
-                            case 0x01: Wsad(dane, w); break;
-                            case 0x03: Rpc(dane, w); break;
-                            case 0x0E: Transakcja(dane, w); break;
-                            case 0x06: ZapiszDone(w, DONE, DONE_ATTN, 0, 0); break;
-                            default: throw new BladSql(40000, "Nieobsługiwany typ pakietu TDS " + typ);
+                            Przerwij();
+                            praca.Wait();
+                            if (nast == null) break;
+                            w = new Zapis();
+                            ZapiszDone(w, DONE, DONE_ATTN, 0, 0);
+                            Wyslij(w);
+                            odczyt = System.Threading.Tasks.Task.Run(Czytaj);
+                            continue;
                         }
+                        odczyt = System.Threading.Tasks.Task.FromResult(nast);
                     }
-                    catch (IOException) { throw; }
-                    catch (Exception e) when (typ != 0x12)
-                    {
-                        ZapiszBlad(w, e, null);
-                        ZapiszDone(w, DONE, DONE_ERROR, 0, 0);
-                    }
+                    praca.GetAwaiter().GetResult();
                     Wyslij(w);
                 }
             }
@@ -96,6 +126,45 @@ namespace SqlServer
                 baza?.Dispose();
                 klient.Close();
             }
+        }
+
+        /// <summary>Wykonuje jedno żądanie klienta; false gdy logowanie się nie powiodło.</summary>
+        private bool Wykonaj(Komunikat k, Zapis w)
+        {
+            try
+            {
+                if (baza != null && (k.Status & 0x08) != 0) ResetujSesje();
+                switch (k.Typ)
+                {
+                    case 0x12: Prelogin(w); break;
+                    case 0x10: return Zaloguj(k.Dane, w);
+                    case 0x01: Wsad(k.Dane, w); break;
+                    case 0x03: Rpc(k.Dane, w); break;
+                    case 0x0E: Transakcja(k.Dane, w); break;
+                    default: throw new BladSql(40000, "Nieobsługiwany typ pakietu TDS " + k.Typ);
+                }
+            }
+            catch (IOException) { throw; }
+            catch (Exception e) when (k.Typ != 0x12)
+            {
+                ZapiszBlad(w, e, null);
+                ZapiszDone(w, DONE, DONE_ERROR, 0, 0);
+            }
+            return true;
+        }
+
+        /// <summary>Przerywa bieżące zapytanie sesji na MariaDB (KILL QUERY z osobnego połączenia).</summary>
+        private void Przerwij()
+        {
+            if (baza == null) return;
+            try
+            {
+                using var kill = new MySqlConnection(baza.ConnectionString);
+                kill.Open();
+                using var cmd = new MySqlCommand("KILL QUERY " + baza.ServerThread, kill);
+                cmd.ExecuteNonQuery();
+            }
+            catch (Exception e) { Console.Error.WriteLine("Sesja " + spid + ": KILL QUERY: " + e.Message); }
         }
 
         // ---------- pakiety ----------
@@ -250,6 +319,7 @@ namespace SqlServer
                 CharacterSet = "utf8mb4",
                 AllowPublicKeyRetrieval = true,
                 Pooling = false,
+                PersistSecurityInfo = true,
             };
             try
             {
