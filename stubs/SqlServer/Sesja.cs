@@ -645,7 +645,7 @@ namespace SqlServer
             if (t == typeof(uint) || t == typeof(long)) return TypTds.Nowy(TypTds.INTN, 8);
             if (t == typeof(ulong))
                 return typBazy == MySqlDbType.Bit && rozmiar <= 1 ? TypTds.Nowy(TypTds.BITN, 1) : TypTds.Nowy(TypTds.DECIMALN, 17, 38, 0);
-            if (t == typeof(decimal)) return TypTds.Nowy(TypTds.DECIMALN, 17, 38, (byte)Math.Min(Math.Max(c.NumericScale ?? 0, 0), 38));
+            if (t == typeof(decimal)) return TypTds.Nowy(TypTds.DECIMALN, 17, 38, (byte)Math.Min(Math.Max(c.NumericScale ?? 0, 0), 28));
             if (t == typeof(double)) return TypTds.Nowy(TypTds.FLTN, 8);
             if (t == typeof(float)) return TypTds.Nowy(TypTds.FLTN, 4);
             if (t == typeof(DateTime) || t == typeof(DateOnly))

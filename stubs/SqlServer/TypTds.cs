@@ -358,7 +358,7 @@ namespace SqlServer
                     {
                         if (pusta) { w.U8(0); return; }
                         decimal d = v is string ds ? decimal.Parse(ds, CultureInfo.InvariantCulture) : Convert.ToDecimal(v, CultureInfo.InvariantCulture);
-                        d = Math.Round(d, Skala, MidpointRounding.AwayFromZero);
+                        d = Math.Round(d, Math.Min((int)Skala, 28), MidpointRounding.AwayFromZero);
                         int[] bity = decimal.GetBits(d);
                         int skalaD = (bity[3] >> 16) & 0xFF;
                         var m = new BigInteger((uint)bity[0]) | (new BigInteger((uint)bity[1]) << 32) | (new BigInteger((uint)bity[2]) << 64);
