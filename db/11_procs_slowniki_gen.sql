@@ -218,8 +218,8 @@ BEGIN
   SELECT fn_INT(h.ID_S_ELEMENTU_SW) AS IdSElementuSW,
            fn_INT(h.ID_S_ELEMENTU_SW_PRZODKA) AS IdSElementuSWPrzodka,
            h.ID_FIRMY AS IdFirmy,
-           CAST(NULL AS CHAR) AS Nazwa,
-           CAST(NULL AS CHAR) AS NazwaPelna,
+           h.SESW_NAZWA AS Nazwa,
+           h.SESW_NAZWA_PELNA AS NazwaPelna,
            fn_BIT(EXISTS (SELECT 1 FROM S_ELEMENTOW_SW x WHERE x.ID_S_ELEMENTU_SW_PRZODKA = h.ID_S_ELEMENTU_SW)) AS MaPotomkow
     FROM S_ELEMENTOW_SW h
    WHERE (P_ID_FIRMY IS NULL OR h.ID_FIRMY = P_ID_FIRMY)
