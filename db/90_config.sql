@@ -1,13 +1,13 @@
 -- Configuration rows the program reads at start, with plain defaults; servers point at loopback.
 -- Company options (PC_KONFIG) under the nil company id apply to every company without its own row.
 INSERT INTO KONFIG_ST (GRUPA, NAZWA, WARTOSC) VALUES
-  ('', 'RUA_OBSLUGA', 'N'),
-  ('', 'RUA_WEB_SERVICE', 'http://127.0.0.1/RUA/Service.asmx'),
-  ('', 'RUA_LOGIN', ''),
-  ('', 'RUA_HASLO', ''),
+  ('', 'RUA_OBSLUGA', 'T'),
+  ('', 'RUA_WEB_SERVICE', 'http://127.0.0.1:8793/irua/Service.asmx'),
+  ('', 'RUA_LOGIN', 'ixrora'),
+  ('', 'RUA_HASLO', 'aXhyb3Jh'),
   ('', 'RUA_DATA_WYSLANIA', ''),
   ('', 'KOLEX_SERWER', '127.0.0.1'),
-  ('', 'KOLST_WERSJA', ''),
+  ('', 'KOLST_WERSJA', '1.0'),
   ('', 'IXRORA_WEB_SERVICE', 'http://127.0.0.1/ixroRa/Service.asmx'),
   ('', 'LDAP_WEB_SERVICE', 'http://127.0.0.1/LDAP/Service.asmx'),
   ('', 'EZAM_WEB_SERVICE', 'http://127.0.0.1/eZamowienia/Service.asmx'),
