@@ -55,4 +55,49 @@ BEGIN
    WHERE ID_PROTOKOLU = P_ID_PROTOKOLU AND (P_ID_FIRMY IS NULL OR ID_FIRMY = P_ID_FIRMY);
 END$$
 
+-- mails after a status change: approval (0) tells the receiving custodian, with the protocol attached;
+-- acceptance (1) and rejection (2) tell the handing-over custodian, the rejection with the remarks
+CREATE PROCEDURE www_WM_PROTOKOLY_ZMIEN_STATUS_ALERT(IN P_TRYB_PRACY INT, IN P_ID_PROTOKOLU UUID, IN P_ID_FIRMY UUID, IN P_UWAGI VARCHAR(256))
+BEGIN
+  SELECT u.ADRES_EMAIL AS Adres,
+         CONCAT('Protokół ', IFNULL(p.WMP_NUMER_PROTOKOLU, ''),
+                CASE IFNULL(P_TRYB_PRACY, 0) WHEN 1 THEN ' został zaakceptowany' WHEN 2 THEN ' został odrzucony' ELSE ' czeka na akceptację' END) AS Temat,
+         CONCAT('Protokół ', IFNULL(p.WMP_NUMER_PROTOKOLU, ''), ' z dnia ', IFNULL(DATE_FORMAT(p.WMP_DATA_PROTOKOLU, '%Y-%m-%d'), ''),
+                IFNULL(CONCAT(', przekazujący: ', p.WMP_PRZEKAZUJACY_IMIE, ' ', p.WMP_PRZEKAZUJACY_NAZWISKO), ''),
+                IFNULL(CONCAT(', przyjmujący: ', p.WMP_PRZYJMUJACY_IMIE, ' ', p.WMP_PRZYJMUJACY_NAZWISKO), ''),
+                CASE WHEN IFNULL(P_UWAGI, '') <> '' THEN CONCAT('. Uwagi: ', P_UWAGI) ELSE '' END, '.') AS Tekst,
+         fn_BIT(IFNULL(P_TRYB_PRACY, 0) <> 2) AS Pliki
+    FROM WM_PROTOKOLY p
+    JOIN UZYTKOWNICY_ST u ON u.ID_UZYTKOWNIKA_ST = CASE WHEN IFNULL(P_TRYB_PRACY, 0) = 0 THEN p.ID_UZYTKOWNIKA_ST_PRZYJMUJACY
+                                                       ELSE p.ID_UZYTKOWNIKA_ST_PRZEKAZUJACY END
+   WHERE p.ID_PROTOKOLU = P_ID_PROTOKOLU AND p.ID_FIRMY = P_ID_FIRMY AND IFNULL(u.ADRES_EMAIL, '') <> '';
+END$$
+
+-- reminders: each receiving custodian with approved protocols still waiting for his acceptance
+CREATE PROCEDURE WM_ALERTY_PROTOKOLY_DO_AKCEPTACJI(IN P_ID_FIRMY UUID)
+BEGIN
+  SELECT u.ADRES_EMAIL AS Adres, 'Protokoły oczekujące na akceptację' AS Temat,
+         CONCAT('Protokoły oczekujące na akceptację: ',
+                GROUP_CONCAT(IFNULL(p.WMP_NUMER_PROTOKOLU, '') ORDER BY p.WMP_DATA_PROTOKOLU SEPARATOR ', '), '.') AS Tekst,
+         fn_BIT(0) AS Pliki
+    FROM WM_PROTOKOLY p
+    JOIN UZYTKOWNICY_ST u ON u.ID_UZYTKOWNIKA_ST = p.ID_UZYTKOWNIKA_ST_PRZYJMUJACY
+   WHERE p.ID_FIRMY = P_ID_FIRMY AND p.WMP_STATUS = 'ZATW' AND p.WMP_AKCEPTACJA = 'N' AND IFNULL(u.ADRES_EMAIL, '') <> ''
+   GROUP BY u.ID_UZYTKOWNIKA_ST, u.ADRES_EMAIL
+   ORDER BY u.ADRES_EMAIL;
+END$$
+
+-- after a card balance confirmation: a mail to the custodian (and his superior) that it was recorded
+CREATE PROCEDURE www_WM_POTWIERDZENIE_STANU_KARTOTEKI_ALERT(IN P_ID_UZYTKOWNIKA_ST UUID)
+BEGIN
+  SELECT x.ADRES_EMAIL AS Adres, 'Potwierdzenie stanu kartoteki' AS Temat,
+         CONCAT('Zarejestrowano potwierdzenie stanu kartoteki użytkownika ', IFNULL(u.Imie, ''), ' ', IFNULL(u.Nazwisko, ''),
+                IFNULL(CONCAT(' z dnia ', DATE_FORMAT((SELECT MAX(k.PSK_DATA_POTWIERDZENIA) FROM POTWIERDZENIA_STANU_KARTOTEKI k
+                                                        WHERE k.ID_UZYTKOWNIKA_ST = u.ID_UZYTKOWNIKA_ST), '%Y-%m-%d %H:%i')), ''), '.') AS Tekst,
+         fn_BIT(0) AS Pliki
+    FROM UZYTKOWNICY_ST u
+    JOIN UZYTKOWNICY_ST x ON x.ID_UZYTKOWNIKA_ST IN (u.ID_UZYTKOWNIKA_ST, u.ID_UZYTKOWNIKA_ST_PRZODKA)
+   WHERE u.ID_UZYTKOWNIKA_ST = P_ID_UZYTKOWNIKA_ST AND IFNULL(x.ADRES_EMAIL, '') <> '';
+END$$
+
 DELIMITER ;
