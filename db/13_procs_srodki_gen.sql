@@ -236,17 +236,6 @@ BEGIN
    WHERE (P_ID_ZAKUPU IS NULL OR h.ID_ZAKUPU = P_ID_ZAKUPU);
 END$$
 
-DROP PROCEDURE IF EXISTS www_KODY_ZT_SPRAWDZENIE_MASKI_KODU$$
--- validate code number against code mask (raises error)
--- callers: 006/StanKartotekiSWKodyDB.cs
-CREATE PROCEDURE www_KODY_ZT_SPRAWDZENIE_MASKI_KODU(IN P_ID_KODU UUID, IN P_NUMER VARCHAR(4000))
-BEGIN
-  SELECT h.*
-    FROM KODY_ZT h
-   WHERE (P_ID_KODU IS NULL OR h.ID_KODU = P_ID_KODU)
-     AND (P_NUMER IS NULL OR h.Numer = P_NUMER);
-END$$
-
 DROP PROCEDURE IF EXISTS www_SRODKI_TRWALE_LISTA$$
 -- list of fixed assets
 -- callers: 006/SrodkiTrwaleDB.cs, 005/SrodkiTrwaleDB.cs, 005/SrodkiTrwaleDB.2.cs
