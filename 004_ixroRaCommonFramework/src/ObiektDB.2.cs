@@ -97,7 +97,7 @@ namespace ixroRa.Common.Framework
     /// Passing null clears the sorting; a sort name without a valid property is rejected when the
     /// property is resolved.
     /// </summary>
-    public void UstawSortowanie(SortowanePoleEventArgs e)
+    public void UstawSortowanie(ixroRa.Common.Utils.SortowanePoleEventArgs e)
     {
       _SortWlasciwosc = null;
       if (e == null)
@@ -107,7 +107,7 @@ namespace ixroRa.Common.Framework
         return;
       }
       _SortNazwa = e.SortowanePoleNazwa;
-      _SortKierunek = e.SortowanePoleKierunek;
+      _SortKierunek = (EnumSortowaniePola)e.SortowanePoleKierunek;
       if (!String.IsNullOrEmpty(e.SortowanePoleNazwa))
       {
         _SortWlasciwosc = WlasciwoscObiektu.Create<C>(e.SortowanePoleNazwa);
