@@ -136,8 +136,8 @@ namespace ixroRa.Common.FENTALIN
 
             _KomisjaSpisowaDB.ZapiszKomisje(komisjaSpisowa);
 
-            // For sessions of type Pytaria the committee is saved and no view is loaded here.
-            if (_Sesja.Typ() != TypSesji.Pytaria)
+            // For web service sessions the committee is saved and no view is loaded here.
+            if (_Sesja.Typ() != TypSesji.WebService)
             {
                 if (_ServiceKonfigST.ObslugaAnkiet())
                 {

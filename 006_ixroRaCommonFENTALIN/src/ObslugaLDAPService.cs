@@ -64,7 +64,7 @@ namespace ixroRa.Common.FENTALIN {
 			return dane;
 		}
 		public string OdczytajPodwladnych() {
-			if(_Sesja.Typ() == TypSesji.Raport || base.ParametryST.IdUzytkownika == StaleST.ID_UZYTKOWNIKA_ADMIN) return null;
+			if(_Sesja.Typ() == TypSesji.WinService || base.ParametryST.IdUzytkownika == StaleST.ID_UZYTKOWNIKA_ADMIN) return null;
 			string dane;
 			using(LDAPWebService ikpLDAPWebSrv = new LDAPWebService()) {
 				ikpLDAPWebSrv.Url = _ServiceKonfigST.LDAPWebServiceUrl();

@@ -389,7 +389,7 @@ namespace ixroRa.Common.FENTALIN
         {
             Protokoly protokoly;
             // optymalizacja dla trybu ST, gdy lista protokołów jest już wczytana (już jest na ekranie) to po co ją wczytywać jeszcze raz?
-            if (_Sesja.Typ() == TypSesji.ST)
+            if (_Sesja.Typ() == TypSesji.WinApplication)
                 protokoly = _Widok.ListaProtokolow;
             else
             {

@@ -152,7 +152,7 @@ namespace ixroRa.Common.FENTALIN {
                 { "StatusProtokolu", _Protokol.Status },
                 { "StatusProtokoluOpis", _Protokol.StatusOpis },
                 { "KodKreskowy", _ServiceKonfigST.KodyRaportowKonfiguracja.RodzajKodu.ToString() },
-                { "WydrukWP", WyroznikTN.ToString(_Sesja.Typ() == TypSesji.wspolny || _Sesja.Parametry.IdFirmy != StaleST.ID_FIRMY_KSA) }
+                { "WydrukWP", WyroznikTN.ToString(_Sesja.Typ() == TypSesji.WebSite || _Sesja.Parametry.IdFirmy != StaleST.ID_FIRMY_KSA) }
             };
             string info1 = string.Empty;
             if (_Protokol.IdRodzaju == ProtokolyStale.ID_RODZAJU_PLI_CA ||

@@ -101,10 +101,10 @@ namespace ixroRa.Common.FENTALIN
 				// The total count is reset so the list presenter fetches it again for the new
 				// filter.
 				e.IloscWszystkichST = null;
-				// In a centralised session for this company, a search with no inventory number,
+				// In a web site session for this company, a search with no inventory number,
 				// code, location or user is refused to keep the result from growing too large. The
 				// name filter alone does not count.
-				if (!flag && e.NumerInwentarzowy.Length == 0 && !e.IdOrganizacjiLok.HasValue && !e.IdUzytkownikaST.HasValue && _Sesja.Parametry.IdFirmy == StaleST.ID_FIRMY_KSA && _Sesja.Typ() == TypSesji.tsScentralizowana)
+				if (!flag && e.NumerInwentarzowy.Length == 0 && !e.IdOrganizacjiLok.HasValue && !e.IdUzytkownikaST.HasValue && _Sesja.Parametry.IdFirmy == StaleST.ID_FIRMY_KSA && _Sesja.Typ() == TypSesji.WebSite)
 				{
 					throw new Wyjatek("Nie ustawiono opcji filtrowania. Ilość środków trwałych do wyświetlenia może być bardzo duża. Wymagane jest podanie numeru inwentarzowego, kodu, lokalizacji lub użytkownika ST.", TypOknaDialogowego.Ostrzezenie);
 				}

@@ -103,9 +103,9 @@ namespace ixroRa.Common.FENTALIN
 			// gives 5 rows.
 			int num = srodkiTrwaleFiltrEventArgs.IloscWszystkichST.HasValue ? (startRowIndex + maximumRows > srodkiTrwaleFiltrEventArgs.IloscWszystkichST) ? (srodkiTrwaleFiltrEventArgs.IloscWszystkichST.Value - startRowIndex) : maximumRows : maximumRows;
 			SrodkiTrwale srodkiTrwale = _SrodkiTrwaleDB.WczytajListeSrodkowTrwalych(srodkiTrwaleFiltrEventArgs, true, startRowIndex, num);
-			// Elements are loaded for the whole page in one call, but only in a centralised
+			// Elements are loaded for the whole page in one call, but only in a web site
 			// session.
-			if (srodkiTrwaleFiltrEventArgs.AutoWyswietlElementyST && _Sesja.Typ() == TypSesji.tsScentralizowana)
+			if (srodkiTrwaleFiltrEventArgs.AutoWyswietlElementyST && _Sesja.Typ() == TypSesji.WebSite)
 			{
 				ElementyST elementyST = WczytajListeElementowST(null, srodkiTrwale, srodkiTrwaleFiltrEventArgs);
 				srodkiTrwale.PrzypiszElementyST(elementyST);

@@ -1,0 +1,8 @@
+using ixroRa.Common.Framework;
+
+namespace ixroRa.Common.FENTALIN
+{
+    public interface IProtokolyHistoriaController : IControllerBazowy
+    {
+    }
+}
