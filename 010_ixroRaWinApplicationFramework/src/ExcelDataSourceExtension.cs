@@ -3,6 +3,7 @@ using DevExpress.DataAccess.Native.Excel;
 using System.ComponentModel;
 using System.Data;
 using System.Linq;
+using DataView = DevExpress.DataAccess.Native.Excel.DataView;
 
 namespace ixroRa.WinApplication.Framework
 {

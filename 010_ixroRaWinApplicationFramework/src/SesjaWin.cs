@@ -44,7 +44,7 @@ namespace ixroRa.WinApplication.Framework
 
         public override TypSesji Typ()
         {
-            return TypSesji.Win;
+            return TypSesji.WinApplication;
         }
     }
 }

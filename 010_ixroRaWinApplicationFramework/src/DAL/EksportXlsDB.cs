@@ -5,6 +5,7 @@ using ixroRa.Common.Utils.DB;
 using System.Data;
 using System.Data.SqlClient;
 using ixroRa.WinApplication.Framework.BOL;
+using IOutParameter = ixroRa.Common.Framework.IOutParameter;
 
 namespace ixroRa.WinApplication.Framework.DAL
 {
