@@ -1,0 +1,162 @@
+using System;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Net.Mail;
+using System.Text;
+using DevExpress.Mvvm;
+using DevExpress.Utils.MVVM;
+using ixroRa.Common.Utils;
+using ixroRa.WinApplication.Framework;
+using Xunit;
+
+namespace ixroRa.Tests.WinFramework
+{
+    /// <summary>
+    /// The export screens as the window service builds them for a host's recordset, up to the file
+    /// written or the mail window opened.
+    /// </summary>
+    public class EksportTests
+    {
+        static ADODB.Recordset Recordset()
+        {
+            var rs = new ADODB.Recordset();
+            rs.Fields.Append("NR_INWENTARZOWY", ADODB.DataTypeEnum.adVarWChar, 20);
+            rs.Fields.Append("NAZWA", ADODB.DataTypeEnum.adVarWChar, 100);
+            rs.Fields.Append("ILOSC", ADODB.DataTypeEnum.adInteger);
+            rs.Open();
+            rs.AddNew(new object[] { "NR_INWENTARZOWY", "NAZWA", "ILOSC" }, new object[] { "ST/001", "Biurko dębowe", 2 });
+            rs.AddNew(new object[] { "NR_INWENTARZOWY", "NAZWA", "ILOSC" }, new object[] { "ST/002", "Krzesło", 6 });
+            return rs;
+        }
+
+        /// <summary>What WindowServiceHelper's QueryView does, then the parameter and the form's Load.</summary>
+        static BaseViewModel Otworz(DXForm form, object parametr, params object[] serwisy)
+        {
+            var parameterCOM = new ParameterCOM(parametr);
+            form.InitializeMode(parameterCOM);
+            form.InitializeMVVM();
+            form.InitializeView();
+            var vm = (BaseViewModel)MVVMContext.FromControl(form).GetViewModel();
+            foreach (var serwis in serwisy)
+                ((ISupportServices)vm).ServiceContainer.RegisterService(serwis is OknoTestowe ? ServiceKey.MODAL_WINDOW_SERVICE : null, serwis);
+            vm.Parameter = parameterCOM;
+            vm.InitViewModel();
+            return vm;
+        }
+
+        [Theory]
+        [InlineData(1, ".csv")]
+        [InlineData(2, ".xls")]
+        [InlineData(3, ".xlsx")]
+        public void EksportXlsMail_FormatNumberChoosesTheAttachedFile(int format, string rozszerzenie)
+        {
+            var okno = new OknoTestowe();
+            var parametry = new ParametryAplikacji();
+            parametry.SetStr(ixroRa.Common.Framework.Stale.UZY_ADRES_EMAIL, "jan.kowalski@localhost");
+            using (var form = new Form_EksportXlsMail())
+                Otworz(form, new object[] { format, Recordset() }, okno, new ParametryAplikacjiService(parametry));
+
+            Assert.Equal("Framework.Form_MailMessage", okno.DocumentType);
+            var wiadomosc = (MailMessage)okno.Parameter;
+            Assert.Equal("jan.kowalski@localhost", wiadomosc.To.Single().Address);
+            var zalacznik = wiadomosc.Attachments.Single();
+            Assert.EndsWith(rozszerzenie, zalacznik.Name);
+            byte[] plik = new BinaryReader(zalacznik.ContentStream).ReadBytes((int)zalacznik.ContentStream.Length);
+            if (format == 1)
+                Assert.Contains("Biurko dębowe", Encoding.UTF8.GetString(plik));
+            else if (format == 2)
+                Assert.Equal(new byte[] { 0xD0, 0xCF, 0x11, 0xE0 }, plik.Take(4));
+            else
+                Assert.Contains("Biurko dębowe", ArkuszXlsx(new MemoryStream(plik)));
+        }
+
+        [Fact]
+        public void EksportXlsMail_UnknownFormatNumberStopsTheExport()
+        {
+            var okno = new OknoTestowe();
+            using (var form = new Form_EksportXlsMail())
+            {
+                var blad = Assert.Throws<ApplicationException>(() => Otworz(form, new object[] { 4, Recordset() }, okno));
+                Assert.Equal("Nieobsługiwany format: 4.", blad.Message);
+            }
+            Assert.Null(okno.DocumentType);
+        }
+
+        [Theory]
+        [InlineData("eksport.xlsx")]
+        [InlineData("EKSPORT.XLS")]
+        [InlineData("eksport.csv")]
+        public void EksportXls_SavesTheRecordsetToTheChosenFile(string nazwa)
+        {
+            string plik = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + "-" + nazwa);
+            try
+            {
+                var dialog = new ZapisPlikuTestowy(plik);
+                using (var form = new Form_EksportXls())
+                    Otworz(form, Recordset(), dialog);
+
+                Assert.Equal(ixroRa.Common.Framework.FileNameFilterString.Excel, dialog.Filter);
+                byte[] zawartosc = File.ReadAllBytes(plik);
+                string tekst = nazwa.EndsWith(".xlsx") ? ArkuszXlsx(new MemoryStream(zawartosc)) : Encoding.UTF8.GetString(zawartosc);
+                if (!nazwa.EndsWith(".XLS"))
+                {
+                    // Columns in the recordset's order, then its rows.
+                    Assert.True(tekst.IndexOf("NR_INWENTARZOWY") < tekst.IndexOf("NAZWA") && tekst.IndexOf("NAZWA") < tekst.IndexOf("ILOSC"));
+                    Assert.True(tekst.IndexOf("ST/001") < tekst.IndexOf("ST/002"));
+                }
+                else
+                    Assert.Equal(new byte[] { 0xD0, 0xCF, 0x11, 0xE0 }, zawartosc.Take(4));
+            }
+            finally
+            {
+                File.Delete(plik);
+            }
+        }
+
+        /// <summary>The text of the first worksheet and the shared strings of an xlsx file.</summary>
+        static string ArkuszXlsx(Stream xlsx)
+        {
+            using (var zip = new ZipArchive(xlsx))
+                return string.Concat(zip.Entries.Where(e => e.FullName.StartsWith("xl/") && e.FullName.EndsWith(".xml"))
+                    .OrderBy(e => e.FullName).Select(e => new StreamReader(e.Open()).ReadToEnd()));
+        }
+
+        /// <summary>Records what the view model opens in the modal window service.</summary>
+        class OknoTestowe : IWindowService
+        {
+            public string DocumentType;
+            public object Parameter;
+
+            public void Show(string documentType, object viewModel, object parameter, object parentViewModel)
+            {
+                DocumentType = documentType;
+                Parameter = parameter;
+            }
+
+            public string Title { get; set; }
+            public bool IsWindowAlive { get { return false; } }
+            public DXWindowState WindowState { get; set; }
+            public void Activate() { }
+            public void Restore() { }
+            public void Hide() { }
+            public void Close() { }
+        }
+
+        /// <summary>The user picks the given file in the save dialog.</summary>
+        class ZapisPlikuTestowy : ISaveFileDialogService
+        {
+            readonly string plik;
+            public ZapisPlikuTestowy(string plik) { this.plik = plik; }
+            public string Filter { get; set; }
+            public string Title { get; set; }
+            public string DefaultFileName { get; set; }
+            public IFileInfo File { get; private set; }
+            public bool ShowDialog(Action<System.ComponentModel.CancelEventArgs> fileOK = null, string directoryName = null, string fileName = null)
+            {
+                File = new FileInfoWrapper(plik);
+                return true;
+            }
+        }
+    }
+}
