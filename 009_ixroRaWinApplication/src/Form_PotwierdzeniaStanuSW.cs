@@ -29,7 +29,7 @@ namespace ixroRa.WinApplication
 
         protected override void InitializeServices()
         {
-            mvvmContext.RegisterService(new StanKartotekiSWDB(Sesja));
+            RegisterService(new StanKartotekiSWDB());
         }
 
         protected override void InitializeBindings()

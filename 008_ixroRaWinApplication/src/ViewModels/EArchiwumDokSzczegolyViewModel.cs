@@ -7,6 +7,7 @@ using ixroRa.WinApplication.Framework;
 using ixroRa.WinApplication.Models;
 using ixroRa.WinApplication.Services;
 using System;
+using CommandAttribute = DevExpress.Mvvm.DataAnnotations.CommandAttribute;
 
 namespace ixroRa.WinApplication.ViewModels
 {

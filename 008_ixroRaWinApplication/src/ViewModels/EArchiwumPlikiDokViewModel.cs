@@ -7,6 +7,7 @@ using ixroRa.WinApplication.Services;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using CommandAttribute = DevExpress.Mvvm.DataAnnotations.CommandAttribute;
 
 namespace ixroRa.WinApplication.ViewModels
 {

@@ -9,6 +9,7 @@ using ixroRa.WinApplication.Framework;
 using System;
 using System.Collections.Generic;
 using System.IO;
+using CommandAttribute = DevExpress.Mvvm.DataAnnotations.CommandAttribute;
 
 namespace ixroRa.WinApplication.ViewModels
 {

@@ -9,6 +9,7 @@ using ixroRa.Common.Models;
 using ixroRa.Common.Framework;
 using ixroRa.WinApplication.Framework;
 using ixroRa.WinApplication.Models;
+using CommandAttribute = DevExpress.Mvvm.DataAnnotations.CommandAttribute;
 
 namespace ixroRa.WinApplication.ViewModels
 {

@@ -7,6 +7,7 @@ using ixroRa.Common.FENTALIN;
 using ixroRa.Common.Utils;
 using ixroRa.WinApplication.Framework;
 using ixroRa.WinApplication.Services;
+using CommandAttribute = DevExpress.Mvvm.DataAnnotations.CommandAttribute;
 
 namespace ixroRa.WinApplication.ViewModels
 {

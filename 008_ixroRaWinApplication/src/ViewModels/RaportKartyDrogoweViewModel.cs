@@ -7,6 +7,7 @@ using ixroRa.WinApplication.Framework.Services;
 using ixroRa.WinApplication.Models;
 using System;
 using System.Collections.Generic;
+using CommandAttribute = DevExpress.Mvvm.DataAnnotations.CommandAttribute;
 
 namespace ixroRa.WinApplication.ViewModels
 {

@@ -6,6 +6,7 @@ using DevExpress.Mvvm.DataAnnotations;
 using ixroRa.Common.Framework;
 using ixroRa.Common.Models;
 using ixroRa.WinApplication.Framework;
+using CommandAttribute = DevExpress.Mvvm.DataAnnotations.CommandAttribute;
 
 namespace ixroRa.WinApplication.ViewModels
 {

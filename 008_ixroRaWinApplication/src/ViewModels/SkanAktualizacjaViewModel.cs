@@ -6,6 +6,7 @@ namespace ixroRa.WinApplication.ViewModels {
     using ixroRa.Common.Framework;
     using ixroRa.Common.FENTALIN;
     using ixroRa.WinApplication.Framework;
+    using CommandAttribute = DevExpress.Mvvm.DataAnnotations.CommandAttribute;
 
     /// <summary>
     /// Refreshes scanned document archives for a date range and document kind.

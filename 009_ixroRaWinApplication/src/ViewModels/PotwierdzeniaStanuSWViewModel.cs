@@ -8,6 +8,7 @@ using ixroRa.WinApplication.Models;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using CommandAttribute = DevExpress.Mvvm.DataAnnotations.CommandAttribute;
 
 namespace ixroRa.WinApplication.ViewModels
 {
@@ -89,7 +90,7 @@ namespace ixroRa.WinApplication.ViewModels
         private bool Szczegoly(PotwierdzenieStanuSW potwierdzenie, DetailViewMode mode)
         {
             var param = new DetailViewParameter<PotwierdzenieStanuSW>() { Result = false, Mode = mode, Entity = potwierdzenie };
-            _WindowService.Show("PotwierdzeniaStanuSWSzczegoly", parameter: param, parentViewModel: this);
+            WindowService.Show("Form_PotwierdzeniaStanuSWSzczegoly", parameter: param, parentViewModel: this);
             return param.Result;
         }
 
@@ -100,7 +101,7 @@ namespace ixroRa.WinApplication.ViewModels
         [Command]
         public void Przegladaj()
         {
-            Szczegoly(Potwierdzenie, DetailViewMode.Przegladaj);
+            Szczegoly(Potwierdzenie, DetailViewMode.Browse);
         }
 
         protected bool CanPrzegladaj()
@@ -115,7 +116,7 @@ namespace ixroRa.WinApplication.ViewModels
         [Command]
         public void Edytuj()
         {
-            if (Szczegoly(Potwierdzenie, DetailViewMode.Edytuj))
+            if (Szczegoly(Potwierdzenie, DetailViewMode.Edit))
             {
                // ResetItem makes the bound grid redraw the edited row, because editing changes
                // properties in place without a list change event.
@@ -145,7 +146,7 @@ namespace ixroRa.WinApplication.ViewModels
                   Nazwa = string.Empty,
                   Aktywne = true
             };
-            if (Szczegoly(newPotwierdzenie, DetailViewMode.Dodaj))
+            if (Szczegoly(newPotwierdzenie, DetailViewMode.Insert))
             {
                 // Added to the list only after the detail window confirms, so a cancelled add
                 // leaves no empty row.
