@@ -5,6 +5,7 @@ using System.Data.Entity;
 using System.Data.SqlClient;
 using System.Linq;
 using ixroRa.Common.Models;
+using ixroRa.Common.Utils;
 using ixroRa.Common.Utils.DB;
 using ixroRa.WinApplication.Models;
 using Xunit;
@@ -47,6 +48,38 @@ namespace ixroRa.Tests.SqlServer
 
                 Assert.Equal(wartosc, konfig.Odczyt("TEST_SQL_ZAPIS", "TESTY"));
             }
+        }
+
+        /// <summary>
+        /// BaseDAL's path as 004 SlownikKontEmailDAL takes it: connection from the application's parameters
+        /// (SqlCredential login), procedure result materialised by EF (ObjectContext.Translate).
+        /// </summary>
+        [Fact]
+        public void SlownikKontEmail_ListaDWZParametrowAplikacji()
+        {
+            var idFirmy = Guid.NewGuid();
+            string kontoTest = "dw." + idFirmy.ToString("N").Substring(0, 8) + "@test.local", kontoZwykle = "x" + kontoTest;
+            using (var conn = new SqlConnection(Polaczenie()))
+            {
+                conn.Open();
+                foreach (var konto in new[] { kontoTest, kontoZwykle })
+                    conn.Query("INSERT INTO S_KONT_EMAIL (KONTO_EMAIL, ID_FIRMY, TEST) VALUES (@konto, @idFirmy, @test)",
+                        Par("@konto", konto, SqlDbType.VarChar, 256),
+                        new SqlParameter("@idFirmy", idFirmy),
+                        Par("@test", konto == kontoTest ? "T" : "N", SqlDbType.Char, 1)).ExecuteNonQuery();
+            }
+            var parametry = new ParametryAplikacji();
+            parametry.SetStr("SERWER", "127.0.0.1," + (Environment.GetEnvironmentVariable("IXRORA_SQL_PORT") ?? "14330"));
+            parametry.SetStr("BAZA", Environment.GetEnvironmentVariable("IXRORA_SQL_DB") ?? "IXRORA");
+            parametry.SetStr("LOGIN_DB", "ixrora");
+            parametry.SetStr("HASLO_DB", "ixrora");
+            parametry.SetStr("UZY_LOGIN", "test");
+            parametry.SetStr("ID_FIRMY", idFirmy.ToString());
+
+            var dw = new ixroRa.Common.Framework.SlownikKontEmailDAL { ParametryST = parametry }.EmailListaDW();
+
+            Assert.Contains(kontoTest, dw);
+            Assert.DoesNotContain(kontoZwykle, dw);
         }
 
         [Fact]
