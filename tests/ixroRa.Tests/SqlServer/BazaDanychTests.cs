@@ -50,6 +50,18 @@ namespace ixroRa.Tests.SqlServer
             }
         }
 
+        private static void DodajKontoEmail(Guid idFirmy, string konto, string test)
+        {
+            using (var conn = new SqlConnection(Polaczenie()))
+            {
+                conn.Open();
+                conn.Query("INSERT INTO S_KONT_EMAIL (KONTO_EMAIL, ID_FIRMY, TEST) VALUES (@konto, @idFirmy, @test)",
+                    Par("@konto", konto, SqlDbType.VarChar, 256),
+                    new SqlParameter("@idFirmy", idFirmy),
+                    Par("@test", test, SqlDbType.Char, 1)).ExecuteNonQuery();
+            }
+        }
+
         /// <summary>
         /// BaseDAL's path as 004 SlownikKontEmailDAL takes it: connection from the application's parameters
         /// (SqlCredential login), procedure result materialised by EF (ObjectContext.Translate).
@@ -59,15 +71,8 @@ namespace ixroRa.Tests.SqlServer
         {
             var idFirmy = Guid.NewGuid();
             string kontoTest = "dw." + idFirmy.ToString("N").Substring(0, 8) + "@test.local", kontoZwykle = "x" + kontoTest;
-            using (var conn = new SqlConnection(Polaczenie()))
-            {
-                conn.Open();
-                foreach (var konto in new[] { kontoTest, kontoZwykle })
-                    conn.Query("INSERT INTO S_KONT_EMAIL (KONTO_EMAIL, ID_FIRMY, TEST) VALUES (@konto, @idFirmy, @test)",
-                        Par("@konto", konto, SqlDbType.VarChar, 256),
-                        new SqlParameter("@idFirmy", idFirmy),
-                        Par("@test", konto == kontoTest ? "T" : "N", SqlDbType.Char, 1)).ExecuteNonQuery();
-            }
+            DodajKontoEmail(idFirmy, kontoTest, "T");
+            DodajKontoEmail(idFirmy, kontoZwykle, "N");
             var parametry = new ParametryAplikacji();
             parametry.SetStr("SERWER", "127.0.0.1," + (Environment.GetEnvironmentVariable("IXRORA_SQL_PORT") ?? "14330"));
             parametry.SetStr("BAZA", Environment.GetEnvironmentVariable("IXRORA_SQL_DB") ?? "IXRORA");
@@ -80,6 +85,25 @@ namespace ixroRa.Tests.SqlServer
 
             Assert.Contains(kontoTest, dw);
             Assert.DoesNotContain(kontoZwykle, dw);
+        }
+
+        /// <summary>
+        /// ObiektDB.GetList's path: 004 ContextEF.Query sends "EXEC name @P = @P" through Database.SqlQuery
+        /// (sp_executesql) and materialises the procedure's rows.
+        /// </summary>
+        [Fact]
+        public void ContextEF_QueryWywolujeProcedureZParametrami()
+        {
+            var idFirmy = Guid.NewGuid();
+            string konto = "q." + idFirmy.ToString("N").Substring(0, 8) + "@test.local";
+            DodajKontoEmail(idFirmy, konto, "T");
+
+            using (var ctx = ixroRa.Common.Framework.ContextEF.Create<ixroRa.Common.Framework.ContextEF>(Polaczenie()))
+            {
+                var lista = ctx.Query<ixroRa.Common.Framework.SKontoEmail>("dbo.S_KONT_EMAIL_LISTA", new SqlParameter("@P_ID_FIRMY", idFirmy)).ToList();
+
+                Assert.Contains(lista, k => k.Konto_Email == konto && k.Test == "T");
+            }
         }
 
         [Fact]
