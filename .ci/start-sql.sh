@@ -12,6 +12,7 @@ TPORT="${IXRORA_SQL_PORT:-14330}"
 BAZA="${IXRORA_SQL_DB:-IXRORA}"
 LOGIN="${IXRORA_SQL_LOGIN:-ixrora}"
 HASLO="${IXRORA_SQL_PASSWORD:-ixrora}"
+DANE="$DATA/data"
 SOCK="$DATA/mysqld.sock"
 
 if ! command -v mariadbd >/dev/null && [ ! -x /usr/sbin/mariadbd ]; then
@@ -31,17 +32,20 @@ if mariadb-admin --socket="$SOCK" -uroot ping >/dev/null 2>&1 && nasluch && [ -z
   exit 0
 fi
 
-# MariaDB: started here => the database is (re)loaded from db/*.sql
+# MariaDB: started here => a new data folder, and the database loaded from db/*.sql
 ZALADUJ="${IXRORA_SQL_RELOAD:-}"
 if ! mariadb-admin --socket="$SOCK" -uroot ping >/dev/null 2>&1; then
-  if [ ! -d "$DATA/mysql" ]; then
-    mkdir -p "$DATA"
-    mariadb-install-db --no-defaults --lower-case-table-names=1 --datadir="$DATA" --user=root --auth-root-authentication-method=normal >"$DATA/install.log" 2>&1
+  if [ -f "$DATA/mariadbd.pid" ] && kill -0 "$(cat "$DATA/mariadbd.pid")" 2>/dev/null; then
+    czekaj "MariaDB" mariadb-admin --socket="$SOCK" -uroot ping   # still starting
+  else
+    rm -rf "$DANE"
+    mkdir -p "$DANE"
+    mariadb-install-db --no-defaults --lower-case-table-names=1 --datadir="$DANE" --user=root --auth-root-authentication-method=normal >"$DATA/install.log" 2>&1
+    "$MARIADBD" --no-defaults --datadir="$DANE" --socket="$SOCK" --port="$MPORT" --bind-address=127.0.0.1 \
+      --user=root --pid-file="$DATA/mariadbd.pid" --log-error="$DATA/error.log" \
+      --character-set-server=utf8mb4 --collation-server=utf8mb4_polish_ci --lower-case-table-names=1 >>"$DATA/mariadbd.out" 2>&1 &
+    czekaj "MariaDB" mariadb-admin --socket="$SOCK" -uroot ping
   fi
-  "$MARIADBD" --no-defaults --datadir="$DATA" --socket="$SOCK" --port="$MPORT" --bind-address=127.0.0.1 \
-    --user=root --pid-file="$DATA/mariadbd.pid" --log-error="$DATA/error.log" \
-    --character-set-server=utf8mb4 --collation-server=utf8mb4_polish_ci --lower-case-table-names=1 >>"$DATA/mariadbd.out" 2>&1 &
-  czekaj "MariaDB" mariadb-admin --socket="$SOCK" -uroot ping
   ZALADUJ=1
 fi
 
