@@ -5,6 +5,7 @@ using DevExpress.XtraReports.UI;
 using ixroRa.Common.Framework;
 using ixroRa.Common.Models;
 using ixroRa.Common.Utils;
+using SortowanePoleEventArgs = ixroRa.Common.Utils.SortowanePoleEventArgs;
 
 namespace ixroRa.Common.FENTALIN
 {
@@ -201,7 +202,7 @@ namespace ixroRa.Common.FENTALIN
             if (!_Widok.PotwierdzAkceptacje())
                 return;
 
-            _ProtokolyDB.AkceptujProtokol(protokol, idOrganizacjiAkceptacji, EnumSystemDravodor.esInfoDokument);
+            _ProtokolyDB.AkceptujProtokol(protokol, idOrganizacjiAkceptacji, EnumSystemDravodor.ixroRa);
 
             protokol.AkceptacjaProtokolu = EnumAkceptacjaProtokolu.Akceptacja;
             protokol.LpModyfikacji++;

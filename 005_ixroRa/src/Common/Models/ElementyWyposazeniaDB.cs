@@ -6,6 +6,7 @@ using ixroRa.Common.Utils.DB;
 using ixroRa.Common.FENTALIN;
 using System.Data;
 using System.Data.SqlClient;
+using SortowanePoleEventArgs = ixroRa.Common.Utils.SortowanePoleEventArgs;
 
 namespace ixroRa.Common.Models {
 
@@ -32,7 +33,7 @@ namespace ixroRa.Common.Models {
                             this.Parameter("@P_NAZWA_WYPOSAZENIA", e.NazwaWyposazenia, SqlDbType.VarChar, 70),
                             this.Parameter("@P_TAB_KODY", new KodyTVP(e.NumeryKodow), "dbo.KODY_LISTA_UDT")
                            ).ExecuteReader(delegate (IDataReader reader) {
-                               elementyWyposazenia = reader.GetList<ElementWyposazenia, ElementyWyposazenia>(delegate (IDataRecord record) {
+                               elementyWyposazenia = Utils.DataReaderExtensions.GetList<ElementWyposazenia, ElementyWyposazenia>(reader, delegate (IDataRecord record) {
                                    return new ElementWyposazenia {
                                        // zakup:
                                        IdZakupu = (System.Guid)record["ID_ZAKUPU"],
@@ -63,7 +64,7 @@ namespace ixroRa.Common.Models {
                                // has been read completely, or the codes would be read from the
                                // wrong set.
                                reader.NextResult();
-                               kodyZakupu = reader.GetList<KodZakupu, KodyZakupu>(new KodZakupuRowMapper(przekazujemyInfoOWyposazeniu: true));
+                               kodyZakupu = reader.GetList<KodZakupu, KodyZakupu>(new KodZakupuRowMapper(pelneDaneKodu: true));
                            });
 
             // When the list is empty the items keep their null code list. Every item that is
