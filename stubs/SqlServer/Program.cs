@@ -37,6 +37,8 @@ namespace SqlServer
                     default: Console.Error.WriteLine("Nieznany argument: " + args[i]); return 2;
                 }
             }
+            // każda sesja czeka na kolejny komunikat w wątku puli: pula bez zwłoki na nowe wątki
+            ThreadPool.SetMinThreads(256, 256);
             var nasluch = new TcpListener(IPAddress.Loopback, u.Port);
             nasluch.Start();
             Console.WriteLine("SqlServer (TDS -> MariaDB " + u.HostMariaDb + ":" + u.PortMariaDb + ") nasłuchuje na 127.0.0.1:" + u.Port);
