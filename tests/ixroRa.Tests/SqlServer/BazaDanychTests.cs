@@ -106,6 +106,31 @@ namespace ixroRa.Tests.SqlServer
             }
         }
 
+        /// <summary>
+        /// The application lock that serialises the contractor update (sp_getapplock's return value): a second
+        /// session waits and gives up while the first holds the lock, and gets it once released.
+        /// </summary>
+        [Fact]
+        public void BlokadaAplikacji_DrugaSesjaDostajeJaDopieroPoZwolnieniu()
+        {
+            string nazwa = "ixroRa_TEST_" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var blokady = new ObslugaBlokadAplikacji(true, enumWlascicielBlokady.wbSession);
+            using (var pierwsza = new SqlConnection(Polaczenie()))
+            using (var druga = new SqlConnection(Polaczenie()))
+            {
+                pierwsza.Open();
+                druga.Open();
+                blokady.UtworzBlokadeAplikacji(pierwsza, nazwa, enumTrybBlokady.tbExclusive, 1000);
+
+                var blad = Assert.Throws<ApplicationException>(() => blokady.UtworzBlokadeAplikacji(druga, nazwa, enumTrybBlokady.tbExclusive, 500));
+                Assert.StartsWith("Operacja jest w tej chwili wykonywana", blad.Message);
+
+                blokady.ZwolnijBlokadeAplikacji(pierwsza, nazwa);
+                blokady.UtworzBlokadeAplikacji(druga, nazwa, enumTrybBlokady.tbExclusive, 500);
+                blokady.ZwolnijBlokadeAplikacji(druga, nazwa);
+            }
+        }
+
         [Fact]
         public void Transakcja_WycofanieCofaZapisProcedury()
         {
