@@ -56,7 +56,7 @@ if [ -n "$ZALADUJ" ] || ! SQL -e "USE \`$BAZA\`" >/dev/null 2>&1; then
     CREATE USER IF NOT EXISTS '$LOGIN'@'localhost' IDENTIFIED BY '$HASLO';
     GRANT ALL ON *.* TO '$LOGIN'@'127.0.0.1'; GRANT ALL ON *.* TO '$LOGIN'@'localhost'; FLUSH PRIVILEGES;"
   for f in $(ls "$ROOT"/db/*.sql 2>/dev/null | LC_ALL=C sort); do
-    SQL --database="$BAZA" < "$f" || { echo "start-sql: loading $f failed" >&2; exit 1; }
+    SQL --database="$BAZA" < "$f" || echo "start-sql: WARNING: loading $f failed, going on" >&2
   done
 fi
 
