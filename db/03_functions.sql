@@ -24,6 +24,21 @@ BEGIN
   RETURN P_WARTOSC;
 END$$
 
+-- value of a field of the i-th row of a list in XML (<LISTA><WIERSZ POLE="..."/>... or <WIERSZ><POLE>...</POLE></WIERSZ>):
+-- the attribute or the child element of that name; NULL when missing or empty
+CREATE FUNCTION fn_XML_POLE(P_XML LONGTEXT, P_WIERSZ INT, P_POLE VARCHAR(64)) RETURNS VARCHAR(4000)
+DETERMINISTIC NO SQL
+BEGIN
+  RETURN COALESCE(NULLIF(ExtractValue(P_XML, CONCAT('/*/*[', P_WIERSZ, ']/@', P_POLE)), ''),
+                  NULLIF(ExtractValue(P_XML, CONCAT('/*/*[', P_WIERSZ, ']/', P_POLE)), ''));
+END$$
+
+CREATE FUNCTION fn_XML_WIERSZE(P_XML LONGTEXT) RETURNS INT
+DETERMINISTIC NO SQL
+BEGIN
+  RETURN IFNULL(ExtractValue(P_XML, 'count(/*/*)'), 0);
+END$$
+
 -- login of the session: the ApplicationName of the connection ("U:<login>"), which the SQL Server
 -- replacement puts into @APP_NAME when it opens the session
 CREATE FUNCTION fn_LOGIN_SESJI() RETURNS VARCHAR(128)
