@@ -53,7 +53,7 @@ namespace ixroRa.Tests.Db
                 }
             }
             Assert.True(zbiory > 0, "no EF context in the build");
-            Assert.Empty(bledy);
+            Assert.True(bledy.Count == 0, string.Join(Environment.NewLine, bledy));
         }
     }
 }
