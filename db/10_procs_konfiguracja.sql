@@ -1,10 +1,11 @@
 -- Configuration, mail queue and error log: the procedures the program calls at start and from its services.
 DELIMITER $$
 
--- global option (KonfigST, KonfiguracjaGlobalnaDAL): by name within a group; a NULL group matches any group
+-- global option (KonfigST, KonfiguracjaGlobalnaDAL): by name within a group; a NULL group matches any group;
+-- a missing option reads as '' (the readers cast the output to string)
 CREATE PROCEDURE KONFIG_ST_ODCZYT(IN P_NAZWA VARCHAR(50), IN P_GRUPA VARCHAR(50), INOUT P_WARTOSC VARCHAR(256))
 BEGIN
-  SET P_WARTOSC = NULL;
+  SET P_WARTOSC = '';
   SELECT k.WARTOSC INTO P_WARTOSC
     FROM KONFIG_ST k
    WHERE k.NAZWA = P_NAZWA
