@@ -21,7 +21,7 @@ namespace ixroRa.Common.FENTALIN
                     ((EAN128Generator)xrBarCode.Symbology).CharacterSet = Code128Charset.CharsetC;
                     xrBarCode.Text = kodKreskowy.NumerCRC;
                     break;
-                case EnumKody.QRCode:
+                case EnumKody.Kwadracikowy:
                     // The symbology is not set here, so the one already configured on the report
                     // control is kept.
                     xrBarCode.Text = kodKreskowy.NumerCRC;

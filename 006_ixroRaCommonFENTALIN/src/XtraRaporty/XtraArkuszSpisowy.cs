@@ -72,7 +72,7 @@ namespace ixroRa.Common.FENTALIN.XtraRaporty
         /// </summary>
         public void WypelnijDaneLokalizacji(Organizacja _Organizacja)
         {
-            if (_Organizacja.ZewnetrznyPSD == EnumPSD.Tak)
+            if (_Organizacja.ZewnetrznyPSD == EnumPSD.ZawieraPSD)
             {
                 PunktPSD.Value = true;
                 Lokalizacja.Value = string.Format("{0}\r\nSYNORIX: {1}, nazwa skr.: {2}", _Organizacja.NazwaPelna, _Organizacja.IdKontrahenta, _Organizacja.NazwaSkr);
