@@ -42,7 +42,7 @@ namespace ixroRa.Common.Models
                     organizacje = new List<Guid> { idOrganizacji.Value };
                     if (podrzedneOrganizacje)
                     {
-                        var drzewo = dbContext.Organizacje.AsNoTracking().Select(o => new { o.IdOrganizacji, o.IdOrganizacjiPrzodka }).ToList();
+                        var drzewo = dbContext.Organizacje.AsNoTracking().Select(o => new { o.IdOrganizacji, IdOrganizacjiPrzodka = (Guid?)o.IdOrganizacjiPrzodka }).ToList();
                         // Breadth first: each pass adds the children of the organizations found so far.
                         for (int i = 0; i < organizacje.Count; i++)
                             organizacje.AddRange(drzewo.Where(o => o.IdOrganizacjiPrzodka == organizacje[i] && o.IdOrganizacji != organizacje[i]).Select(o => o.IdOrganizacji));
