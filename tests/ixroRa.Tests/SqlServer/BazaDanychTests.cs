@@ -5,6 +5,7 @@ using System.Data.Entity;
 using System.Data.SqlClient;
 using System.Linq;
 using ixroRa.Common.Models;
+using ixroRa.Common.Utils;
 using ixroRa.Common.Utils.DB;
 using ixroRa.WinApplication.Models;
 using Xunit;
@@ -46,6 +47,87 @@ namespace ixroRa.Tests.SqlServer
                 konfig.Zapis("TEST_SQL_ZAPIS", "TESTY", wartosc);
 
                 Assert.Equal(wartosc, konfig.Odczyt("TEST_SQL_ZAPIS", "TESTY"));
+            }
+        }
+
+        private static void DodajKontoEmail(Guid idFirmy, string konto, string test)
+        {
+            using (var conn = new SqlConnection(Polaczenie()))
+            {
+                conn.Open();
+                conn.Query("INSERT INTO S_KONT_EMAIL (KONTO_EMAIL, ID_FIRMY, TEST) VALUES (@konto, @idFirmy, @test)",
+                    Par("@konto", konto, SqlDbType.VarChar, 256),
+                    new SqlParameter("@idFirmy", idFirmy),
+                    Par("@test", test, SqlDbType.Char, 1)).ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>
+        /// BaseDAL's path as 004 SlownikKontEmailDAL takes it: connection from the application's parameters
+        /// (SqlCredential login), procedure result materialised by EF (ObjectContext.Translate).
+        /// </summary>
+        [Fact]
+        public void SlownikKontEmail_ListaDWZParametrowAplikacji()
+        {
+            var idFirmy = Guid.NewGuid();
+            string kontoTest = "dw." + idFirmy.ToString("N").Substring(0, 8) + "@test.local", kontoZwykle = "x" + kontoTest;
+            DodajKontoEmail(idFirmy, kontoTest, "T");
+            DodajKontoEmail(idFirmy, kontoZwykle, "N");
+            var parametry = new ParametryAplikacji();
+            parametry.SetStr("SERWER", "127.0.0.1," + (Environment.GetEnvironmentVariable("IXRORA_SQL_PORT") ?? "14330"));
+            parametry.SetStr("BAZA", Environment.GetEnvironmentVariable("IXRORA_SQL_DB") ?? "IXRORA");
+            parametry.SetStr("LOGIN_DB", "ixrora");
+            parametry.SetStr("HASLO_DB", "ixrora");
+            parametry.SetStr("UZY_LOGIN", "test");
+            parametry.SetStr("ID_FIRMY", idFirmy.ToString());
+
+            var dw = new ixroRa.Common.Framework.SlownikKontEmailDAL { ParametryST = parametry }.EmailListaDW();
+
+            Assert.Contains(kontoTest, dw);
+            Assert.DoesNotContain(kontoZwykle, dw);
+        }
+
+        /// <summary>
+        /// ObiektDB.GetList's path: 004 ContextEF.Query sends "EXEC name @P = @P" through Database.SqlQuery
+        /// (sp_executesql) and materialises the procedure's rows.
+        /// </summary>
+        [Fact]
+        public void ContextEF_QueryWywolujeProcedureZParametrami()
+        {
+            var idFirmy = Guid.NewGuid();
+            string konto = "q." + idFirmy.ToString("N").Substring(0, 8) + "@test.local";
+            DodajKontoEmail(idFirmy, konto, "T");
+
+            using (var ctx = ixroRa.Common.Framework.ContextEF.Create<ixroRa.Common.Framework.ContextEF>(Polaczenie()))
+            {
+                var lista = ctx.Query<ixroRa.Common.Framework.SKontoEmail>("dbo.S_KONT_EMAIL_LISTA", new SqlParameter("@P_ID_FIRMY", idFirmy)).ToList();
+
+                Assert.Contains(lista, k => k.Konto_Email == konto && k.Test == "T");
+            }
+        }
+
+        /// <summary>
+        /// The application lock that serialises the contractor update (sp_getapplock's return value): a second
+        /// session waits and gives up while the first holds the lock, and gets it once released.
+        /// </summary>
+        [Fact]
+        public void BlokadaAplikacji_DrugaSesjaDostajeJaDopieroPoZwolnieniu()
+        {
+            string nazwa = "ixroRa_TEST_" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var blokady = new ObslugaBlokadAplikacji(true, enumWlascicielBlokady.wbSession);
+            using (var pierwsza = new SqlConnection(Polaczenie()))
+            using (var druga = new SqlConnection(Polaczenie()))
+            {
+                pierwsza.Open();
+                druga.Open();
+                blokady.UtworzBlokadeAplikacji(pierwsza, nazwa, enumTrybBlokady.tbExclusive, 1000);
+
+                var blad = Assert.Throws<ApplicationException>(() => blokady.UtworzBlokadeAplikacji(druga, nazwa, enumTrybBlokady.tbExclusive, 500));
+                Assert.StartsWith("Operacja jest w tej chwili wykonywana", blad.Message);
+
+                blokady.ZwolnijBlokadeAplikacji(pierwsza, nazwa);
+                blokady.UtworzBlokadeAplikacji(druga, nazwa, enumTrybBlokady.tbExclusive, 500);
+                blokady.ZwolnijBlokadeAplikacji(druga, nazwa);
             }
         }
 
