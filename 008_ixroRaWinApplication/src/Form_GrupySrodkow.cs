@@ -15,6 +15,7 @@ using System.IO;
 using System.Windows.Forms;
 
 using DevExpress.XtraTreeList;
+using GrupySrodkowDB = ixroRa.Common.Models.GrupySrodkowDB;
 
 #endregion
 

@@ -12,6 +12,9 @@ using ixroRa.WinApplication.ViewModels;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using SrodkiTrwaleDB = ixroRa.Common.Models.SrodkiTrwaleDB;
+using SrodkiTrwaleOpisyDB = ixroRa.Common.Models.SrodkiTrwaleOpisyDB;
+using KontrahenciDB = ixroRa.Common.Models.KontrahenciDB;
 
 namespace ixroRa.WinApplication
 {

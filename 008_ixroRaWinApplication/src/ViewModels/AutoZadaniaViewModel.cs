@@ -6,6 +6,7 @@ namespace ixroRa.WinApplication.ViewModels {
     using ixroRa.Common.Models;
     using ixroRa.Common.FENTALIN;
     using ixroRa.WinApplication.Framework;
+    using AutoZadanie = ixroRa.Common.FENTALIN.AutoZadanie;
 
     /// <summary>
     /// List of background tasks, with details for tasks that reference a protocol.

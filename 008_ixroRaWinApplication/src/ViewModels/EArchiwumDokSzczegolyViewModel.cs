@@ -7,6 +7,7 @@ using ixroRa.WinApplication.Framework;
 using ixroRa.WinApplication.Models;
 using ixroRa.WinApplication.Services;
 using System;
+using IKontrahenciDB = ixroRa.Common.Models.IKontrahenciDB;
 using CommandAttribute = DevExpress.Mvvm.DataAnnotations.CommandAttribute;
 
 namespace ixroRa.WinApplication.ViewModels

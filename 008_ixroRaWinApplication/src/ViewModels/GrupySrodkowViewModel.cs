@@ -9,6 +9,7 @@ namespace ixroRa.WinApplication.ViewModels {
     using ixroRa.Common.Models;
     using ixroRa.Common.FENTALIN;
     using ixroRa.WinApplication.Framework;
+    using IGrupySrodkowDB = ixroRa.Common.Models.IGrupySrodkowDB;
 
     /// <summary>
     /// Picker for an asset group; the chosen group and the loaded list go back to the caller

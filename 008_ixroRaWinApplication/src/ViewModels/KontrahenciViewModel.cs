@@ -9,6 +9,7 @@ using ixroRa.Common.Models;
 using ixroRa.Common.Framework;
 using ixroRa.WinApplication.Framework;
 using ixroRa.WinApplication.Models;
+using IKontrahenciDB = ixroRa.Common.Models.IKontrahenciDB;
 using CommandAttribute = DevExpress.Mvvm.DataAnnotations.CommandAttribute;
 
 namespace ixroRa.WinApplication.ViewModels

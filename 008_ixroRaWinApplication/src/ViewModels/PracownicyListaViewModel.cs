@@ -6,6 +6,7 @@ namespace ixroRa.WinApplication.ViewModels {
     using ixroRa.Common.Models;
     using ixroRa.Common.FENTALIN;
     using ixroRa.WinApplication.Framework;
+    using IKontrahenciDB = ixroRa.Common.Models.IKontrahenciDB;
 
     /// <summary>
     /// Read-only employee search; adding and deleting are disabled.

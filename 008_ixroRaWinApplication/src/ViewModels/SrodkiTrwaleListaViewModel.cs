@@ -7,6 +7,7 @@ using ixroRa.Common.Models;
 using IrwWspolne = Dravodor.Wspolne;
 using ixroRa.Common.FENTALIN;
 using ixroRa.WinApplication.Framework;
+using ISrodkiTrwaleDB = ixroRa.Common.Models.ISrodkiTrwaleDB;
 using CommandAttribute = DevExpress.Mvvm.DataAnnotations.CommandAttribute;
 
 namespace ixroRa.WinApplication.ViewModels

@@ -7,6 +7,7 @@ using ixroRa.Common.Models;
 using ixroRa.Common.FENTALIN;
 using ixroRa.WinApplication.DAL;
 using ixroRa.WinApplication.Framework;
+using ISrodkiTrwaleOpisyDB = ixroRa.Common.Models.ISrodkiTrwaleOpisyDB;
 
 namespace ixroRa.WinApplication.ViewModels
 {

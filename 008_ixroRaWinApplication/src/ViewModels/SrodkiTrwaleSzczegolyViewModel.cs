@@ -8,6 +8,7 @@ using ixroRa.WinApplication.Framework;
 
 using ixroRa.Common.FENTALIN;
 using ixroRa.Common.Models;
+using ISrodkiTrwaleDB = ixroRa.Common.Models.ISrodkiTrwaleDB;
 
 namespace ixroRa.WinApplication.ViewModels
 {

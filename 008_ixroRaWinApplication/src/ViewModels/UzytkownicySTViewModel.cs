@@ -6,6 +6,7 @@ using ixroRa.Common.FENTALIN;
 using ixroRa.Common.Framework;
 using ixroRa.WinApplication.Framework;
 using ixroRa.Common.Models;
+using IKontrahenciDB = ixroRa.Common.Models.IKontrahenciDB;
 using CommandAttribute = DevExpress.Mvvm.DataAnnotations.CommandAttribute;
 
 namespace ixroRa.WinApplication.ViewModels
