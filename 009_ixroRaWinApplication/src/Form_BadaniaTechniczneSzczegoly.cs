@@ -14,12 +14,6 @@ namespace ixroRa.WinApplication
         }
 
 
-        public override System.Data.Entity.DbContext CreateDbContext()
-        {
-            return CreateDbContext<GospodarkaTransportowaDbContext>();
-        }
-
-
         protected override void InitializeBindings()
         {
             // The type argument matches the ViewModelType set on mvvmContext in

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using ixroRa.WinApplication.Models;
+using ixroRa.Common.Models;
 
 namespace ixroRa.WinApplication.DAL
 {

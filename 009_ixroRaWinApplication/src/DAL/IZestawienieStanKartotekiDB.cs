@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using ixroRa.Common.Framework;
 using ixroRa.WinApplication.Models;
+using ixroRa.Common.Models;
 
 namespace ixroRa.WinApplication.DAL
 {

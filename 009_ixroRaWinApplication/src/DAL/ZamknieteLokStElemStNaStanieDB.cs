@@ -4,6 +4,7 @@ using System.Data.SqlClient;
 using ixroRa.Common.Framework;
 using ixroRa.Common.Utils;
 using ixroRa.WinApplication.Models;
+using ixroRa.Common.Models;
 
 namespace ixroRa.WinApplication.DAL
 {

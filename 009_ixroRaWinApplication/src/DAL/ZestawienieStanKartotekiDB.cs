@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using ixroRa.Common.Framework;
 using ixroRa.WinApplication.Models;
+using ixroRa.Common.Models;
 
 namespace ixroRa.WinApplication.DAL
 {
