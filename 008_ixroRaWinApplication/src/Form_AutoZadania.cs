@@ -6,6 +6,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
+using AutoZadanie = ixroRa.Common.FENTALIN.AutoZadanie;
 
 namespace ixroRa.WinApplication
 {

@@ -12,6 +12,7 @@ using ixroRa.WinApplication.ViewModels;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using ContextEF = ixroRa.Common.Framework.ContextEF;
 using SrodkiTrwaleDB = ixroRa.Common.Models.SrodkiTrwaleDB;
 using SrodkiTrwaleOpisyDB = ixroRa.Common.Models.SrodkiTrwaleOpisyDB;
 using KontrahenciDB = ixroRa.Common.Models.KontrahenciDB;

@@ -39,8 +39,7 @@ namespace ixroRa.WinApplication
             // 
             // edbSelected
             // 
-            this.edbSelected.DataBindings.AddRange(new System.Windows.Forms.Binding[] {
-            new System.Windows.Forms.Binding("EditValue", this.bindingSource, "Nazwa", true)});
+            this.edbSelected.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.bindingSource, "Nazwa", true));
             // 
             // UC_RodzajeBadanWybor
             // 

@@ -163,8 +163,8 @@ namespace ixroRa.WinApplication.ViewModels
                 this.WaitFormService.ShowWaitForm();
                 try
                 {
-                    var logi = this.LogOperacjiWWWDB.WczytajLogOperacji(idKth: this._Entity.IdKthAlt,
-                                                                        idFirmy: this.FirmyDB.IdFirmyInt());
+                    var logi = this.LogOperacjiWWWDB.WczytajLogOperacji(idKthAlt: this._Entity.IdKthAlt,
+                                                                        idFirmyInt: this.FirmyDB.IdFirmyInt());
 
                     this.LogOperacjiLista.Clear();
                     this.LogOperacjiLista.AddRange(logi);
@@ -236,7 +236,7 @@ namespace ixroRa.WinApplication.ViewModels
             // With the cap off, 0 is passed as the limit. Decimal.ToInt32 drops the fraction, for
             // example 100.7 becomes 100.
             var maxIloscKth = this.OgraniczajIloscKth ? Decimal.ToInt32(MaxIloscKth) : 0;
-            return this._KontrahenciDB.WczytajKontrahentow(nazwaSkrocona:this.SYNORIX, 
+            return this._KontrahenciDB.WczytajKontrahentow(idKontrahenta:this.SYNORIX, 
                                                            nazwa: this.Nazwa, 
                                                            nazwaPelna: this.NazwaPelna,
                                                            nip: this.NIP, 

@@ -58,6 +58,27 @@ namespace ixroRa.WinApplication.ViewModels {
             }
         }
 
+        /// <summary>
+        /// Deactivates the active users whose card is empty (DeaktywacjaUzytkService); the wait form
+        /// shows the progress, then the list is read again.
+        /// </summary>
+        [Command]
+        public void Deaktywuj()
+        {
+            UzytkownicyST deaktywowani;
+            this.WaitFormService.ShowWaitForm();
+            try
+            {
+                deaktywowani = this._DeaktywacjaUzytkService.DeaktywujUzytkST(this.WaitFormService.SetProgressMaximum, this.WaitFormService.SetProgress);
+            }
+            finally
+            {
+                this.WaitFormService.CloseWaitForm();
+            }
+            this._MessageBoxService.ShowInformation("Liczba deaktywowanych użytkowników: " + deaktywowani.Count + ".");
+            this.UzytkownicySTListaVM.Refresh();
+        }
+
         [Command]
         public void ZestawienieStanKartoteki()
         {

@@ -38,10 +38,13 @@ namespace ixroRa.WinApplication.ViewModels
 
         protected override IEnumerable<UzytkownikST> GetEntities()
         {
-            // No contractor restriction: an empty Guid? is passed.
-            return this._UzytkownicyStDB.WczytajUzytkownikowST(idKth: new Guid?(),
+            // No position restriction: an empty Guid? is passed; no other filter, one page of all rows.
+            return this._UzytkownicyStDB.WczytajUzytkownikowST(idStanowiska: new Guid?(),
                                                                aktywny: (bool?)this.Aktywny,
-                                                               obiegowka: (bool?)this.Obiegowka);
+                                                               obiegowka: (bool?)this.Obiegowka,
+                                                               imie: null, nazwisko: null, email: null, podwladniXML: null,
+                                                               podwladniIXRORA: false, zespolOpiekunowPSD: false, zalogowanyUST: false,
+                                                               startRowIndex: 0, maximumRows: int.MaxValue);
         }
 
         protected override void Konfiguruj()
