@@ -13,7 +13,8 @@ using Xunit;
 namespace ixroRa.Tests.SqlServer
 {
     /// <summary>
-    /// The program's own data access (004 KonfigST, 007 command wrappers, EF6 contexts) through System.Data.SqlClient,
+    /// The program's own data access (004 KonfigST/SlownikKontEmailDAL/ContextEF, 005 LogOperacjiWWWDB, 007 wrappers and
+    /// ObslugaBlokadAplikacji, EF6 contexts) through System.Data.SqlClient,
     /// against the SQL Server stand-in (stubs/SqlServer, 127.0.0.1,14330) and the MariaDB database of db/,
     /// both started by .ci/start-sql.sh.
     /// </summary>
@@ -23,6 +24,19 @@ namespace ixroRa.Tests.SqlServer
         {
             return SqlConnectionHelper.ConnectionString("127.0.0.1," + (Environment.GetEnvironmentVariable("IXRORA_SQL_PORT") ?? "14330"),
                 Environment.GetEnvironmentVariable("IXRORA_SQL_DB") ?? "IXRORA", "ixrora", "ixrora", SqlConnectionHelper.ApplicationNameU("test"));
+        }
+
+        /// <summary>The parameters the host assigns (SERWER, BAZA, LOGIN_DB, HASLO_DB, ...), as BramkaNET keeps them.</summary>
+        private static ParametryAplikacji Parametry(Guid idFirmy)
+        {
+            var parametry = new ParametryAplikacji();
+            parametry.SetStr("SERWER", "127.0.0.1," + (Environment.GetEnvironmentVariable("IXRORA_SQL_PORT") ?? "14330"));
+            parametry.SetStr("BAZA", Environment.GetEnvironmentVariable("IXRORA_SQL_DB") ?? "IXRORA");
+            parametry.SetStr("LOGIN_DB", "ixrora");
+            parametry.SetStr("HASLO_DB", "ixrora");
+            parametry.SetStr("UZY_LOGIN", "test");
+            parametry.SetStr("ID_FIRMY", idFirmy.ToString());
+            return parametry;
         }
 
         private static SqlParameter Par(string nazwa, object wartosc, SqlDbType typ, int rozmiar)
@@ -73,15 +87,7 @@ namespace ixroRa.Tests.SqlServer
             string kontoTest = "dw." + idFirmy.ToString("N").Substring(0, 8) + "@test.local", kontoZwykle = "x" + kontoTest;
             DodajKontoEmail(idFirmy, kontoTest, "T");
             DodajKontoEmail(idFirmy, kontoZwykle, "N");
-            var parametry = new ParametryAplikacji();
-            parametry.SetStr("SERWER", "127.0.0.1," + (Environment.GetEnvironmentVariable("IXRORA_SQL_PORT") ?? "14330"));
-            parametry.SetStr("BAZA", Environment.GetEnvironmentVariable("IXRORA_SQL_DB") ?? "IXRORA");
-            parametry.SetStr("LOGIN_DB", "ixrora");
-            parametry.SetStr("HASLO_DB", "ixrora");
-            parametry.SetStr("UZY_LOGIN", "test");
-            parametry.SetStr("ID_FIRMY", idFirmy.ToString());
-
-            var dw = new ixroRa.Common.Framework.SlownikKontEmailDAL { ParametryST = parametry }.EmailListaDW();
+            var dw = new ixroRa.Common.Framework.SlownikKontEmailDAL { ParametryST = Parametry(idFirmy) }.EmailListaDW();
 
             Assert.Contains(kontoTest, dw);
             Assert.DoesNotContain(kontoZwykle, dw);
@@ -200,7 +206,7 @@ namespace ixroRa.Tests.SqlServer
 
         /// <summary>
         /// The users' operation log: a row saved through EF6 SaveChanges (bigint identity key) and read back
-        /// with LogOperacjiWWWDB's query.
+        /// by LogOperacjiWWWDB (EF6 LINQ query).
         /// </summary>
         [Fact]
         public void LogOperacjiWWW_SaveChangesIOdczytLinq()
@@ -223,19 +229,13 @@ namespace ixroRa.Tests.SqlServer
             }
             Assert.True(wpis.IdLogOperacji > 0);
 
-            using (var dbContext = new LogOperacjiWWWDbContext(new SqlConnection(Polaczenie()), true))
-            {
-                var lista = dbContext.LogOperacjiLista
-                    .AsNoTracking()
-                    .Where(lo => lo.IdKthAlt == idKthAlt && lo.IdFirmyInt == 7 && lo.TypOperacji == "L_SK")
-                    .OrderByDescending(lo => lo.IdLogOperacji)
-                    .ToList();
+            var lista = new LogOperacjiWWWDB { ParametryST = Parametry(Guid.NewGuid()) }.WczytajLogOperacji(idKthAlt, 7);
 
-                var odczytany = Assert.Single(lista);
-                Assert.Equal(wpis.IdLogOperacji, odczytany.IdLogOperacji);
-                Assert.Equal(wpis.DataUtworzenia, odczytany.DataUtworzenia);
-                Assert.Equal(wpis.Dane, odczytany.Dane);
-            }
+            var odczytany = Assert.Single(lista);
+            Assert.Equal(wpis.IdLogOperacji, odczytany.IdLogOperacji);
+            Assert.Equal(wpis.DataUtworzenia, odczytany.DataUtworzenia);
+            Assert.Equal(wpis.Dane, odczytany.Dane);
+            Assert.True(odczytany.ZmianaPraw);
         }
     }
 }
