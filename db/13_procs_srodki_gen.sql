@@ -55,16 +55,6 @@ BEGIN
      AND (P_ID_SRODKA IS NULL OR h.ID_SRODKA = P_ID_SRODKA);
 END$$
 
-DROP PROCEDURE IF EXISTS WM_ELEMENTY_ST_PROTOKOLY_LISTA$$
--- list of asset components, transfer protocols
--- callers: 006/ProtokolyDB.cs
-CREATE PROCEDURE WM_ELEMENTY_ST_PROTOKOLY_LISTA(IN P_ID_ZAKUPU UUID)
-BEGIN
-  SELECT h.*
-    FROM WM_ELEMENTY_PROTOKOLOW h
-   WHERE (P_ID_ZAKUPU IS NULL OR h.ID_ZAKUPU = P_ID_ZAKUPU);
-END$$
-
 DROP PROCEDURE IF EXISTS ws_ZGLOSZENIE_ZMIAN_SRODKI_TRWALE_INSERT$$
 -- register asset change request from external system (location change/new/disposal)
 -- callers: 006/SrodkiTrwaleDB.cs, 005/SrodkiTrwaleDB.cs, 005/SrodkiTrwaleDB.2.cs
