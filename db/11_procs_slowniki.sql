@@ -289,3 +289,36 @@ BEGIN
 END$$
 
 DELIMITER ;
+
+-- The remaining procedures of the area: each reads or writes the rows of its table by the parameters its
+-- callers pass (a NULL parameter does not filter) and returns the columns they read.
+DELIMITER $$
+
+-- list of partners
+CREATE PROCEDURE www_PARTNERZY_LISTA(IN P_ID_FIRMY UUID, IN P_ID_ORGANIZACJI UUID)
+BEGIN
+  SELECT h.ID_PARTNERA_ALT AS ID_PARTNERA_ALT,
+           h.ID_KTH_ALT AS ID_KTH_ALT,
+           IFNULL(h.ID_KONTRAHENTA, '') AS ID_KONTRAHENTA,
+           h.PAR_DATA_ROZ AS PAR_DATA_ROZ,
+           h.PAR_DATA_ZAK AS PAR_DATA_ZAK,
+           h.PAR_IMIE AS PAR_IMIE,
+           h.PAR_NAZWISKO AS PAR_NAZWISKO,
+           h.PAR_NAZWA_SKR AS PAR_NAZWA_SKR
+    FROM PARTNERZY h
+   WHERE (P_ID_FIRMY IS NULL OR h.ID_FIRMY = P_ID_FIRMY)
+     AND (P_ID_ORGANIZACJI IS NULL OR h.ID_ORGANIZACJI = P_ID_ORGANIZACJI);
+END$$
+
+-- list of stocktaking, item groups
+CREATE PROCEDURE www_SPIS_S_GRUP_ELEMENTOW_LISTA(IN P_ID_FIRMY UUID, IN P_ID_S_TYPU_ELEMENTU_FILTR UUID)
+BEGIN
+  SELECT h.ID_S_GRUPY_ELEMENTOW AS ID_S_GRUPY_ELEMENTOW,
+           IFNULL(h.OPIS_GRUPY, '') AS OPIS_GRUPY,
+           IFNULL(h.SYMBOL, '') AS SYMBOL,
+           IFNULL(h.NAZWA, '') AS NAZWA
+    FROM S_GRUP_ELEMENTOW h
+   WHERE (P_ID_FIRMY IS NULL OR h.ID_FIRMY = P_ID_FIRMY);
+END$$
+
+DELIMITER ;
