@@ -456,7 +456,7 @@ END$$
 CREATE PROCEDURE www_WM_WIRTUALNE_MAGAZYNY_LISTA(IN P_ID_FIRMY UUID, IN P_ID_UZYTKOWNIKA UUID, IN P_SPRAWDZ_PRAWA_DOSTEPU CHAR(1),
                                                  IN P_UWZGLEDNIJ_WM_UZYTKOWNIKA CHAR(1), IN P_NIE_WYBRANO CHAR(1), IN P_WSZYSTKIE CHAR(1))
 BEGIN
-  SELECT IdWirtualnegoMagazynu, IdFirmy, IdUzytkownika, Nazwa, FiltrUstBezOgraniczen FROM (
+  SELECT IdWirtualnegoMagazynu, IdFirmy, IdUzytkownika, Nazwa, fn_BIT(FiltrUstBezOgraniczen) AS FiltrUstBezOgraniczen FROM (
     SELECT CAST('C20A3999-8F0F-47DC-86D8-14FA2615A645' AS UUID) AS IdWirtualnegoMagazynu, P_ID_FIRMY AS IdFirmy,
            IFNULL(P_ID_UZYTKOWNIKA, CAST('00000000-0000-0000-0000-000000000000' AS UUID)) AS IdUzytkownika, 'Wszystkie' AS Nazwa,
            fn_BIT(1) AS FiltrUstBezOgraniczen, 0 AS KOLEJNOSC
