@@ -39,14 +39,6 @@ BEGIN
   RETURN IFNULL(ExtractValue(P_XML, 'count(/*/*)'), 0);
 END$$
 
--- login of the session: the ApplicationName of the connection ("U:<login>"), which the SQL Server
--- replacement puts into @APP_NAME when it opens the session
-CREATE FUNCTION fn_LOGIN_SESJI() RETURNS VARCHAR(128)
-NO SQL
-BEGIN
-  RETURN CASE WHEN @APP_NAME LIKE 'U:%' THEN SUBSTRING(@APP_NAME, 3) ELSE @APP_NAME END;
-END$$
-
 -- sp_getapplock / sp_releaseapplock (application locks, ObslugaBlokadAplikacji): result 0 = granted,
 -- 1 = granted after waiting, -1 = timeout; in RETURN_VALUE
 CREATE PROCEDURE sp_getapplock(IN Resource VARCHAR(255), IN LockMode VARCHAR(32), IN LockOwner VARCHAR(32),
