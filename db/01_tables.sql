@@ -1,6 +1,11 @@
 -- Tables of the ixroRa database (MariaDB 10.11): the EF-mapped tables with the columns their
 -- mappings name, and the tables that the stored procedures keep what their callers write and read.
 -- GUIDs are UUID, bit is TINYINT(1), xml is LONGTEXT, varbinary(max) is LONGBLOB.
+-- The files of db/ load in name order into an empty database with the stock client
+-- (mariadb --default-character-set=utf8mb4 --database=IXRORA < file; .ci/start-sql.sh does it) and name no database.
+-- The SQL Server stand-in (stubs/SqlServer) calls the procedures by name without dbo./msdb.dbo., matches the
+-- parameters by name without @, reads OUTPUT parameters back from INOUT ones, passes a table-valued parameter as a
+-- temporary table named after the parameter (CREATE TEMPORARY TABLE P_TAB_x LIKE <type of 02_types.sql>).
 
 CREATE TABLE ADRESY (
   ID_KTH_ALT UUID NOT NULL,
