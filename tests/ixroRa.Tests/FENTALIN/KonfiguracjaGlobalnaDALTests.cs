@@ -27,5 +27,13 @@ namespace ixroRa.Tests.FENTALIN
         {
             Assert.Equal("127.0.0.1", Dal().OdczytajParametr("KOLEX_SERWER", true));
         }
+
+        [Fact]
+        public void BrakWymaganegoParametruToBlad()
+        {
+            var dal = Dal();
+            Assert.True(string.IsNullOrEmpty(dal.OdczytajParametr("NIE_MA_TAKIEGO", false)));
+            Assert.Throws<ApplicationException>(() => dal.OdczytajParametr("NIE_MA_TAKIEGO", true));
+        }
     }
 }
