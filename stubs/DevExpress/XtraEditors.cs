@@ -194,6 +194,24 @@ namespace DevExpress.XtraEditors
         }
     }
 
+    public class EditBindings : IEnumerable
+    {
+        readonly ControlBindingsCollection bindings;
+        internal EditBindings(ControlBindingsCollection bindings) { this.bindings = bindings; }
+
+        public void Add(Binding binding) { bindings.Add(binding); }
+        public Binding Add(string propertyName, object dataSource, string dataMember) { return bindings.Add(propertyName, dataSource, dataMember); }
+        public Binding Add(string propertyName, object dataSource, string dataMember, bool formattingEnabled) { return bindings.Add(propertyName, dataSource, dataMember, formattingEnabled); }
+        public Binding Add(string propertyName, object dataSource, string dataMember, bool formattingEnabled, DataSourceUpdateMode updateMode) { return bindings.Add(propertyName, dataSource, dataMember, formattingEnabled, updateMode); }
+        public void AddRange(Binding[] bindings) { foreach (var b in bindings) this.bindings.Add(b); }
+        public void Remove(Binding binding) { bindings.Remove(binding); }
+        public void Clear() { bindings.Clear(); }
+        public int Count { get { return bindings.Count; } }
+        public Binding this[int index] { get { return bindings[index]; } }
+        public Binding this[string propertyName] { get { return bindings[propertyName]; } }
+        public IEnumerator GetEnumerator() { return bindings.GetEnumerator(); }
+    }
+
     /// <summary>Base of the editors: a control hosting the matching WinForms control, with EditValue and Properties.</summary>
     [DefaultBindingProperty("EditValue")]
     public abstract class BaseEdit : Control
@@ -223,6 +241,11 @@ namespace DevExpress.XtraEditors
         protected abstract RepositoryItem CreateRepositoryItem();
 
         public RepositoryItem Properties { get { return properties; } }
+
+        EditBindings bindings;
+
+        /// <summary>The control's bindings (Control.DataBindings), with AddRange.</summary>
+        public new EditBindings DataBindings { get { return bindings ?? (bindings = new EditBindings(base.DataBindings)); } }
 
         public event EventHandler EditValueChanged;
         public event ConvertEditValueEventHandler ParseEditValue;
@@ -344,13 +367,14 @@ namespace DevExpress.XtraEditors
     {
         public TextEdit()
         {
-            TextBox.TextChanged += (s, e) => InnerValueChanged(ParseText(TextBox.Text));
+            if (TextBox != null)
+                TextBox.TextChanged += (s, e) => InnerValueChanged(ParseText(TextBox.Text));
         }
 
         protected override Control CreateInner() { return new TextBox(); }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemTextEdit(); }
 
-        protected TextBox TextBox { get { return (TextBox)Inner; } }
+        protected TextBox TextBox { get { return Inner as TextBox; } }
 
         public new RepositoryItemTextEdit Properties { get { return (RepositoryItemTextEdit)base.Properties; } }
 
@@ -374,19 +398,20 @@ namespace DevExpress.XtraEditors
                 text = ((IFormattable)value).ToString(format.Trim('{', '}').Replace("0:", string.Empty), CultureInfo.CurrentCulture);
             else
                 text = Convert.ToString(value, CultureInfo.CurrentCulture) ?? string.Empty;
-            TextBox.Text = FormatValue(value, text);
+            Inner.Text = FormatValue(value, text);
         }
 
         protected override void ApplyProperties()
         {
             base.ApplyProperties();
             var p = Properties;
+            if (TextBox == null) return;
             TextBox.ReadOnly = p.ReadOnly;
             TextBox.MaxLength = p.MaxLength > 0 ? p.MaxLength : 32767;
             TextBox.PasswordChar = p.PasswordChar;
         }
 
-        public override void SelectAll() { TextBox.SelectAll(); }
+        public override void SelectAll() { if (TextBox != null) TextBox.SelectAll(); }
     }
 
     public class MemoEdit : TextEdit
@@ -439,13 +464,17 @@ namespace DevExpress.XtraEditors
             buttonPanel.Controls.Clear();
             foreach (EditorButton button in Properties.Buttons)
             {
+                // The list of a lookup opens from its own arrow.
+                if (button.Kind == ButtonPredefines.Combo && Inner is ComboBox) continue;
                 var b = new Button
                 {
                     Text = button.Caption ?? ButtonText(button.Kind),
-                    Width = Math.Max(20, Height),
+                    Width = 24,
+                    Padding = Padding.Empty,
                     Height = Math.Max(18, Height - 2),
                     Margin = Padding.Empty,
-                    FlatStyle = FlatStyle.System,
+                    FlatStyle = FlatStyle.Standard,
+                    Font = new Font(Font.FontFamily, 7f),
                     Tag = button,
                     Visible = button.Visible,
                     Enabled = button.Enabled,
@@ -484,7 +513,7 @@ namespace DevExpress.XtraEditors
         protected override void ApplyProperties()
         {
             base.ApplyProperties();
-            if (Properties.TextEditStyle == TextEditStyles.HideTextEditor || Properties.TextEditStyle == TextEditStyles.DisableTextEditor)
+            if (TextBox != null && (Properties.TextEditStyle == TextEditStyles.HideTextEditor || Properties.TextEditStyle == TextEditStyles.DisableTextEditor))
                 TextBox.ReadOnly = true;
         }
     }
@@ -688,8 +717,8 @@ namespace DevExpress.XtraEditors
 
         public override string Text
         {
-            get { return Properties.Caption; }
-            set { Properties.Caption = value; }
+            get { return Properties == null ? base.Text : Properties.Caption; }
+            set { if (Properties == null) base.Text = value; else Properties.Caption = value; }
         }
     }
 
@@ -892,8 +921,8 @@ namespace DevExpress.XtraEditors
 
         public override string Text
         {
-            get { return Combo.Text; }
-            set { Combo.Text = value; }
+            get { return Inner == null ? base.Text : Combo.Text; }
+            set { if (Inner == null) base.Text = value; else Combo.Text = value; }
         }
 
         /// <summary>Refills the list after a change of the data source's rows.</summary>
