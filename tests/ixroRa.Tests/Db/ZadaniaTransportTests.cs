@@ -1,5 +1,7 @@
 using System;
 using System.Data;
+using System.Linq;
+using ixroRa.Common.FENTALIN;
 using Xunit;
 using static ixroRa.Tests.Db.BazaTestowa;
 
@@ -13,11 +15,11 @@ namespace ixroRa.Tests.Db
         {
             Guid firma = Guid.NewGuid();
             Wykonaj("INSERT INTO ZADANIA_AUTO (ID_FIRMY, ZA_POLECENIE, ZA_DANE, ZA_STATUS) VALUES (@p0, 1, 'a', 'W'), (@p0, 1, 'b', 'Z')", firma);
-            var dal = new Dal(firma);
-            dal.StoredProc("ws_ZADANIA_AUTO_DELETE").ExecuteNonQuery();
-            var zostaly = dal.StoredProc("ws_ZADANIA_AUTO_LISTA", Par("@P_ID_FIRMY", firma, SqlDbType.UniqueIdentifier),
-                Par("@P_ZA_STATUS", null, SqlDbType.Char, 1)).GetList(r => (string)r["ZA_DANE"] + (string)r["ZA_STATUS"]);
-            Assert.Equal(new[] { "aW" }, zostaly);
+            IAutoZadaniaDB zadania = new AutoZadaniaDB { ParametryST = Parametry(firma) };
+
+            zadania.UsunWykonaneZadania();
+
+            Assert.Equal(new[] { "W" }, zadania.WczytajAutoZadania().Select(z => z.Status).ToArray());
         }
 
         [Fact]
