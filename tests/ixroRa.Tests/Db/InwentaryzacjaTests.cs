@@ -1,41 +1,42 @@
 using System;
-using System.Data;
 using System.Data.SqlClient;
+using ixroRa.Common.FENTALIN;
+using ixroRa.Common.Framework;
 using Xunit;
 using static ixroRa.Tests.Db.BazaTestowa;
 
 namespace ixroRa.Tests.Db
 {
-    /// <summary>Stocktaking sheet: saving an item raises the sheet's counter; a code number counted twice is refused.</summary>
+    /// <summary>Stocktaking sheet (ArkuszSpisowyDB): each saved item raises the sheet's counter; an item whose code number is
+    /// already counted is refused and rolled back with its codes, the counter staying as it was.</summary>
     public class InwentaryzacjaTests
     {
         [Fact]
-        public void ArkuszSpisowy_LicznikRosnie_PowtorzonyKodOdrzucony()
+        public void ArkuszSpisowy_LicznikRosnie_PowtorzonyKodOdrzuconyIWycofany()
         {
             Guid firma = Guid.NewGuid(), spis = Guid.NewGuid(), arkusz = Guid.NewGuid(), kod = Guid.NewGuid();
             Wykonaj("INSERT INTO SPIS_LOKALIZACJE_INWENT_WWW (ID_SPISU_LOKALIZACJI_ALT, ID_DOKUMENTU_INWENT_ROOT, ROK_FIRMA) VALUES (@p0, @p1, 2026)", arkusz, spis);
-            var dal = new Dal(firma);
-
-            Func<Guid, string, int> zapisz = (element, numer) =>
+            var parametry = Parametry(firma);
+            parametry[Stale.ID_DOKUMENTU_INWENT_ROOT] = spis;
+            parametry[Stale.ROK_FIRMA] = 2026;
+            parametry[Stale.ID_SPISU_LOKALIZACJI_ALT] = arkusz;
+            parametry[Stale.SLI_LP_MODYFIKACJI] = 0;
+            IArkuszSpisowyDB arkuszSpisowy = new ArkuszSpisowyDB
             {
-                var lp = Wyj("@P_SLI_LP_MODYFIKACJI", SqlDbType.Int);
-                dal.StoredProc("www_SPIS_ZAKUPY_INWENT_WWW_BATCH", Par("@P_AKCJA", "INSERT", SqlDbType.Char, 6),
-                    Par("@P_ID_FIRMY", firma, SqlDbType.UniqueIdentifier), Par("@P_ID_DOKUMENTU_INWENT_ROOT", spis, SqlDbType.UniqueIdentifier),
-                    Par("@P_ROK_FIRMA", 2026, SqlDbType.Int), Par("@P_ID_ZAKUPU_INWENT_WWW", element, SqlDbType.UniqueIdentifier),
-                    Par("@P_ID_SPISU_LOKALIZACJI_ALT", arkusz, SqlDbType.UniqueIdentifier), lp).ExecuteNonQuery();
-                dal.StoredProc("www_SPIS_KODY_ZT_INWENT_WWW_BATCH", Par("@P_AKCJA", "INSERT", SqlDbType.Char, 6),
-                    Par("@P_ID_DOKUMENTU_INWENT_ROOT", spis, SqlDbType.UniqueIdentifier), Par("@P_ROK_FIRMA", 2026, SqlDbType.Int),
-                    Par("@P_ID_ZAKUPU_INWENT_WWW", element, SqlDbType.UniqueIdentifier), Par("@P_ID_KODU", kod, SqlDbType.UniqueIdentifier),
-                    Par("@P_SKZI_NUMER", numer, SqlDbType.VarChar, 40)).ExecuteNonQuery();
-                dal.StoredProc("www_SPIS_SPRAWDZ_ELEMENT_ARKUSZA", Par("@P_AKCJA", "INSERT", SqlDbType.Char, 6),
-                    Par("@P_ID_DOKUMENTU_INWENT_ROOT", spis, SqlDbType.UniqueIdentifier), Par("@P_ROK_FIRMA", 2026, SqlDbType.Int),
-                    Par("@P_ID_ZAKUPU_INWENT_WWW", element, SqlDbType.UniqueIdentifier)).ExecuteNonQuery();
-                return (int)lp.Value;
+                ParametryST = parametry,
+                _KodyElementuStDB = new KodyElementuStDB { ParametryST = parametry }
             };
+            Action<string> dodaj = numer => arkuszSpisowy.DodajDoArkusza(Guid.NewGuid(), Guid.NewGuid(), null, false, "opis", null,
+                new KodyZakupu { new KodZakupu { IdKodu = kod, Numer = numer, NumerOld = "" } });
 
-            Assert.Equal(1, zapisz(Guid.NewGuid(), "5900001"));
-            Assert.Equal(2, zapisz(Guid.NewGuid(), "5900002"));
-            Assert.Throws<SqlException>(() => zapisz(Guid.NewGuid(), "5900001"));
+            dodaj("5900001");
+            Assert.Equal(1, (int)parametry[Stale.SLI_LP_MODYFIKACJI]);
+            dodaj("5900002");
+            Assert.Equal(2, (int)parametry[Stale.SLI_LP_MODYFIKACJI]);
+
+            Assert.Throws<SqlException>(() => dodaj("5900001"));
+            Assert.Equal(2, (int)parametry[Stale.SLI_LP_MODYFIKACJI]);
+            Assert.Equal(2, arkuszSpisowy.WczytajArkuszSpisowy(null, false, 0, 0, int.MaxValue).Rows.Count);
         }
     }
 }
