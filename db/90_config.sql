@@ -10,6 +10,7 @@ INSERT INTO KONFIG_ST (GRUPA, NAZWA, WARTOSC) VALUES
   ('', 'KOLST_WERSJA', '1.0'),
   ('', 'IXRORA_WEB_SERVICE', 'http://127.0.0.1/ixroRa/Service.asmx'),
   ('', 'LDAP_WEB_SERVICE', 'http://127.0.0.1/LDAP/Service.asmx'),
+  ('', 'LDAP_WEB_SERVICE_HASLO', 'aXhyb3Jh'),
   ('', 'EZAM_WEB_SERVICE', 'http://127.0.0.1/eZamowienia/Service.asmx'),
   ('', 'SYNORIX', ''),
   ('', 'CNIP', ''),
