@@ -92,7 +92,7 @@ namespace ixroRa.Common.FENTALIN
 				// A code number is meaningless without a code kind, so the search is refused.
 				if (flag && _PresenterSKodowLookup.Kod.IdKodu == StaleST.ID_BRAK_LOOKUP)
 				{
-					throw new Wyjatek("Nie wybrano rodzaju kodu.");
+					throw new Wyjatek("Nie wybrano rodzaju kodu.", TypOknaDialogowego.Ostrzezenie);
 				}
 				e.IdOrganizacjiLok = _ControllerOrganizacjeLookup.IdOrganizacji;
 				e.IdUzytkownikaST = _ControllerUzytkownicySTLookup.IdUzytkownikaST;
@@ -101,12 +101,12 @@ namespace ixroRa.Common.FENTALIN
 				// The total count is reset so the list presenter fetches it again for the new
 				// filter.
 				e.IloscWszystkichST = null;
-				// In a centralised session for this company, a search with no inventory number,
+				// In a web site session for this company, a search with no inventory number,
 				// code, location or user is refused to keep the result from growing too large. The
 				// name filter alone does not count.
-				if (!flag && e.NumerInwentarzowy.Length == 0 && !e.IdOrganizacjiLok.HasValue && !e.IdUzytkownikaST.HasValue && _Sesja.Parametry.IdFirmy == StaleST.ID_FIRMY_KSA && _Sesja.Typ() == TypSesji.tsScentralizowana)
+				if (!flag && e.NumerInwentarzowy.Length == 0 && !e.IdOrganizacjiLok.HasValue && !e.IdUzytkownikaST.HasValue && _Sesja.Parametry.IdFirmy == StaleST.ID_FIRMY_KSA && _Sesja.Typ() == TypSesji.WebSite)
 				{
-					throw new Wyjatek("Nie ustawiono opcji filtrowania. Ilość środków trwałych do wyświetlenia może być bardzo duża. Wymagane jest podanie numeru inwentarzowego, kodu, lokalizacji lub użytkownika ST.");
+					throw new Wyjatek("Nie ustawiono opcji filtrowania. Ilość środków trwałych do wyświetlenia może być bardzo duża. Wymagane jest podanie numeru inwentarzowego, kodu, lokalizacji lub użytkownika ST.", TypOknaDialogowego.Ostrzezenie);
 				}
 				// The event is raised only after the filter has been filled in from the lookups
 				// and has passed both checks.
