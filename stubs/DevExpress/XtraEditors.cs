@@ -763,8 +763,11 @@ namespace DevExpress.XtraEditors
             set { EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value].Value : null; }
         }
 
+        int builtColumns = -1;
+
         void BuildItems()
         {
+            builtColumns = Properties.Columns;
             Panel.SuspendLayout();
             Panel.Controls.Clear();
             var items = Properties.Items;
@@ -774,7 +777,7 @@ namespace DevExpress.XtraEditors
             Panel.ColumnStyles.Clear();
             for (int i = 0; i < columns; i++)
                 Panel.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100f / columns));
-            foreach (var item in items)
+            foreach (var item in items.Where(i => i != null))
             {
                 var rb = new RadioButton { Text = item.Description, Tag = item, AutoSize = true, Margin = new Padding(2, 0, 2, 0) };
                 rb.CheckedChanged += (s, e) => { var b = (RadioButton)s; if (b.Checked) InnerValueChanged(((RadioGroupItem)b.Tag).Value); };
@@ -800,6 +803,7 @@ namespace DevExpress.XtraEditors
         protected override void ApplyProperties()
         {
             base.ApplyProperties();
+            if (builtColumns != Properties.Columns) BuildItems();
             foreach (Control c in Panel.Controls) c.Enabled = !Properties.ReadOnly;
         }
     }
@@ -1366,7 +1370,7 @@ namespace DevExpress.XtraEditors.Repository
     {
         int columns;
         public RadioGroupItemCollection Items { get; } = new RadioGroupItemCollection();
-        public int Columns { get { return columns; } set { columns = value; Items.Add(null); Items.RemoveAt(Items.Count - 1); } }
+        public int Columns { get { return columns; } set { columns = value; OnChanged(); } }
     }
 
     public class RepositoryItemLookUpEditBase : RepositoryItemButtonEdit
