@@ -138,7 +138,7 @@ namespace DevExpress.XtraEditors
 
         public override string Text
         {
-            get { return caption; }
+            get { return caption ?? string.Empty; }
             set { caption = value; base.Text = showCaption ? value : string.Empty; }
         }
 
@@ -377,7 +377,7 @@ namespace DevExpress.XtraEditors
 
         public override string Text
         {
-            get { return Inner == null ? base.Text : Inner.Text; }
+            get { return Inner == null ? base.Text : Inner.Text ?? string.Empty; }
             set { if (Inner == null) base.Text = value; else EditValue = value; }
         }
 
@@ -738,7 +738,7 @@ namespace DevExpress.XtraEditors
 
         public override string Text
         {
-            get { return Properties == null ? base.Text : Properties.Caption; }
+            get { return Properties == null ? base.Text : Properties.Caption ?? string.Empty; }
             set { if (Properties == null) base.Text = value; else Properties.Caption = value; }
         }
     }
@@ -946,7 +946,7 @@ namespace DevExpress.XtraEditors
 
         public override string Text
         {
-            get { return Inner == null ? base.Text : Combo.Text; }
+            get { return Inner == null ? base.Text : Combo.Text ?? string.Empty; }
             set { if (Inner == null) base.Text = value; else Combo.Text = value; }
         }
 
