@@ -1399,7 +1399,26 @@ namespace DevExpress.XtraEditors.Repository
         public bool ShowHeader { get; set; } = true;
         public bool ShowFooter { get; set; }
         public bool UseDropDownRowsAsMaxCount { get; set; }
-        public void BestFit() { }
+
+        /// <summary>Sets each visible column to the width its caption and values need; returns the width of them all.</summary>
+        public int BestFit()
+        {
+            var rows = DevExpress.XtraEditors.LookUpEditBase.ListRows(DataSource).ToList();
+            var font = Appearance.Font ?? Control.DefaultFont;
+            int total = 0;
+            var columns = Columns.Where(c => c.Visible).ToList();
+            if (columns.Count == 0 && !string.IsNullOrEmpty(DisplayMember))
+                columns.Add(new LookUpColumnInfo(DisplayMember, DisplayMember));
+            foreach (var c in columns)
+            {
+                int width = ShowHeader ? TextRenderer.MeasureText(c.Caption ?? string.Empty, font).Width : 0;
+                foreach (var row in rows)
+                    width = Math.Max(width, TextRenderer.MeasureText(Convert.ToString(DevExpress.XtraEditors.LookUpEditBase.Field(row, c.FieldName), CultureInfo.CurrentCulture) ?? string.Empty, font).Width);
+                c.Width = width + 6;
+                total += c.Width;
+            }
+            return total;
+        }
     }
 
     public class RepositoryItemGridLookUpEdit : RepositoryItemLookUpEditBase

@@ -79,6 +79,19 @@ namespace DevExpress.XtraGrid
 
         internal DataGridView Grid { get { return grid; } }
 
+        bool loaded;
+
+        /// <summary>Raised once, when the control is first created.</summary>
+        public event EventHandler Load;
+
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            if (loaded) return;
+            loaded = true;
+            if (Load != null) Load(this, EventArgs.Empty);
+        }
+
         public BaseView MainView
         {
             get { return mainView; }

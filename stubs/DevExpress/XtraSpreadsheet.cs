@@ -102,6 +102,15 @@ namespace DevExpress.XtraSpreadsheet
             LoadDocument(File.ReadAllBytes(fileName), Path.GetExtension(fileName).Equals(".xls", StringComparison.OrdinalIgnoreCase) ? DocumentFormat.Xls : DocumentFormat.Xlsx);
         }
 
+        /// <summary>The sheet's cells in the preview window (which saves them as pdf/xlsx/xls/csv).</summary>
+        public void ShowPrintPreview()
+        {
+            var table = new DevExpress.XtraPrinting.TableData { Captions = grid.Columns.Cast<DataGridViewColumn>().Select(c => c.HeaderText).ToList() };
+            foreach (DataGridViewRow row in grid.Rows)
+                table.Rows.Add(row.Cells.Cast<DataGridViewCell>().Select(c => new DevExpress.XtraPrinting.TableCell(c.Value, Convert.ToString(c.Value, CultureInfo.CurrentCulture))).ToList());
+            DevExpress.XtraPrinting.TablePreview.Show(FindForm(), FindForm() == null ? null : FindForm().Text, table);
+        }
+
         public void SaveDocumentAs()
         {
             if (document == null) return;
@@ -134,11 +143,26 @@ namespace DevExpress.XtraSpreadsheet.UI
     {
         public string CommandName { get; set; }
 
+        internal override string DefaultCaption
+        {
+            get
+            {
+                switch (CommandName)
+                {
+                    case "FilePrintPreview": return "Podgląd wydruku";
+                    case "FilePrint": return "Drukuj";
+                    case "FileSaveAs": return "Zapisz jako";
+                    default: return null;
+                }
+            }
+        }
+
         internal override void PerformClick()
         {
             base.PerformClick();
             if (Controller == null || Controller.Control == null) return;
             if (CommandName == "FileSaveAs") Controller.Control.SaveDocumentAs();
+            else if (CommandName == "FilePrintPreview" || CommandName == "FilePrint") Controller.Control.ShowPrintPreview();
         }
 
         internal SpreadsheetBarController Controller { get; set; }
