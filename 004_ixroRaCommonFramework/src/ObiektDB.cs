@@ -209,6 +209,21 @@ namespace ixroRa.Common.Framework
             return ContextEF.Create<T>(ConnStrObiektuDB());
         }
 
+        /// <summary>
+        /// Usuwa encję przez nowy kontekst EF typu T.
+        /// </summary>
+        protected bool Usun<T>(object entity) where T : System.Data.Entity.DbContext
+        {
+            using (T context = Context<T>())
+            {
+                var dbSet = context.Set(entity.GetType());
+                dbSet.Attach(entity);
+                dbSet.Remove(entity);
+                context.SaveChanges();
+                return true;
+            }
+        }
+
         protected List<T> GetList<T>(string nazwaProcedury, params SqlParameter[] paramertyProcedury) where T : class, new()
         {
             // The context and its connection are disposed before returning, so ToList must

@@ -64,9 +64,9 @@ namespace ObslugaKOLEx2
             // With no server name the class is activated on this machine, otherwise on the named
             // server.
             if (string.IsNullOrEmpty(_ComServer))
-                type = Type.GetTypeFromCLSID(_ClsId);
+                type = TypKlasyZarzadzanej(_ClsId) ?? Type.GetTypeFromCLSID(_ClsId);
             else
-                type = Type.GetTypeFromCLSID(_ClsId, _ComServer);
+                type = TypKlasyZarzadzanej(_ClsId) ?? Type.GetTypeFromCLSID(_ClsId, _ComServer);
             // A fresh instance is created for each call and released afterwards, so no state
             // carries over between calls.
             object obj = Activator.CreateInstance(type);
@@ -86,8 +86,32 @@ namespace ObslugaKOLEx2
             }
             finally
             {
-                Marshal.ReleaseComObject(obj);
+                if (Marshal.IsComObject(obj))
+                    Marshal.ReleaseComObject(obj);
             }
+        }
+
+        /// <summary>
+        /// Gdzie nie ma COM (poza Windows): klasa zarządzana o tym CLSID z zestawu obok programu.
+        /// </summary>
+        private static Type TypKlasyZarzadzanej(Guid clsId)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+                return null;
+            foreach (string plik in System.IO.Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "*.dll"))
+            {
+                try
+                {
+                    foreach (Type t in Assembly.LoadFrom(plik).GetExportedTypes())
+                        if (t.IsClass && t.IsDefined(typeof(GuidAttribute), false) && t.GUID == clsId)
+                            return t;
+                }
+                catch (BadImageFormatException) { }
+                catch (ReflectionTypeLoadException) { }
+                catch (System.IO.IOException) { }
+                catch (TypeLoadException) { }
+            }
+            return null;
         }
         #endregion
     }

@@ -38,6 +38,7 @@ namespace ixroRa.Common.Framework
 
         public static readonly string ROK = "ROK";
         public static readonly string MIESIAC = "MIESIAC";
+        public static readonly string ID_ROKU_OBRACHUNKOWEGO = "ID_ROKU_OBRACHUNKOWEGO";
 
         public static readonly string ID_FIRMY = "ID_FIRMY";
         public static readonly string ID_KONTRAHENTA_FIRMY = "ID_KONTRAHENTA_FIRMY";

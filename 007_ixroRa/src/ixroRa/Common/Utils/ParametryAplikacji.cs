@@ -181,6 +181,11 @@ namespace ixroRa.Common.Utils
         public int Miesiac { get { return GetInt(Stale.MIESIAC); } }
 
         /// <summary>
+        /// Bieżący rok obrachunkowy.
+        /// </summary>
+        public int IdRokuObrachunkowego { get { return GetInt(Stale.ID_ROKU_OBRACHUNKOWEGO); } }
+
+        /// <summary>
         /// Uchwyt głównego okna programu głównego.
         /// </summary>
         public IntPtr DelphiFormHandle { get { return new IntPtr(GetInt(Stale.MAIN_FORM_HANDLE)); } }
