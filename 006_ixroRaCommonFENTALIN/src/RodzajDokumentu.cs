@@ -1,7 +1,7 @@
 namespace ixroRa.Common.FENTALIN
 {
     /// <summary>
-    /// Rodzaj skanowanego dokumentu (KOLScan): protokół albo spis z natury.
+    /// Rodzaj skanowanego dokumentu (KOLScan), jak w oknie aktualizacji skanów: 6 protokoły, 8 arkusze spisowe.
     /// </summary>
-    public enum RodzajDokumentu { HSTPROT = 1, INVENT = 2 };
+    public enum RodzajDokumentu { HSTPROT = 6, INVENT = 8 };
 }
