@@ -1,0 +1,91 @@
+using System;
+using System.Data.SqlClient;
+using System.IO;
+using ixroRa.Common.FENTALIN;
+using ixroRa.Common.Framework;
+using ixroRa.Common.Utils;
+using ixroRa.Common.Utils.DB;
+using Xunit;
+
+namespace ixroRa.Tests.FENTALIN
+{
+    /// <summary>
+    /// Skany dokumentów z archiwum KOLScan (zastępcze archiwum stubs/KOLScan w katalogu tymczasowym) i aktualizacja znaczników
+    /// zeskanowania w bazie (okno aktualizacji skanów), przez zastępczy SQL Server (.ci/start-sql.sh).
+    /// </summary>
+    public class KOLScanServiceTests : IDisposable
+    {
+        private readonly Guid _IdFirmy = Guid.NewGuid();
+        private readonly string _Archiwum = Path.Combine(Path.GetTempPath(), "kolscan-" + Guid.NewGuid().ToString("N"));
+        private readonly ParametryAplikacji _Parametry = new ParametryAplikacji();
+        private readonly IKOLScanService _Serwis;
+
+        public KOLScanServiceTests()
+        {
+            string dokument = Path.Combine(_Archiwum, "6", "987654");
+            Directory.CreateDirectory(dokument);
+            File.WriteAllBytes(Path.Combine(dokument, "1.jpg"), new byte[] { 0xFF, 0xD8, 0x01, 0xFF, 0xD9 });
+            File.WriteAllBytes(Path.Combine(dokument, "2.jpg"), new byte[] { 0xFF, 0xD8, 0x81, 0x90, 0x02, 0xFF, 0xD9 });
+            Environment.SetEnvironmentVariable("KOLSCAN_ARCHIWUM", _Archiwum);
+
+            _Parametry.SetStr(Stale.SERWER, "127.0.0.1,14330");
+            _Parametry.SetStr(Stale.BAZA, "IXRORA");
+            _Parametry.SetStr(Stale.LOGIN_DB, "ixrora");
+            _Parametry.SetStr(Stale.HASLO_DB, "ixrora");
+            _Parametry.SetStr(Stale.ID_FIRMY, _IdFirmy.ToString());
+            _Serwis = new KOLScanService
+            {
+                KonfigDB = new KonfigDB { ParametryST = _Parametry },
+                _SkanyDokumentowDB = new SkanyDokumentowDB { ParametryST = _Parametry },
+                ParametryST = _Parametry
+            };
+        }
+
+        public void Dispose()
+        {
+            Environment.SetEnvironmentVariable("KOLSCAN_ARCHIWUM", null);
+            Directory.Delete(_Archiwum, true);
+            using (var conn = new SqlConnection(SqlConnectionHelper.ConnectionString(_Parametry), SqlConnectionHelper.Credential(_Parametry)))
+            using (var cmd = new SqlCommand("DELETE FROM DOKUMENTY_SKAN WHERE ID_FIRMY = @f", conn))
+            {
+                cmd.Parameters.AddWithValue("@f", _IdFirmy);
+                conn.Open();
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        [Fact]
+        public void StronaSkanuZArchiwum()
+        {
+            bool? zeskanowany = null;
+            _Serwis.SkanDokumentu(987654, (int)RodzajDokumentu.HSTPROT, 2, false, false, s => zeskanowany = s, out byte[] skan, out int iloscStron);
+            Assert.Equal(new byte[] { 0xFF, 0xD8, 0x81, 0x90, 0x02, 0xFF, 0xD9 }, skan);
+            Assert.Equal(2, iloscStron);
+            Assert.True(zeskanowany);
+        }
+
+        [Fact]
+        public void BrakSkanuToPustyObrazIStatusNiezeskanowany()
+        {
+            bool? zeskanowany = null;
+            _Serwis.SkanDokumentu(111, (int)RodzajDokumentu.HSTPROT, 1, false, false, s => zeskanowany = s, out byte[] skan, out int iloscStron);
+            Assert.Empty(skan);
+            Assert.Equal(0, iloscStron);
+            Assert.False(zeskanowany);
+        }
+
+        [Fact]
+        public void AktualizacjaZapisujeZeskanowaneDokumenty()
+        {
+            Assert.Equal(0, _Serwis.Aktualizuj((int)RodzajDokumentu.HSTPROT, DateTime.Today, DateTime.Today, out string bledy));
+            Assert.Equal(string.Empty, bledy);
+            using (var conn = new SqlConnection(SqlConnectionHelper.ConnectionString(_Parametry), SqlConnectionHelper.Credential(_Parametry)))
+            using (var cmd = new SqlCommand("SELECT COUNT(*) FROM DOKUMENTY_SKAN WHERE ID_FIRMY = @f AND RODZAJ_DOK = 6 AND NUMER_DOKUMENTU = '987654'", conn))
+            {
+                cmd.Parameters.AddWithValue("@f", _IdFirmy);
+                conn.Open();
+                Assert.Equal(1, Convert.ToInt32(cmd.ExecuteScalar()));
+            }
+        }
+    }
+}
