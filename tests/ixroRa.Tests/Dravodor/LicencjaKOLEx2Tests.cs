@@ -1,12 +1,15 @@
 using System;
 using System.Windows.Forms;
-using ObslugaKOLEx2;
+using ixroRa.Common.Framework;
+using ixroRa.NET;
+using ixroRa.Tests.Db;
 using Xunit;
 
 namespace ixroRa.Tests.Dravodor
 {
     /// <summary>
-    /// Odmowa licencji przez komponent KOLEx2 (stubs/KOLEx2 nie ma żadnej licencji) tak, jak ją widzi program.
+    /// WyswietlLicencje (BramkaNET): odmowa licencji przez komponent KOLEx2 (stubs/KOLEx2 nie ma żadnej licencji) na serwerze
+    /// KOLEX_SERWER z konfiguracji.
     /// </summary>
     public class LicencjaKOLEx2Tests
     {
@@ -27,8 +30,13 @@ namespace ixroRa.Tests.Dravodor
             zegar.Start();
             try
             {
-                var blad = Assert.Throws<ApplicationException>(() => new COMObslugaKOLEx2("127.0.0.1", true).WyswietlLicencje("127.0.0.1,14330", "IXRORA", "ixrora", "ixrora"));
-                Assert.Equal("Brak licencji KOLEx2 na aplikację. (serwer 127.0.0.1, baza IXRORA)", blad.Message);
+                IBramkaNET bramka = new BramkaNET();
+                bramka.PrzypiszParametrStr(Stale.SERWER, BazaTestowa.Serwer);
+                bramka.PrzypiszParametrStr(Stale.BAZA, BazaTestowa.Baza);
+                bramka.PrzypiszParametrStr(Stale.LOGIN_DB, "ixrora");
+                bramka.PrzypiszParametrStr(Stale.HASLO_DB, "ixrora");
+                var blad = Assert.Throws<ApplicationException>(() => bramka.WyswietlLicencje());
+                Assert.Equal("Brak licencji KOLEx2 na aplikację. (serwer 127.0.0.1, baza " + BazaTestowa.Baza + ")", blad.Message);
                 Assert.Equal("KOLEx2 - licencja: " + blad.Message, tresc);
             }
             finally
