@@ -46,7 +46,11 @@ namespace SqlServer
             {
                 var klient = nasluch.AcceptTcpClient();
                 klient.NoDelay = true;
-                new Thread(() => new Sesja(klient, u).Obsluz()) { IsBackground = true }.Start();
+                new Thread(() =>
+                {
+                    try { new Sesja(klient, u).Obsluz(); }
+                    catch (Exception e) { Console.Error.WriteLine("Połączenie: " + e.Message); klient.Close(); }
+                }) { IsBackground = true }.Start();
             }
         }
     }

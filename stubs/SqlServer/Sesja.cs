@@ -123,7 +123,7 @@ namespace SqlServer
             catch (Exception e) { Console.Error.WriteLine("Sesja " + spid + ": " + e); }
             finally
             {
-                baza?.Dispose();
+                try { baza?.Dispose(); } catch (Exception) { }
                 klient.Close();
             }
         }
