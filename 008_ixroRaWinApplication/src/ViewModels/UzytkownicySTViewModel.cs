@@ -43,7 +43,7 @@ namespace ixroRa.WinApplication.ViewModels
                                                                aktywny: (bool?)this.Aktywny,
                                                                obiegowka: (bool?)this.Obiegowka,
                                                                imie: null, nazwisko: null, email: null, podwladniXML: null,
-                                                               podwladniIXRORA: false, zespolOpiekunowPSD: false, zalogowanyUST: false,
+                                                               podwladniIXRORA: false, zespolOpiekunowPSD: false, sprawdzeniePrawaWM: false,
                                                                startRowIndex: 0, maximumRows: int.MaxValue);
         }
 

@@ -58,7 +58,7 @@ namespace ixroRa.WinApplication.ViewModels {
             // One filter object is reused for every branch; only IdOrganizacji changes inside the
             // loop.
             StanKartotekiPsdFiltrEventArgs filtr = new StanKartotekiPsdFiltrEventArgs();
-            filtr.Status = StanKartotekiPsdStatus.Wszyscy;
+            filtr.Status = StanKartotekiPsdStatus.Wszystkie;
             filtr.NrTrasy = null;
             filtr.IdKontrahenta = string.Empty;
             filtr.IdKthAltOpiekunaPSD = null;
