@@ -38,8 +38,8 @@ namespace ixroRa.Common.Models {
     }
 
     public class AutoZadanieSzczegolyEventArgs : EventArgs {
-        public AutoZadanie AutoZadanie { get; }
-        public AutoZadanieSzczegolyEventArgs(AutoZadanie autoZadanie) {
+        public FENTALIN.AutoZadanie AutoZadanie { get; }
+        public AutoZadanieSzczegolyEventArgs(FENTALIN.AutoZadanie autoZadanie) {
             this.AutoZadanie = autoZadanie;
         }
         /// <summary>
