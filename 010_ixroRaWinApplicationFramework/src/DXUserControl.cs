@@ -57,6 +57,11 @@ namespace ixroRa.WinApplication.Framework
             this.mvvmContext.SetViewModel(viewModelType, viewModel);
         }
 
+        public void SetViewModel<TViewModel>(TViewModel viewModel)
+        {
+            this.SetViewModel(typeof(TViewModel), viewModel);
+        }
+
         /// <summary>
         /// Overridable, so a control can react to the busy state in another way.
         /// </summary>

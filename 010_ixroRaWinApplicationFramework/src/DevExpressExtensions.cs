@@ -90,7 +90,7 @@ namespace ixroRa.WinApplication.Framework
                 e.Graphics.DrawLine(p, x + 4, y + 2, x + 4, y + 6);
         }
 
-        public static void DravodorExtension_DrawImage(this GridView view, RowCellCustomDrawEventArgs e, ImageList imgList, Int32 imageIndex)
+        public static void DravodorExtension_DrawImage(this GridView view, RowCellCustomDrawEventArgs e, ImageList imgList, Int32 imageIndex = 0)
         {
             if (e.Bounds.Width > 0)
                 imgList.Draw(e.Graphics,

@@ -12,11 +12,13 @@ namespace ixroRa.WinApplication.Framework
     public static class DravodorMVVMContextFluentAPIExtensions
     {
         /// <summary>
-        /// Binds the grid's DataSource to the selected view-model property.
+        /// Binds the grid's DataSource to the selected view-model property; returns the fluent API
+        /// for further bindings.
         /// </summary>
-        public static IPropertyBinding DbgBinding<TViewModel>(this MVVMContextFluentAPI<TViewModel> fluentAPI, GridControl dest, Expression<Func<TViewModel, object>> sourceSelectorExpression) where TViewModel : class
+        public static MVVMContextFluentAPI<TViewModel> DbgBinding<TViewModel>(this MVVMContextFluentAPI<TViewModel> fluentAPI, GridControl dest, Expression<Func<TViewModel, object>> sourceSelectorExpression) where TViewModel : class
         {
-            return fluentAPI.SetBinding(dest, gc => gc.DataSource, sourceSelectorExpression);
+            fluentAPI.SetBinding(dest, gc => gc.DataSource, sourceSelectorExpression);
+            return fluentAPI;
         }
 
         /// <summary>
@@ -24,12 +26,13 @@ namespace ixroRa.WinApplication.Framework
         /// the row, or null if it is not a TValue. Setting the property focuses the row that
         /// matches it.
         /// </summary>
-        public static IPropertyBinding DbgBinding<TViewModel, TValue>(this MVVMContextFluentAPI<TViewModel> fluentAPI, ColumnView source, Expression<Func<TViewModel, TValue>> selectorExpression) where TViewModel : class where TValue : class
+        public static MVVMContextFluentAPI<TViewModel> DbgBinding<TViewModel, TValue>(this MVVMContextFluentAPI<TViewModel> fluentAPI, ColumnView source, Expression<Func<TViewModel, TValue>> selectorExpression) where TViewModel : class where TValue : class
         {
-            return fluentAPI.WithEvent<ColumnView, FocusedRowObjectChangedEventArgs>(source, nameof(ColumnView.FocusedRowObjectChanged))
+            fluentAPI.WithEvent<ColumnView, FocusedRowObjectChangedEventArgs>(source, nameof(ColumnView.FocusedRowObjectChanged))
                 .SetBinding(selectorExpression,
                             args => args.Row as TValue,
                             (gv, entity) => gv.FocusedRowHandle = gv.FindRow(entity));
+            return fluentAPI;
         }
 
         /// <summary>

@@ -265,7 +265,7 @@ namespace ixroRa.WinApplication.Framework
 			}
 		}
 		
-		public static void SetDetailViewGridFont(object sender, DevExpress.XtraGrid.Views.Grid.CustomMasterRowEventArgs e)
+		public static void SetDetailViewGridFont(this object sender, DevExpress.XtraGrid.Views.Grid.CustomMasterRowEventArgs e)
 		{
 			DevExpress.XtraGrid.Views.Grid.GridView gridView = sender as DevExpress.XtraGrid.Views.Grid.GridView;
 			if (gridView != null)
