@@ -61,9 +61,8 @@ namespace ixroRa.WinApplication.Framework
             if (supportParentViewModel != null && parentViewModel != null)
                 supportParentViewModel.ParentViewModel = parentViewModel;
 
-            var supportParameter = vm as ISupportParameter;
-            if (supportParameter != null)
-                supportParameter.Parameter = parameter;
+            // As the window service does: the context hands the parameter to the view model.
+            this.mvvmContext.Parameter = parameter;
 
             this.InitializeView();
         }
