@@ -51,12 +51,7 @@ namespace DevExpress.XtraEditors
         public Image Image
         {
             get { return button.Image; }
-            set
-            {
-                button.Image = value;
-                button.ImageAlign = ContentAlignment.MiddleLeft;
-                button.TextImageRelation = TextImageRelation.ImageBeforeText;
-            }
+            set { button.Image = value; }
         }
 
         ImageAlignToText imageToTextAlignment;
@@ -77,6 +72,19 @@ namespace DevExpress.XtraEditors
     {
         SimpleButtonImageOptions imageOptions;
         public SimpleButtonImageOptions ImageOptions { get { return imageOptions ?? (imageOptions = new SimpleButtonImageOptions(this)); } }
+
+        /// <summary>The image stands before the text, not over it.</summary>
+        public new Image Image
+        {
+            get { return base.Image; }
+            set
+            {
+                base.Image = value;
+                ImageAlign = ContentAlignment.MiddleLeft;
+                if (TextImageRelation == TextImageRelation.Overlay)
+                    TextImageRelation = TextImageRelation.ImageBeforeText;
+            }
+        }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 
@@ -90,8 +98,11 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 
-    public class PanelControl : Panel
+    public class PanelControl : Panel, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
+
         readonly AppearanceObject appearance = new AppearanceObject();
 
         public PanelControl()
@@ -115,8 +126,11 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class GroupControl : GroupBox
+    public class GroupControl : GroupBox, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
+
         string caption;
         bool showCaption = true;
 
@@ -135,12 +149,16 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class SplitterControl : Splitter
+    public class SplitterControl : Splitter, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 
-    public class ListBoxControl : ListBox
+    public class ListBoxControl : ListBox, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 
     public class XtraMessageBoxArgs
@@ -214,8 +232,11 @@ namespace DevExpress.XtraEditors
 
     /// <summary>Base of the editors: a control hosting the matching WinForms control, with EditValue and Properties.</summary>
     [DefaultBindingProperty("EditValue")]
-    public abstract class BaseEdit : Control
+    public abstract class BaseEdit : Control, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
+
         readonly RepositoryItem properties;
         object editValue;
         bool showing;
