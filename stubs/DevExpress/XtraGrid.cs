@@ -117,7 +117,6 @@ namespace DevExpress.XtraGrid
         public RepositoryItemCollection RepositoryItems { get; private set; }
         public ControlNavigator EmbeddedNavigator { get; private set; }
         public bool UseEmbeddedNavigator { get; set; }
-        public bool ShowOnlyPredefinedDetails { get; set; }
         public string DataMember { get; set; }
         public bool IsPrintingAvailable { get { return true; } }
 
@@ -135,11 +134,9 @@ namespace DevExpress.XtraGrid
                 if (boundList != null) boundList.ListChanged += OnListChanged;
                 else if (boundCollection != null) boundCollection.CollectionChanged += OnCollectionChanged;
                 if (mainView != null) mainView.SetData(value);
-                if (DataSourceChanged != null) DataSourceChanged(this, EventArgs.Empty);
             }
         }
 
-        public event EventHandler DataSourceChanged;
 
         static object ResolveList(object source)
         {
@@ -160,7 +157,7 @@ namespace DevExpress.XtraGrid
             RefreshDataSource();
         }
 
-        public void RefreshDataSource()
+        internal void RefreshDataSource()
         {
             if (mainView != null) mainView.SetData(dataSource);
         }
@@ -258,7 +255,6 @@ namespace DevExpress.XtraGrid
     {
         public bool Enabled { get; set; } = true;
         public bool Visible { get; set; } = true;
-        public string Hint { get; set; }
     }
 
     public class NavigatorButtons
@@ -268,10 +264,6 @@ namespace DevExpress.XtraGrid
         public NavigatorButton Edit { get; } = new NavigatorButton();
         public NavigatorButton EndEdit { get; } = new NavigatorButton();
         public NavigatorButton Remove { get; } = new NavigatorButton();
-        public NavigatorButton First { get; } = new NavigatorButton();
-        public NavigatorButton Last { get; } = new NavigatorButton();
-        public NavigatorButton Next { get; } = new NavigatorButton();
-        public NavigatorButton Prev { get; } = new NavigatorButton();
     }
 
     public class ControlNavigator
@@ -310,11 +302,7 @@ namespace DevExpress.XtraGrid.Columns
     {
         public bool FixedWidth { get; set; }
         public bool ReadOnly { get; set; }
-        public bool AllowEdit { get; set; } = true;
-        public bool AllowFocus { get; set; } = true;
-        public bool AllowSort { get; set; } = true;
         public bool ShowInCustomizationForm { get; set; } = true;
-        public bool AllowMerge { get; set; } = true;
     }
 
     public class GridColumn
@@ -345,11 +333,8 @@ namespace DevExpress.XtraGrid.Columns
         public RepositoryItem ColumnEdit { get; set; }
         public GridColumnSummaryItemCollection Summary { get; private set; }
         public ColumnSortOrder SortOrder { get; set; }
-        public int SortIndex { get; set; } = -1;
-        public int GroupIndex { get; set; } = -1;
         public ColumnView View { get; internal set; }
-        public int AbsoluteIndex { get { return View == null ? -1 : View.Columns.IndexOf(this); } }
-        public string GetCaption() { return string.IsNullOrEmpty(Caption) ? FieldName : Caption; }
+        internal string GetCaption() { return string.IsNullOrEmpty(Caption) ? FieldName : Caption; }
 
         public bool Visible
         {
@@ -383,10 +368,9 @@ namespace DevExpress.XtraGrid.Columns
         public void AddRange(GridColumn[] columns) { foreach (var c in columns) Add(c); }
 
         public GridColumn ColumnByFieldName(string fieldName) { return this.FirstOrDefault(c => c.FieldName == fieldName); }
-        public GridColumn ColumnByName(string name) { return this.FirstOrDefault(c => c.Name == name); }
         public GridColumn this[string fieldName] { get { return ColumnByFieldName(fieldName); } }
 
-        public GridColumn AddVisible(string fieldName, string caption = null)
+        internal GridColumn AddVisible(string fieldName, string caption = null)
         {
             var c = new GridColumn { FieldName = fieldName, Caption = caption ?? fieldName };
             Add(c);
@@ -432,7 +416,7 @@ namespace DevExpress.XtraGrid.Columns
             view.Resort();
         }
 
-        public void ClearAndAddRange(GridColumnSortInfo[] sortInfos)
+        internal void ClearAndAddRange(GridColumnSortInfo[] sortInfos)
         {
             Items.Clear();
             AddRange(sortInfos);
@@ -446,10 +430,6 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         public string Name { get; set; }
         public GridControl GridControl { get; set; }
-        public BaseView ParentView { get; internal set; }
-        public object SourceRow { get; internal set; }
-        public int SourceRowHandle { get; internal set; } = GridControl.InvalidRowHandle;
-        public virtual string ViewCaption { get; set; }
         public object Tag { get; set; }
 
         internal void SetGridControl(GridControl grid) { GridControl = grid; }
@@ -461,7 +441,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public void EndInit() { }
         public virtual void BeginUpdate() { }
         public virtual void EndUpdate() { }
-        public virtual void RefreshData() { }
         public void LayoutChanged() { OnLayoutChanged(); }
         protected virtual void OnLayoutChanged() { }
     }
@@ -472,8 +451,6 @@ namespace DevExpress.XtraGrid.Views.Base
         bool multiSelect;
         public bool MultiSelect { get { return multiSelect; } set { multiSelect = value; if (Changed != null) Changed(this, EventArgs.Empty); } }
         public bool EnableAppearanceFocusedCell { get; set; } = true;
-        public bool EnableAppearanceFocusedRow { get; set; } = true;
-        public bool EnableAppearanceHideSelection { get; set; } = true;
         public bool UseIndicatorForSelection { get; set; } = true;
         public GridMultiSelectMode MultiSelectMode { get; set; }
     }
@@ -489,8 +466,6 @@ namespace DevExpress.XtraGrid.Views.Base
     public class ColumnViewOptionsFind
     {
         public DevExpress.XtraEditors.FindPanelBehavior Behavior { get; set; }
-        public bool AlwaysVisible { get; set; }
-        public bool AllowFindPanel { get; set; } = true;
     }
 
     public class FocusedRowObjectChangedEventArgs : EventArgs
@@ -590,9 +565,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public event FocusedRowObjectChangedEventHandler FocusedRowObjectChanged;
         public event FocusedRowChangedEventHandler FocusedRowChanged;
         public event SelectionChangedEventHandler SelectionChanged;
-        public event EventHandler DoubleClick;
         public event EventHandler Click;
-        public event EventHandler DataSourceChanged;
 
         public int DataRowCount { get { return rows.Count; } }
         public int RowCount { get { return rows.Count; } }
@@ -653,7 +626,7 @@ namespace DevExpress.XtraGrid.Views.Base
             return handle < 0 ? GridControl.InvalidRowHandle : handle;
         }
 
-        public int GetDataSourceRowIndex(int rowHandle)
+        internal int GetDataSourceRowIndex(int rowHandle)
         {
             return IsValidRowHandle(rowHandle) ? sourceRows.IndexOf(rows[rowHandle]) : -1;
         }
@@ -665,22 +638,15 @@ namespace DevExpress.XtraGrid.Views.Base
             return i < 0 ? GridControl.InvalidRowHandle : i;
         }
 
-        public int LocateByValue(string fieldName, object value)
-        {
-            for (int i = 0; i < rows.Count; i++)
-                if (Equals(GetRowCellValue(i, fieldName), value)) return i;
-            return GridControl.InvalidRowHandle;
-        }
-
-        public object GetRowCellValue(int rowHandle, string fieldName)
+        internal object GetRowCellValue(int rowHandle, string fieldName)
         {
             return IsValidRowHandle(rowHandle) ? Field(rows[rowHandle], fieldName) : null;
         }
 
-        public object GetRowCellValue(int rowHandle, GridColumn column) { return GetRowCellValue(rowHandle, column.FieldName); }
         public object GetFocusedRowCellValue(string fieldName) { return GetRowCellValue(focusedRowHandle, fieldName); }
 
-        public string GetRowCellDisplayText(int rowHandle, GridColumn column)
+
+        internal string GetRowCellDisplayText(int rowHandle, GridColumn column)
         {
             return IsValidRowHandle(rowHandle) ? DisplayText(rowHandle, column) : string.Empty;
         }
@@ -715,13 +681,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public void UnselectRow(int rowHandle)
         {
             if (selected.Remove(rowHandle)) { PushSelection(); RaiseSelectionChanged(CollectionChangeAction.Remove, rowHandle); }
-        }
-
-        public void SelectAll()
-        {
-            for (int i = 0; i < rows.Count; i++) selected.Add(i);
-            PushSelection();
-            RaiseSelectionChanged(CollectionChangeAction.Refresh, GridControl.InvalidRowHandle);
         }
 
         public void ClearSelection()
@@ -816,12 +775,6 @@ namespace DevExpress.XtraGrid.Views.Base
             Refill();
             var handle = FindRow(focusedRow);
             SetFocused(handle >= 0 ? handle : rows.Count > 0 ? 0 : GridControl.InvalidRowHandle, true);
-            if (DataSourceChanged != null) DataSourceChanged(this, EventArgs.Empty);
-        }
-
-        public void PopulateColumns()
-        {
-            if (sourceRows.Count > 0) PopulateColumns(sourceRows[0]);
         }
 
         void PopulateColumns(object row)
@@ -837,11 +790,6 @@ namespace DevExpress.XtraGrid.Views.Base
             }
         }
 
-        public override void RefreshData()
-        {
-            SetData(dataSource);
-        }
-
         internal void Resort()
         {
             if (sourceRows.Count == 0) return;
@@ -855,7 +803,7 @@ namespace DevExpress.XtraGrid.Views.Base
             rows.AddRange(sourceRows);
             var sorts = SortInfo.Where(s => s.SortOrder != ColumnSortOrder.None).ToList();
             if (sorts.Count == 0)
-                sorts = Columns.Where(c => c.SortOrder != ColumnSortOrder.None).OrderBy(c => c.SortIndex).Select(c => new GridColumnSortInfo(c, c.SortOrder)).ToList();
+                sorts = Columns.Where(c => c.SortOrder != ColumnSortOrder.None).Select(c => new GridColumnSortInfo(c, c.SortOrder)).ToList();
             if (sorts.Count == 0) return;
             IOrderedEnumerable<object> ordered = null;
             foreach (var s in sorts)
@@ -897,7 +845,6 @@ namespace DevExpress.XtraGrid.Views.Base
             grid.CurrentCellChanged += OnCurrentCellChanged;
             grid.SelectionChanged += OnGridSelectionChanged;
             grid.ColumnHeaderMouseClick += OnHeaderClick;
-            grid.CellDoubleClick += OnCellDoubleClick;
             grid.CellClick += OnCellClick;
             grid.HandleCreated += OnGridCreated;
             grid.VisibleChanged += OnGridCreated;
@@ -917,7 +864,6 @@ namespace DevExpress.XtraGrid.Views.Base
             grid.CurrentCellChanged -= OnCurrentCellChanged;
             grid.SelectionChanged -= OnGridSelectionChanged;
             grid.ColumnHeaderMouseClick -= OnHeaderClick;
-            grid.CellDoubleClick -= OnCellDoubleClick;
             grid.CellClick -= OnCellClick;
             grid.HandleCreated -= OnGridCreated;
             grid.VisibleChanged -= OnGridCreated;
@@ -1079,7 +1025,7 @@ namespace DevExpress.XtraGrid.Views.Base
         void OnHeaderClick(object sender, DataGridViewCellMouseEventArgs e)
         {
             var column = grid.Columns[e.ColumnIndex].Tag as GridColumn;
-            if (column == null || !column.OptionsColumn.AllowSort || string.IsNullOrEmpty(column.FieldName)) return;
+            if (column == null || string.IsNullOrEmpty(column.FieldName)) return;
             var current = SortInfo.FirstOrDefault(s => s.Column == column);
             var order = current != null && current.SortOrder == ColumnSortOrder.Ascending ? ColumnSortOrder.Descending : ColumnSortOrder.Ascending;
             var focused = GetFocusedRow();
@@ -1088,11 +1034,6 @@ namespace DevExpress.XtraGrid.Views.Base
             if (idx != null) idx.HeaderCell.SortGlyphDirection = order == ColumnSortOrder.Descending ? SortOrder.Descending : SortOrder.Ascending;
             focusedRowHandle = GridControl.InvalidRowHandle;
             SetFocused(FindRow(focused), true);
-        }
-
-        void OnCellDoubleClick(object sender, DataGridViewCellEventArgs e)
-        {
-            if (e.RowIndex >= 0 && DoubleClick != null) DoubleClick(this, EventArgs.Empty);
         }
 
         void OnCellClick(object sender, DataGridViewCellEventArgs e)
@@ -1129,15 +1070,11 @@ namespace DevExpress.XtraGrid.Views.Card
     public class CardViewAppearances
     {
         public AppearanceObject EmptySpace { get; } = new AppearanceObject();
-        public AppearanceObject Card { get; } = new AppearanceObject();
-        public AppearanceObject FieldCaption { get; } = new AppearanceObject();
-        public AppearanceObject FieldValue { get; } = new AppearanceObject();
     }
 
     public class CardOptionsView
     {
         public bool ShowQuickCustomizeButton { get; set; } = true;
-        public bool ShowCardCaption { get; set; } = true;
     }
 
     /// <summary>Cards are shown as the rows of the grid, one column a field.</summary>
@@ -1147,8 +1084,6 @@ namespace DevExpress.XtraGrid.Views.Card
         public CardOptionsView OptionsView { get; } = new CardOptionsView();
         public string CardCaptionFormat { get; set; }
         public int MaximumCardRows { get; set; }
-        public int MaximumCardColumns { get; set; }
-        public int CardWidth { get; set; }
     }
 }
 
@@ -1166,10 +1101,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public AppearanceObject HideSelectionRow { get; } = new AppearanceObject();
         public AppearanceObject Row { get; } = new AppearanceObject();
         public AppearanceObject SelectedRow { get; } = new AppearanceObject();
-        public AppearanceObject EvenRow { get; } = new AppearanceObject();
-        public AppearanceObject OddRow { get; } = new AppearanceObject();
-        public AppearanceObject FooterPanel { get; } = new AppearanceObject();
-        public AppearanceObject GroupPanel { get; } = new AppearanceObject();
     }
 
     public class GridOptionsView
@@ -1180,13 +1111,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowColumnHeaders { get; set; } = true;
         public bool ShowGroupPanel { get; set; } = true;
         public DefaultBoolean ShowHorizontalLines { get; set; }
-        public bool ShowVerticalLines { get; set; } = true;
         public bool ShowIndicator { get; set; } = true;
         public bool ShowFooter { get; set; }
-        public bool ShowAutoFilterRow { get; set; }
-        public bool EnableAppearanceEvenRow { get; set; }
-        public bool EnableAppearanceOddRow { get; set; }
-        public bool RowAutoHeight { get; set; }
     }
 
     public class GridOptionsBehavior : ColumnViewOptionsBehavior
@@ -1197,7 +1123,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public bool AutoMoveRowFocus { get; set; } = true;
         public bool UseTabKey { get; set; } = true;
-        public bool EnterMoveNextColumn { get; set; }
     }
 
     public class GridOptionsDetail
@@ -1205,7 +1130,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool AllowOnlyOneMasterRowExpanded { get; set; }
         public bool AllowZoomDetail { get; set; } = true;
         public bool ShowDetailTabs { get; set; } = true;
-        public bool EnableMasterViewMode { get; set; } = true;
     }
 
     public class GridOptionsCustomization
@@ -1213,15 +1137,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool AllowFilter { get; set; } = true;
         public bool AllowGroup { get; set; } = true;
         public bool AllowQuickHideColumns { get; set; } = true;
-        public bool AllowSort { get; set; } = true;
-        public bool AllowColumnMoving { get; set; } = true;
-        public bool AllowColumnResizing { get; set; } = true;
     }
 
     public class GridOptionsMenu
     {
         public bool ShowAutoFilterRowItem { get; set; } = true;
-        public bool EnableColumnMenu { get; set; } = true;
     }
 
     public class GridOptionsSelection : ColumnViewOptionsSelection
@@ -1322,13 +1242,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsCustomization OptionsCustomization { get; private set; }
         public GridOptionsMenu OptionsMenu { get; private set; }
         public DrawFocusRectStyle FocusRectStyle { get; set; }
-        public int RowHeight { get; set; } = -1;
 
         public event RowCellStyleEventHandler RowCellStyle;
         public event RowCellCustomDrawEventHandler CustomDrawCell;
         public event CellMergeEventHandler CellMerge;
         public event CustomMasterRowEventHandler MasterRowExpanded;
-        public event CustomMasterRowEventHandler MasterRowCollapsed;
         public event MasterRowEmptyEventHandler MasterRowEmpty;
         public event MasterRowGetChildListEventHandler MasterRowGetChildList;
         public event MasterRowGetRelationNameEventHandler MasterRowGetRelationName;
@@ -1347,8 +1265,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                 Grid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells);
         }
 
-        public void ExpandMasterRow(int rowHandle, int relationIndex = 0) { Expand(rowHandle, relationIndex); }
-        public void CollapseMasterRow(int rowHandle) { if (expandedRow == rowHandle) Expand(GridControl.InvalidRowHandle, 0); }
 
         public object GetViewInfo()
         {
@@ -1422,7 +1338,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             return root;
         }
 
-        public int GetRelationCount(int rowHandle)
+        internal int GetRelationCount(int rowHandle)
         {
             var node = LevelNode();
             var args = new MasterRowGetRelationCountEventArgs(rowHandle, node == null ? 0 : node.Nodes.Count);
@@ -1430,7 +1346,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             return args.RelationCount;
         }
 
-        public string GetRelationName(int rowHandle, int relationIndex)
+        internal string GetRelationName(int rowHandle, int relationIndex)
         {
             var node = LevelNode();
             var name = node != null && relationIndex < node.Nodes.Count ? node.Nodes[relationIndex].RelationName : null;
@@ -1471,8 +1387,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             return rowHandle == expandedRow ? expandedView : null;
         }
 
-        public bool GetMasterRowExpanded(int rowHandle) { return rowHandle == expandedRow; }
-
         protected override void OnFocusedRowChanged(int prev, int handle)
         {
             if (GridControl != null && GridControl.MainView == this && GridControl.LevelTree.Nodes.Count + (MasterRowGetRelationCount != null ? 1 : 0) > 0)
@@ -1488,16 +1402,12 @@ namespace DevExpress.XtraGrid.Views.Grid
                 expandedRow = GridControl.InvalidRowHandle;
                 expandedView = null;
                 GridControl.ShowDetail(null, null);
-                if (old >= 0 && MasterRowCollapsed != null) MasterRowCollapsed(this, new CustomMasterRowEventArgs(old, expandedRelation));
                 return;
             }
             var name = GetRelationName(rowHandle, relationIndex);
             var node = LevelNode();
             var template = node == null ? null : node.Nodes.FirstOrDefault(n => n.RelationName == name);
             var view = template != null && template.LevelTemplate != null ? template.LevelTemplate : new GridView();
-            view.ParentView = this;
-            view.SourceRowHandle = rowHandle;
-            view.SourceRow = GetRow(rowHandle);
             expandedRow = rowHandle;
             expandedRelation = relationIndex;
             expandedView = view;

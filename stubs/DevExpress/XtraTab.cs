@@ -27,9 +27,6 @@ namespace DevExpress.XtraTab
 
     public class XtraTabPage : TabPage
     {
-        public bool PageVisible { get; set; } = true;
-        public bool PageEnabled { get { return Enabled; } set { Enabled = value; } }
-        public Image Image { get; set; }
     }
 
     public class XtraTabControl : TabControl, ISupportInitialize
@@ -57,12 +54,6 @@ namespace DevExpress.XtraTab
         {
             get { return SelectedTab as XtraTabPage; }
             set { SelectedTab = value; OnPageChanged(); }
-        }
-
-        public int SelectedTabPageIndex
-        {
-            get { return SelectedIndex; }
-            set { SelectedIndex = value; }
         }
 
         public event TabPageChangedEventHandler SelectedPageChanged;
