@@ -703,9 +703,16 @@ namespace DevExpress.XtraGrid.Views.Base
             if (selectionLock == 0 && SelectionChanged != null) SelectionChanged(this, new SelectionChangedEventArgs(action, row));
         }
 
+        /// <summary>Rows are selected by ticking a check box in a first column, apart from the focused row.</summary>
+        bool CheckBoxSelection
+        {
+            get { return OptionsSelection.MultiSelect && OptionsSelection.MultiSelectMode == DevExpress.XtraGrid.Views.Grid.GridMultiSelectMode.CheckBoxRowSelect; }
+        }
+
         void PushSelection()
         {
             if (grid == null || syncing) return;
+            if (CheckBoxSelection) { grid.InvalidateColumn(0); return; }
             syncing = true;
             try
             {
@@ -881,8 +888,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         protected virtual void ApplyOptions()
         {
-            if (grid == null) return;
-            grid.MultiSelect = OptionsSelection.MultiSelect;
+            if (grid != null && !syncing) Refill();
         }
 
         internal void Refill()
@@ -894,6 +900,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 grid.SuspendLayout();
                 grid.RowCount = 0;
                 grid.Columns.Clear();
+                if (CheckBoxSelection)
+                    grid.Columns.Add(new DataGridViewCheckBoxColumn { HeaderText = string.Empty, Width = 24, Resizable = DataGridViewTriState.False, SortMode = DataGridViewColumnSortMode.NotSortable });
                 foreach (var c in VisibleColumns())
                 {
                     var col = new DataGridViewTextBoxColumn
@@ -913,7 +921,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     grid.Columns.Add(col);
                 }
                 ApplyGridOptions(grid);
-                grid.MultiSelect = OptionsSelection.MultiSelect;
+                grid.MultiSelect = OptionsSelection.MultiSelect && !CheckBoxSelection;
                 grid.RowCount = grid.ColumnCount == 0 ? 0 : rows.Count;
                 grid.ResumeLayout();
                 grid.ClearSelection();
@@ -922,7 +930,8 @@ namespace DevExpress.XtraGrid.Views.Base
                     grid.CurrentCell = grid[0, focusedRowHandle];
                     grid.Rows[focusedRowHandle].Selected = true;
                 }
-                foreach (var i in selected.Where(i => i < grid.RowCount)) grid.Rows[i].Selected = true;
+                if (!CheckBoxSelection)
+                    foreach (var i in selected.Where(i => i < grid.RowCount)) grid.Rows[i].Selected = true;
             }
             finally { syncing = false; }
             grid.Invalidate();
@@ -941,6 +950,8 @@ namespace DevExpress.XtraGrid.Views.Base
             var column = grid.Columns[e.ColumnIndex].Tag as GridColumn;
             if (column != null && IsValidRowHandle(e.RowIndex))
                 e.Value = DisplayText(e.RowIndex, column);
+            else if (column == null && grid.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)
+                e.Value = selected.Contains(e.RowIndex);
         }
 
         void OnCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
@@ -982,7 +993,8 @@ namespace DevExpress.XtraGrid.Views.Base
                     if (col != null) grid.CurrentCell = grid[col.Index, focusedRowHandle];
                     grid.Rows[focusedRowHandle].Selected = true;
                 }
-                foreach (var i in selected.Where(i => i < grid.RowCount)) grid.Rows[i].Selected = true;
+                if (!CheckBoxSelection)
+                    foreach (var i in selected.Where(i => i < grid.RowCount)) grid.Rows[i].Selected = true;
             }
             finally { syncing = false; }
         }
@@ -1016,7 +1028,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         void OnGridSelectionChanged(object sender, EventArgs e)
         {
-            if (syncing || !OptionsSelection.MultiSelect || !userInput) return;
+            if (syncing || !OptionsSelection.MultiSelect || CheckBoxSelection || !userInput) return;
             selected.Clear();
             foreach (DataGridViewRow r in grid.SelectedRows) selected.Add(r.Index);
             RaiseSelectionChanged(CollectionChangeAction.Refresh, GridControl.InvalidRowHandle);
@@ -1038,6 +1050,11 @@ namespace DevExpress.XtraGrid.Views.Base
 
         void OnCellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (CheckBoxSelection && e.RowIndex >= 0 && e.ColumnIndex == 0 && grid.Columns[0] is DataGridViewCheckBoxColumn)
+            {
+                if (selected.Contains(e.RowIndex)) UnselectRow(e.RowIndex); else SelectRow(e.RowIndex);
+                return;
+            }
             if (e.RowIndex >= 0 && Click != null) Click(this, EventArgs.Empty);
         }
 
@@ -1280,7 +1297,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (OptionsView.ColumnAutoWidth)
                 foreach (DataGridViewColumn c in dgv.Columns)
                 {
-                    var gc = (GridColumn)c.Tag;
+                    var gc = c.Tag as GridColumn;
+                    if (gc == null) { c.AutoSizeMode = DataGridViewAutoSizeColumnMode.None; c.Width = 24; continue; }
                     c.FillWeight = Math.Max(1, gc.Width);
                     if (gc.OptionsColumn.FixedWidth) { c.AutoSizeMode = DataGridViewAutoSizeColumnMode.None; c.Width = gc.Width; }
                 }
