@@ -116,7 +116,7 @@ namespace ixroRa.WinApplication
                 else if (!_OnDostepnyWyborElementuST(elementST))
                 {
                     gv.DravodorExtension_DrawDetailButton(e);
-                    gv.DravodorExtension_DrawImage(e, imgList);
+                    gv.DravodorExtension_DrawImage(e, imgList, 0);
                     e.Handled = true;
                 }
             }
@@ -124,7 +124,7 @@ namespace ixroRa.WinApplication
 
         private void gridViewSrodkiTrwale_MasterRowExpanded(object sender, CustomMasterRowEventArgs e)
         {
-            sender.SetDetailViewGridFont(e);
+            DXGridControlUtils.SetDetailViewGridFont(sender, e);
 
             // Expanding a master row starts its detail view with nothing ticked, so any selection
             // it held is dropped.
@@ -189,7 +189,7 @@ namespace ixroRa.WinApplication
 
         private void gridViewElementyST_MasterRowExpanded(object sender, CustomMasterRowEventArgs e)
         {
-            sender.SetDetailViewGridFont(e);
+            DXGridControlUtils.SetDetailViewGridFont(sender, e);
         }
 
 
