@@ -4,7 +4,7 @@
 set -euo pipefail
 cd "$(dirname "$0")/.."
 export MONO_IOMAP=all
-for s in .ci/start-sql.sh stubs/Ldap/start-slapd.sh stubs/Smtp/start-smtp.sh stubs/IRUA/start-irua.sh stubs/FK/start-fk.sh stubs/EArchiwum/start-earchiwum.sh; do
+for s in .ci/start-sql.sh stubs/*/start-*.sh; do
   if [ -f "$s" ]; then bash "$s"; fi
 done
 dotnet build ixroRa.sln -nologo -v q
