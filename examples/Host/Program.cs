@@ -10,7 +10,8 @@ namespace Host
     /// parameters, calls InicjujCOM, runs what it is asked, prints the result, calls ZamknijCOM.
     /// Host [-s NAME=TEXT]... [-i NAME=NUMBER]... ACTION [ARG] [PARAMETER]
     ///   ACTION: okno DOCUMENTTYPE | wykonaj SERVICETYPE | rua XML | licencje | komunikaty ID_INSTALACJI
-    ///   PARAMETER: -d KEY=VALUE[,KEY=VALUE...] (two-row array) | -x XML | -f XMLFILE
+    ///   PARAMETER: -d KEY=VALUE[,KEY=VALUE...] (two-row array) | -x XML | -f XMLFILE | -r CSVFILE (ADODB recordset);
+    ///   -a NUMBER after it makes it { NUMBER, PARAMETER }
     /// </summary>
     public static class Program
     {
@@ -31,12 +32,14 @@ namespace Host
                     case "-d": parameter = Slownik(args[++i]); break;
                     case "-x": parameter = args[++i]; break;
                     case "-f": parameter = System.IO.File.ReadAllText(args[++i]); break;
+                    case "-r": parameter = Recordset(args[++i]); break;
+                    case "-a": parameter = new object[] { int.Parse(args[++i]), parameter }; break;
                     default: rest.Add(args[i]); break;
                 }
             }
             if (rest.Count == 0)
             {
-                Console.Error.WriteLine("Host [-s NAME=TEXT] [-i NAME=NUMBER] okno|wykonaj|rua|licencje|komunikaty [ARG] [-d K=V,...|-x XML|-f FILE]");
+                Console.Error.WriteLine("Host [-s NAME=TEXT] [-i NAME=NUMBER] okno|wykonaj|rua|licencje|komunikaty [ARG] [-d K=V,...|-x XML|-f FILE|-r CSV [-a N]]");
                 return 2;
             }
             // The host owns the windows through a form of its own, as the Delphi main form does.
@@ -79,6 +82,21 @@ namespace Host
                     bramka.ZamknijCOM();
                 }
             }
+        }
+
+        // An ADODB recordset as the Delphi host hands it to the export screens: the first line of the
+        // CSV file (separator ';') names the fields, each further line is a row.
+        private static ADODB.Recordset Recordset(string plik)
+        {
+            string[] linie = System.IO.File.ReadAllLines(plik);
+            string[] pola = linie[0].Split(';');
+            var rs = new ADODB.Recordset();
+            foreach (string pole in pola)
+                rs.Fields.Append(pole, ADODB.DataTypeEnum.adVarWChar, 255);
+            rs.Open();
+            for (int i = 1; i < linie.Length; i++)
+                rs.AddNew(pola, linie[i].Split(';'));
+            return rs;
         }
 
         private static KeyValuePair<string, string> Pair(string text)
