@@ -883,6 +883,15 @@ namespace DevExpress.Utils.MVVM.Services
                 form.Text = Title;
             if (form.StartPosition == FormStartPosition.WindowsDefaultLocation)
                 form.StartPosition = FormStartPosition.CenterParent;
+            // Centred over a small or far owner, a window may start off the screen: it is moved onto it.
+            form.Shown += (s, e) =>
+            {
+                var area = Screen.FromControl(form).WorkingArea;
+                var x = Math.Max(area.Left, Math.Min(form.Left, area.Right - form.Width));
+                var y = Math.Max(area.Top, Math.Min(form.Top, area.Bottom - form.Height));
+                if (x != form.Left || y != form.Top)
+                    form.Location = new System.Drawing.Point(Math.Max(area.Left, x), Math.Max(area.Top, y));
+            };
             switch (WindowState)
             {
                 case DXWindowState.Maximized: form.WindowState = FormWindowState.Maximized; break;
