@@ -774,8 +774,8 @@ namespace DevExpress.XtraGrid.Views.Base
             dataSource = source;
             var focusedRow = GetFocusedRow();
             sourceRows = DevExpress.XtraEditors.LookUpEditBase.ListRows(source).ToList();
-            if (Columns.Count == 0 && OptionsBehavior.AutoPopulateColumns && sourceRows.Count > 0)
-                PopulateColumns(sourceRows[0]);
+            if (Columns.Count == 0 && OptionsBehavior.AutoPopulateColumns && source != null)
+                PopulateColumns(source);
             selected.Clear();
             focusedRowHandle = GridControl.InvalidRowHandle;
             SortRows();
@@ -784,13 +784,17 @@ namespace DevExpress.XtraGrid.Views.Base
             SetFocused(handle >= 0 ? handle : rows.Count > 0 ? 0 : GridControl.InvalidRowHandle, true);
         }
 
-        void PopulateColumns(object row)
+        /// <summary>A column for each field of the data source's rows (known also from an empty list or table).</summary>
+        void PopulateColumns(object source)
         {
-            var props = TypeDescriptor.GetProperties(row);
+            var props = source is System.Collections.IEnumerable || source is IListSource
+                ? ListBindingHelper.GetListItemProperties(source)
+                : TypeDescriptor.GetProperties(source);
+            bool table = source is System.Data.DataTable || source is System.Data.DataView || source is System.Data.DataSet;
             foreach (PropertyDescriptor p in props)
             {
                 if (!p.IsBrowsable) continue;
-                if (row is System.Data.DataRowView) { Columns.AddVisible(p.Name, p.DisplayName); continue; }
+                if (table) { Columns.AddVisible(p.Name, p.DisplayName); continue; }
                 var t = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
                 if (!(t.IsPrimitive || t.IsEnum || t == typeof(string) || t == typeof(decimal) || t == typeof(DateTime) || t == typeof(Guid))) continue;
                 Columns.AddVisible(p.Name, p.DisplayName);
