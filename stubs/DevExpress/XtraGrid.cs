@@ -322,7 +322,20 @@ namespace DevExpress.XtraGrid.Columns
 
         public string Name { get; set; }
         public string FieldName { get; set; } = string.Empty;
-        public string Caption { get; set; }
+        string caption;
+        public string Caption
+        {
+            get { return caption; }
+            set
+            {
+                caption = value;
+                // A shown header takes the new caption.
+                var grid = View == null ? null : View.Grid;
+                if (grid != null)
+                    foreach (DataGridViewColumn c in grid.Columns)
+                        if (c.Tag == this) c.HeaderText = GetCaption();
+            }
+        }
         public int Width { get; set; }
         public int MinWidth { get; set; }
         public object Tag { get; set; }
