@@ -17,6 +17,7 @@ namespace ixroRa.Tests.WinFramework
     /// The export screens' archive and mail over the database (.ci/start-sql.sh) and the SMTP stand-in
     /// (stubs/Smtp/start-smtp.sh), the connection parameters coming from the application's parameters.
     /// </summary>
+    [Collection("Okna")] // one at a time: libgdiplus does not measure text from two threads at once
     public class EksportBazaPocztaTests
     {
         /// <summary>As the window service builds the form and hands the view model its parameter, then the form's Load.</summary>

@@ -16,6 +16,7 @@ namespace ixroRa.Tests.WinFramework
     /// The export screens as the window service builds them for a host's recordset, up to the file
     /// written or the mail window opened.
     /// </summary>
+    [Collection("Okna")] // one at a time: libgdiplus does not measure text from two threads at once
     public class EksportTests
     {
         static ADODB.Recordset Recordset()
