@@ -168,11 +168,9 @@ namespace ixroRa.WinApplication.ViewModels
                 IsBusy = true;
                 try
                 {
-                    // The row is removed locally only when the database delete reports success.
-                    if (_StanKartotekiSWDB.Usun(Potwierdzenie))
-                    {
-                        Potwierdzenia.Remove(Potwierdzenie);
-                    }
+                    // A failing delete throws, so the row is removed locally only after the database delete.
+                    _StanKartotekiSWDB.Usun(Potwierdzenie);
+                    Potwierdzenia.Remove(Potwierdzenie);
                 }
                 finally
                 {
