@@ -168,7 +168,7 @@ namespace ixroRa.WinApplication.ViewModels
                 IsBusy = true;
                 try
                 {
-                    // A failing delete throws, so the row is removed locally only after the database delete.
+                    // The row is removed locally only when the database delete did not throw.
                     _StanKartotekiSWDB.Usun(Potwierdzenie);
                     Potwierdzenia.Remove(Potwierdzenie);
                 }
