@@ -23,8 +23,11 @@ namespace ixroRa.WinApplication
             mvvm.SetBinding(edbWazneDoDnia, edb => edb.EditValue, vm => vm.WazneDoDnia);
             mvvm.SetBinding(edbKomentarz, edb => edb.EditValue, vm => vm.Komentarz);
 
-            // The selector gets RodzajeBadanWyborVM from base.InitializeBindings above, which matches
-            // the child view model to the control named ucRodzajeBadanWybor and binds it.
+            // The selector takes the nested view model owned by this form's view model, so this
+            // can only run after the base call above has created it. The selector's own bindings
+            // are initialized only after SetViewModel has given it that view model.
+            ucRodzajeBadanWybor.SetViewModel<RodzajeBadanWyborViewModel>(mvvm.ViewModel.RodzajeBadanWyborVM);
+            ucRodzajeBadanWybor.InitializeBindings();
         }
 
 

@@ -116,7 +116,7 @@ namespace ixroRa.WinApplication
                 else if (!_OnDostepnyWyborElementuST(elementST))
                 {
                     gv.DravodorExtension_DrawDetailButton(e);
-                    gv.DravodorExtension_DrawImage(e, imgList, 0);
+                    gv.DravodorExtension_DrawImage(e, imgList);
                     e.Handled = true;
                 }
             }
@@ -124,7 +124,7 @@ namespace ixroRa.WinApplication
 
         private void gridViewSrodkiTrwale_MasterRowExpanded(object sender, CustomMasterRowEventArgs e)
         {
-            DXGridControlUtils.SetDetailViewGridFont(sender, e);
+            sender.SetDetailViewGridFont(e);
 
             // Expanding a master row starts its detail view with nothing ticked, so any selection
             // it held is dropped.
@@ -189,7 +189,7 @@ namespace ixroRa.WinApplication
 
         private void gridViewElementyST_MasterRowExpanded(object sender, CustomMasterRowEventArgs e)
         {
-            DXGridControlUtils.SetDetailViewGridFont(sender, e);
+            sender.SetDetailViewGridFont(e);
         }
 
 
