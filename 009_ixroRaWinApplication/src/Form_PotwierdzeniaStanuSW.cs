@@ -30,6 +30,7 @@ namespace ixroRa.WinApplication
         protected override void InitializeServices()
         {
             RegisterService(new StanKartotekiSWDB());
+            RegisterService("DbContextFactory:PotwierdzenieStanuSW", new ixroRa.Common.Utils.DB.DbContextFactory<StanKartotekiSWPotwierdzeniaDbContext>());
         }
 
         protected override void InitializeBindings()

@@ -90,7 +90,15 @@ namespace ixroRa.WinApplication.ViewModels
         private bool Szczegoly(PotwierdzenieStanuSW potwierdzenie, DetailViewMode mode)
         {
             var param = new DetailViewParameter<PotwierdzenieStanuSW>() { Result = false, Mode = mode, Entity = potwierdzenie };
-            WindowService.Show("Form_PotwierdzeniaStanuSWSzczegoly", parameter: param, parentViewModel: this);
+            // The detail view model saves through the context it is given, as ListViewModel.ShowDetail hands it on.
+            using (var context = this.GetService<ixroRa.Common.Utils.DB.IDatabaseContextFactory>("DbContextFactory:PotwierdzenieStanuSW").CreateDbContext())
+            {
+                if (mode == DetailViewMode.Insert) context.Set<PotwierdzenieStanuSW>().Add(potwierdzenie);
+                else if (mode == DetailViewMode.Edit) context.Set<PotwierdzenieStanuSW>().Attach(potwierdzenie);
+                param.Context = context;
+                WindowService.Show("Form_PotwierdzeniaStanuSWSzczegoly", parameter: param, parentViewModel: this);
+                param.Context = null;
+            }
             return param.Result;
         }
 
