@@ -171,22 +171,29 @@ namespace DevExpress.Mvvm
     public interface IFileInfo
     {
         string Name { get; }
+        string DirectoryName { get; }
         long Length { get; }
+        bool Exists { get; }
         FileStream OpenRead();
         string GetFullName();
     }
 
-    public interface ISaveFileDialogService
+    public interface IFileDialogServiceBase
     {
         string Filter { get; set; }
+        string Title { get; set; }
+    }
+
+    public interface ISaveFileDialogService : IFileDialogServiceBase
+    {
         string DefaultFileName { get; set; }
         IFileInfo File { get; }
         bool ShowDialog(Action<System.ComponentModel.CancelEventArgs> fileOK = null, string directoryName = null, string fileName = null);
     }
 
-    public interface IOpenFileDialogService
+    public interface IOpenFileDialogService : IFileDialogServiceBase
     {
-        string Filter { get; set; }
+        bool Multiselect { get; set; }
         IFileInfo File { get; }
         IEnumerable<IFileInfo> Files { get; }
         bool ShowDialog(Action<System.ComponentModel.CancelEventArgs> fileOK = null, string directoryName = null);
@@ -199,6 +206,10 @@ namespace DevExpress.Mvvm
             return service.ShowDialog(null, directoryName, fileName);
         }
 
+        public static string GetFullFileName(this ISaveFileDialogService service)
+        {
+            return service.File == null ? string.Empty : service.File.GetFullName();
+        }
     }
 
     /// <summary>A file chosen in a file dialog.</summary>
@@ -212,7 +223,9 @@ namespace DevExpress.Mvvm
         }
 
         public string Name { get { return info.Name; } }
+        public string DirectoryName { get { return info.DirectoryName; } }
         public long Length { get { info.Refresh(); return info.Length; } }
+        public bool Exists { get { info.Refresh(); return info.Exists; } }
         public FileStream OpenRead() { return info.OpenRead(); }
         public string GetFullName() { return info.FullName; }
     }
@@ -223,6 +236,8 @@ namespace DevExpress.Mvvm.DataAnnotations
     [AttributeUsage(AttributeTargets.Class, Inherited = true)]
     public sealed class POCOViewModelAttribute : Attribute
     {
+        public bool ImplementIDataErrorInfo { get; set; }
+        public bool ImplementINotifyPropertyChanging { get; set; }
     }
 
     [AttributeUsage(AttributeTargets.Method, Inherited = true)]
@@ -241,6 +256,7 @@ namespace DevExpress.Mvvm.DataAnnotations
         public bool IsCommand { get; private set; }
         public string Name { get; set; }
         public string CanExecuteMethodName { get; set; }
+        public bool UseCommandManager { get; set; }
     }
 
     [AttributeUsage(AttributeTargets.Property, Inherited = true)]

@@ -406,6 +406,11 @@ namespace DevExpress.Mvvm.POCO
             POCOState.RaisePropertyChanged(viewModel, ExpressionHelper.MemberName(propertyExpression));
         }
 
+        public static void RaisePropertiesChanged<T>(this T viewModel)
+        {
+            POCOState.RaisePropertyChanged(viewModel, string.Empty);
+        }
+
         public static void RaiseCanExecuteChanged<T>(this T viewModel, Expression<Action<T>> methodExpression)
         {
             ((POCOCommand)POCOState.GetCommand(viewModel, ExpressionHelper.MethodName(methodExpression))).RaiseCanExecuteChanged();

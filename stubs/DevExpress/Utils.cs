@@ -26,6 +26,7 @@ namespace DevExpress.Utils
         public bool UseFont { get; set; }
         public bool UseTextOptions { get; set; }
         public bool UseBorderColor { get; set; }
+        public bool UseImage { get; set; }
     }
 
     public class TextOptions
@@ -47,7 +48,9 @@ namespace DevExpress.Utils
         public AppearanceOptions Options { get { return options; } }
         public TextOptions TextOptions { get { return textOptions; } }
         public Color BackColor { get { return backColor; } set { backColor = value; options.UseBackColor = true; OnChanged(); } }
+        public Color BackColor2 { get; set; }
         public Color ForeColor { get { return foreColor; } set { foreColor = value; options.UseForeColor = true; OnChanged(); } }
+        public Color BorderColor { get; set; }
         public Font Font { get { return font; } set { font = value; options.UseFont = true; OnChanged(); } }
 
         public Brush GetBackBrush(GraphicsCache cache)
@@ -94,6 +97,7 @@ namespace DevExpress.Utils
         public void FillRectangle(Graphics g, Brush brush, int x, int y, int width, int height) { (g ?? graphics).FillRectangle(brush, x, y, width, height); }
     }
 
+    public class ToolTipController { }
 
     public class FormatInfo
     {
@@ -116,6 +120,7 @@ namespace DevExpress.LookAndFeel
         public string SkinName { get; set; }
         public LookAndFeelStyle Style { get; set; }
         public bool UseDefaultLookAndFeel { get; set; }
+        public bool UseWindowsXPTheme { get; set; }
 
         public void Assign(UserLookAndFeel source)
         {
@@ -125,6 +130,7 @@ namespace DevExpress.LookAndFeel
             UseDefaultLookAndFeel = source.UseDefaultLookAndFeel;
         }
 
+        public void SetSkinStyle(string skinName) { SkinName = skinName; }
     }
 
     public static class DXSkinColors
@@ -132,6 +138,7 @@ namespace DevExpress.LookAndFeel
         public static class ForeColors
         {
             public static Color DisabledText { get { return SystemColors.GrayText; } }
+            public static Color ControlText { get { return SystemColors.ControlText; } }
         }
     }
 }

@@ -67,6 +67,7 @@ namespace DevExpress.Utils.MVVM
             return control != null && contexts.TryGetValue(control, out context) ? context : null;
         }
 
+        public bool IsViewModelCreated { get { return viewModel != null; } }
 
         public object ViewModel { get { return GetViewModel(); } }
 
@@ -769,6 +770,7 @@ namespace DevExpress.Utils.MVVM
         public SaveFileDialogService(MVVMContext context) { this.context = context; }
 
         public string Filter { get; set; }
+        public string Title { get; set; }
         public string DefaultFileName { get; set; }
         public IFileInfo File { get; private set; }
 
@@ -777,6 +779,7 @@ namespace DevExpress.Utils.MVVM
             using (var dialog = new SaveFileDialog())
             {
                 dialog.Filter = Filter ?? string.Empty;
+                if (Title != null) dialog.Title = Title;
                 dialog.FileName = fileName ?? DefaultFileName ?? string.Empty;
                 if (directoryName != null) dialog.InitialDirectory = directoryName;
                 if (fileOK != null) dialog.FileOk += (s, e) => fileOK(e);
@@ -794,6 +797,8 @@ namespace DevExpress.Utils.MVVM
         public OpenFileDialogService(MVVMContext context) { this.context = context; Files = new IFileInfo[0]; }
 
         public string Filter { get; set; }
+        public string Title { get; set; }
+        public bool Multiselect { get; set; }
         public IFileInfo File { get { return Files.FirstOrDefault(); } }
         public IEnumerable<IFileInfo> Files { get; private set; }
 
@@ -802,6 +807,8 @@ namespace DevExpress.Utils.MVVM
             using (var dialog = new OpenFileDialog())
             {
                 dialog.Filter = Filter ?? string.Empty;
+                if (Title != null) dialog.Title = Title;
+                dialog.Multiselect = Multiselect;
                 if (directoryName != null) dialog.InitialDirectory = directoryName;
                 if (fileOK != null) dialog.FileOk += (s, e) => fileOK(e);
                 if (dialog.ShowDialog(context.FindForm()) != DialogResult.OK)

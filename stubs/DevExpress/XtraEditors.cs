@@ -167,6 +167,7 @@ namespace DevExpress.XtraEditors
         public string Text { get; set; }
         public Icon Icon { get; set; }
         public DialogResult[] Buttons { get; set; }
+        public int DefaultButtonIndex { get; set; }
         public IWin32Window Owner { get; set; }
     }
 
@@ -175,6 +176,16 @@ namespace DevExpress.XtraEditors
         public static DialogResult Show(string text)
         {
             return Show(null, text, string.Empty, MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1);
+        }
+
+        public static DialogResult Show(string text, string caption)
+        {
+            return Show(null, text, caption, MessageBoxButtons.OK, MessageBoxIcon.None, MessageBoxDefaultButton.Button1);
+        }
+
+        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
+        {
+            return Show(null, text, caption, buttons, icon, MessageBoxDefaultButton.Button1);
         }
 
         public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton)
@@ -195,7 +206,9 @@ namespace DevExpress.XtraEditors
                 : args.Icon.Handle == SystemIcons.Error.Handle ? MessageBoxIcon.Error
                 : args.Icon.Handle == SystemIcons.Warning.Handle ? MessageBoxIcon.Warning
                 : args.Icon.Handle == SystemIcons.Question.Handle ? MessageBoxIcon.Question : MessageBoxIcon.Information;
-            return Show(args.Owner, args.Text, args.Caption, buttons, icon, MessageBoxDefaultButton.Button1);
+            var defaultButton = args.DefaultButtonIndex == 1 ? MessageBoxDefaultButton.Button2
+                : args.DefaultButtonIndex == 2 ? MessageBoxDefaultButton.Button3 : MessageBoxDefaultButton.Button1;
+            return Show(args.Owner, args.Text, args.Caption, buttons, icon, defaultButton);
         }
     }
 
@@ -368,6 +381,7 @@ namespace DevExpress.XtraEditors
             set { if (Inner == null) base.Text = value; else EditValue = value; }
         }
 
+        public virtual void SelectAll() { }
     }
 
     public class TextEdit : BaseEdit
@@ -418,6 +432,7 @@ namespace DevExpress.XtraEditors
             TextBox.PasswordChar = p.PasswordChar;
         }
 
+        public override void SelectAll() { if (TextBox != null) TextBox.SelectAll(); }
     }
 
     public class MemoEdit : TextEdit
@@ -463,6 +478,7 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemButtonEdit Properties { get { return (RepositoryItemButtonEdit)base.Properties; } }
 
         public event ButtonPressedEventHandler ButtonClick;
+        public event ButtonPressedEventHandler ButtonPressed;
 
         void BuildButtons()
         {
@@ -510,6 +526,7 @@ namespace DevExpress.XtraEditors
         {
             if (ReadOnly && button.Kind != ButtonPredefines.Combo) return;
             var args = new ButtonPressedEventArgs(button);
+            if (ButtonPressed != null) ButtonPressed(this, args);
             if (ButtonClick != null) ButtonClick(this, args);
             button.PerformClick();
         }
@@ -530,6 +547,7 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemPopupContainerEdit(); }
         public new RepositoryItemPopupContainerEdit Properties { get { return (RepositoryItemPopupContainerEdit)base.Properties; } }
 
+        public event EventHandler QueryPopUp;
 
         protected internal override void PressButton(EditorButton button)
         {
@@ -542,6 +560,7 @@ namespace DevExpress.XtraEditors
         {
             var popup = Properties.PopupControl;
             if (popup == null) return;
+            if (QueryPopUp != null) QueryPopUp(this, EventArgs.Empty);
             popup.OwnerEdit = this;
             if (dropDown == null)
             {
@@ -699,6 +718,12 @@ namespace DevExpress.XtraEditors
             set { EditValue = value; }
         }
 
+        public CheckState CheckState
+        {
+            get { return CheckBox.CheckState; }
+            set { CheckBox.CheckState = value; }
+        }
+
         protected override void ShowValue(object value)
         {
             CheckBox.Checked = value is bool && (bool)value;
@@ -820,6 +845,12 @@ namespace DevExpress.XtraEditors
             return item == null ? null : item.Row;
         }
 
+        public object GetDataSourceRowByKeyValue(object keyValue)
+        {
+            var item = Combo.Items.Cast<LookUpItem>().FirstOrDefault(i => Equals(i.Value, keyValue));
+            return item == null ? null : item.Row;
+        }
+
         protected internal static object Field(object row, string member)
         {
             if (row == null || string.IsNullOrEmpty(member)) return row;
@@ -919,6 +950,14 @@ namespace DevExpress.XtraEditors
             set { if (Inner == null) base.Text = value; else Combo.Text = value; }
         }
 
+        /// <summary>Refills the list after a change of the data source's rows.</summary>
+        public void RefreshEditValue()
+        {
+            FillItems();
+        }
+
+        public void ClosePopup() { Combo.DroppedDown = false; }
+        public void ShowPopup() { Combo.DroppedDown = true; }
     }
 
     public class LookUpEdit : LookUpEditBase
@@ -1179,6 +1218,8 @@ namespace DevExpress.XtraEditors.Mask
         public MaskType MaskType { get; set; }
         public string EditMask { get; set; }
         public bool UseMaskAsDisplayFormat { get; set; }
+        public bool SaveLiteral { get; set; }
+        public bool ShowPlaceHolders { get; set; }
     }
 }
 
@@ -1196,6 +1237,8 @@ namespace DevExpress.XtraEditors.Repository
         {
             Appearance = new AppearanceObject();
             AppearanceReadOnly = new AppearanceObject();
+            AppearanceDisabled = new AppearanceObject();
+            AppearanceFocused = new AppearanceObject();
             Appearance.Changed += (s, e) => OnChanged();
             AppearanceReadOnly.Changed += (s, e) => OnChanged();
             AutoHeight = true;
@@ -1208,6 +1251,8 @@ namespace DevExpress.XtraEditors.Repository
         public bool AutoHeight { get; set; }
         public AppearanceObject Appearance { get; private set; }
         public AppearanceObject AppearanceReadOnly { get; private set; }
+        public AppearanceObject AppearanceDisabled { get; private set; }
+        public AppearanceObject AppearanceFocused { get; private set; }
         public bool ReadOnly { get { return readOnly; } set { readOnly = value; OnChanged(); } }
         public BorderStyles BorderStyle { get; set; }
 
@@ -1229,6 +1274,7 @@ namespace DevExpress.XtraEditors.Repository
         readonly Dictionary<string, object> values = new Dictionary<string, object>();
         public void Set(string name, object value) { values[name] = value; }
         public string Get(string name) { object v; return values.TryGetValue(name, out v) ? Convert.ToString(v, CultureInfo.InvariantCulture) : null; }
+        public string MaskExpression { get { return Get("mask"); } set { Set("mask", value); } }
     }
 
     public class RepositoryItemTextEdit : RepositoryItem
@@ -1239,9 +1285,11 @@ namespace DevExpress.XtraEditors.Repository
         public MaskProperties Mask { get; } = new MaskProperties();
         public MaskSettings MaskSettings { get; } = new MaskSettings();
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
+        public FormatInfo EditFormat { get; } = new FormatInfo();
         public int MaxLength { get { return maxLength; } set { maxLength = value; OnChanged(); } }
         public char PasswordChar { get { return passwordChar; } set { passwordChar = value; OnChanged(); } }
         public string NullValuePrompt { get; set; }
+        public bool NullValuePromptShowForEmptyValue { get; set; }
         public string NullText { get; set; }
         public bool UseMaskAsDisplayFormat { get { return Mask.UseMaskAsDisplayFormat; } set { Mask.UseMaskAsDisplayFormat = value; } }
     }
@@ -1271,6 +1319,8 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemPopupContainerEdit : RepositoryItemButtonEdit
     {
         public PopupContainerControl PopupControl { get; set; }
+        public bool ShowPopupCloseButton { get; set; }
+        public bool CloseOnOuterMouseClick { get; set; }
     }
 
     public class RepositoryItemDateEdit : RepositoryItemButtonEdit
@@ -1311,6 +1361,9 @@ namespace DevExpress.XtraEditors.Repository
         public string Caption { get { return caption; } set { caption = value; OnChanged(); } }
         public bool AutoWidth { get; set; }
         public CheckBoxOptions CheckBoxOptions { get; } = new CheckBoxOptions();
+        public CheckBoxStyle CheckStyle { get; set; }
+        public object ValueChecked { get; set; } = true;
+        public object ValueUnchecked { get; set; } = false;
     }
 
     public class RepositoryItemRadioGroup : RepositoryItem
@@ -1334,6 +1387,7 @@ namespace DevExpress.XtraEditors.Repository
         public int PopupWidth { get; set; }
         public bool ImmediatePopup { get; set; }
         public Size PopupFormSize { get; set; }
+        public Size PopupFormMinSize { get; set; }
 
         public void ForceInitialize() { OnChanged(); }
     }
@@ -1341,6 +1395,7 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemLookUpEdit : RepositoryItemLookUpEditBase
     {
         public LookUpColumnInfoCollection Columns { get; } = new LookUpColumnInfoCollection();
+        public DevExpress.XtraEditors.Controls.BestFitMode BestFitMode { get; set; }
         public bool ShowHeader { get; set; } = true;
         public bool ShowFooter { get; set; }
         public bool UseDropDownRowsAsMaxCount { get; set; }
@@ -1380,3 +1435,7 @@ namespace DevExpress.XtraEditors.Repository
     }
 }
 
+namespace DevExpress.XtraEditors.Controls
+{
+    public enum BestFitMode { None, BestFit, BestFitResizePopup }
+}

@@ -117,6 +117,7 @@ namespace DevExpress.XtraGrid
         public RepositoryItemCollection RepositoryItems { get; private set; }
         public ControlNavigator EmbeddedNavigator { get; private set; }
         public bool UseEmbeddedNavigator { get; set; }
+        public bool ShowOnlyPredefinedDetails { get; set; }
         public string DataMember { get; set; }
         public bool IsPrintingAvailable { get { return true; } }
 
@@ -134,9 +135,11 @@ namespace DevExpress.XtraGrid
                 if (boundList != null) boundList.ListChanged += OnListChanged;
                 else if (boundCollection != null) boundCollection.CollectionChanged += OnCollectionChanged;
                 if (mainView != null) mainView.SetData(value);
+                if (DataSourceChanged != null) DataSourceChanged(this, EventArgs.Empty);
             }
         }
 
+        public event EventHandler DataSourceChanged;
 
         static object ResolveList(object source)
         {
@@ -157,7 +160,7 @@ namespace DevExpress.XtraGrid
             RefreshDataSource();
         }
 
-        internal void RefreshDataSource()
+        public void RefreshDataSource()
         {
             if (mainView != null) mainView.SetData(dataSource);
         }
@@ -255,6 +258,7 @@ namespace DevExpress.XtraGrid
     {
         public bool Enabled { get; set; } = true;
         public bool Visible { get; set; } = true;
+        public string Hint { get; set; }
     }
 
     public class NavigatorButtons
@@ -264,6 +268,10 @@ namespace DevExpress.XtraGrid
         public NavigatorButton Edit { get; } = new NavigatorButton();
         public NavigatorButton EndEdit { get; } = new NavigatorButton();
         public NavigatorButton Remove { get; } = new NavigatorButton();
+        public NavigatorButton First { get; } = new NavigatorButton();
+        public NavigatorButton Last { get; } = new NavigatorButton();
+        public NavigatorButton Next { get; } = new NavigatorButton();
+        public NavigatorButton Prev { get; } = new NavigatorButton();
     }
 
     public class ControlNavigator
@@ -302,7 +310,11 @@ namespace DevExpress.XtraGrid.Columns
     {
         public bool FixedWidth { get; set; }
         public bool ReadOnly { get; set; }
+        public bool AllowEdit { get; set; } = true;
+        public bool AllowFocus { get; set; } = true;
+        public bool AllowSort { get; set; } = true;
         public bool ShowInCustomizationForm { get; set; } = true;
+        public bool AllowMerge { get; set; } = true;
     }
 
     public class GridColumn
@@ -346,8 +358,11 @@ namespace DevExpress.XtraGrid.Columns
         public RepositoryItem ColumnEdit { get; set; }
         public GridColumnSummaryItemCollection Summary { get; private set; }
         public ColumnSortOrder SortOrder { get; set; }
+        public int SortIndex { get; set; } = -1;
+        public int GroupIndex { get; set; } = -1;
         public ColumnView View { get; internal set; }
-        internal string GetCaption() { return string.IsNullOrEmpty(Caption) ? FieldName : Caption; }
+        public int AbsoluteIndex { get { return View == null ? -1 : View.Columns.IndexOf(this); } }
+        public string GetCaption() { return string.IsNullOrEmpty(Caption) ? FieldName : Caption; }
 
         public bool Visible
         {
@@ -381,9 +396,10 @@ namespace DevExpress.XtraGrid.Columns
         public void AddRange(GridColumn[] columns) { foreach (var c in columns) Add(c); }
 
         public GridColumn ColumnByFieldName(string fieldName) { return this.FirstOrDefault(c => c.FieldName == fieldName); }
+        public GridColumn ColumnByName(string name) { return this.FirstOrDefault(c => c.Name == name); }
         public GridColumn this[string fieldName] { get { return ColumnByFieldName(fieldName); } }
 
-        internal GridColumn AddVisible(string fieldName, string caption = null)
+        public GridColumn AddVisible(string fieldName, string caption = null)
         {
             var c = new GridColumn { FieldName = fieldName, Caption = caption ?? fieldName };
             Add(c);
@@ -429,7 +445,7 @@ namespace DevExpress.XtraGrid.Columns
             view.Resort();
         }
 
-        internal void ClearAndAddRange(GridColumnSortInfo[] sortInfos)
+        public void ClearAndAddRange(GridColumnSortInfo[] sortInfos)
         {
             Items.Clear();
             AddRange(sortInfos);
@@ -443,6 +459,10 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         public string Name { get; set; }
         public GridControl GridControl { get; set; }
+        public BaseView ParentView { get; internal set; }
+        public object SourceRow { get; internal set; }
+        public int SourceRowHandle { get; internal set; } = GridControl.InvalidRowHandle;
+        public virtual string ViewCaption { get; set; }
         public object Tag { get; set; }
 
         internal void SetGridControl(GridControl grid) { GridControl = grid; }
@@ -454,6 +474,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public void EndInit() { }
         public virtual void BeginUpdate() { }
         public virtual void EndUpdate() { }
+        public virtual void RefreshData() { }
         public void LayoutChanged() { OnLayoutChanged(); }
         protected virtual void OnLayoutChanged() { }
     }
@@ -464,6 +485,8 @@ namespace DevExpress.XtraGrid.Views.Base
         bool multiSelect;
         public bool MultiSelect { get { return multiSelect; } set { multiSelect = value; if (Changed != null) Changed(this, EventArgs.Empty); } }
         public bool EnableAppearanceFocusedCell { get; set; } = true;
+        public bool EnableAppearanceFocusedRow { get; set; } = true;
+        public bool EnableAppearanceHideSelection { get; set; } = true;
         public bool UseIndicatorForSelection { get; set; } = true;
         public GridMultiSelectMode MultiSelectMode { get; set; }
     }
@@ -479,6 +502,8 @@ namespace DevExpress.XtraGrid.Views.Base
     public class ColumnViewOptionsFind
     {
         public DevExpress.XtraEditors.FindPanelBehavior Behavior { get; set; }
+        public bool AlwaysVisible { get; set; }
+        public bool AllowFindPanel { get; set; } = true;
     }
 
     public class FocusedRowObjectChangedEventArgs : EventArgs
@@ -578,7 +603,9 @@ namespace DevExpress.XtraGrid.Views.Base
         public event FocusedRowObjectChangedEventHandler FocusedRowObjectChanged;
         public event FocusedRowChangedEventHandler FocusedRowChanged;
         public event SelectionChangedEventHandler SelectionChanged;
+        public event EventHandler DoubleClick;
         public event EventHandler Click;
+        public event EventHandler DataSourceChanged;
 
         public int DataRowCount { get { return rows.Count; } }
         public int RowCount { get { return rows.Count; } }
@@ -639,7 +666,7 @@ namespace DevExpress.XtraGrid.Views.Base
             return handle < 0 ? GridControl.InvalidRowHandle : handle;
         }
 
-        internal int GetDataSourceRowIndex(int rowHandle)
+        public int GetDataSourceRowIndex(int rowHandle)
         {
             return IsValidRowHandle(rowHandle) ? sourceRows.IndexOf(rows[rowHandle]) : -1;
         }
@@ -651,15 +678,22 @@ namespace DevExpress.XtraGrid.Views.Base
             return i < 0 ? GridControl.InvalidRowHandle : i;
         }
 
-        internal object GetRowCellValue(int rowHandle, string fieldName)
+        public int LocateByValue(string fieldName, object value)
+        {
+            for (int i = 0; i < rows.Count; i++)
+                if (Equals(GetRowCellValue(i, fieldName), value)) return i;
+            return GridControl.InvalidRowHandle;
+        }
+
+        public object GetRowCellValue(int rowHandle, string fieldName)
         {
             return IsValidRowHandle(rowHandle) ? Field(rows[rowHandle], fieldName) : null;
         }
 
+        public object GetRowCellValue(int rowHandle, GridColumn column) { return GetRowCellValue(rowHandle, column.FieldName); }
         public object GetFocusedRowCellValue(string fieldName) { return GetRowCellValue(focusedRowHandle, fieldName); }
 
-
-        internal string GetRowCellDisplayText(int rowHandle, GridColumn column)
+        public string GetRowCellDisplayText(int rowHandle, GridColumn column)
         {
             return IsValidRowHandle(rowHandle) ? DisplayText(rowHandle, column) : string.Empty;
         }
@@ -694,6 +728,13 @@ namespace DevExpress.XtraGrid.Views.Base
         public void UnselectRow(int rowHandle)
         {
             if (selected.Remove(rowHandle)) { PushSelection(); RaiseSelectionChanged(CollectionChangeAction.Remove, rowHandle); }
+        }
+
+        public void SelectAll()
+        {
+            for (int i = 0; i < rows.Count; i++) selected.Add(i);
+            PushSelection();
+            RaiseSelectionChanged(CollectionChangeAction.Refresh, GridControl.InvalidRowHandle);
         }
 
         public void ClearSelection()
@@ -795,6 +836,12 @@ namespace DevExpress.XtraGrid.Views.Base
             Refill();
             var handle = FindRow(focusedRow);
             SetFocused(handle >= 0 ? handle : rows.Count > 0 ? 0 : GridControl.InvalidRowHandle, true);
+            if (DataSourceChanged != null) DataSourceChanged(this, EventArgs.Empty);
+        }
+
+        public void PopulateColumns()
+        {
+            if (sourceRows.Count > 0) PopulateColumns(sourceRows[0]);
         }
 
         /// <summary>A column for each field of the data source's rows (known also from an empty list or table).</summary>
@@ -814,6 +861,11 @@ namespace DevExpress.XtraGrid.Views.Base
             }
         }
 
+        public override void RefreshData()
+        {
+            SetData(dataSource);
+        }
+
         internal void Resort()
         {
             if (sourceRows.Count == 0) return;
@@ -827,7 +879,7 @@ namespace DevExpress.XtraGrid.Views.Base
             rows.AddRange(sourceRows);
             var sorts = SortInfo.Where(s => s.SortOrder != ColumnSortOrder.None).ToList();
             if (sorts.Count == 0)
-                sorts = Columns.Where(c => c.SortOrder != ColumnSortOrder.None).Select(c => new GridColumnSortInfo(c, c.SortOrder)).ToList();
+                sorts = Columns.Where(c => c.SortOrder != ColumnSortOrder.None).OrderBy(c => c.SortIndex).Select(c => new GridColumnSortInfo(c, c.SortOrder)).ToList();
             if (sorts.Count == 0) return;
             IOrderedEnumerable<object> ordered = null;
             foreach (var s in sorts)
@@ -869,6 +921,7 @@ namespace DevExpress.XtraGrid.Views.Base
             grid.CurrentCellChanged += OnCurrentCellChanged;
             grid.SelectionChanged += OnGridSelectionChanged;
             grid.ColumnHeaderMouseClick += OnHeaderClick;
+            grid.CellDoubleClick += OnCellDoubleClick;
             grid.CellClick += OnCellClick;
             grid.HandleCreated += OnGridCreated;
             grid.VisibleChanged += OnGridCreated;
@@ -888,6 +941,7 @@ namespace DevExpress.XtraGrid.Views.Base
             grid.CurrentCellChanged -= OnCurrentCellChanged;
             grid.SelectionChanged -= OnGridSelectionChanged;
             grid.ColumnHeaderMouseClick -= OnHeaderClick;
+            grid.CellDoubleClick -= OnCellDoubleClick;
             grid.CellClick -= OnCellClick;
             grid.HandleCreated -= OnGridCreated;
             grid.VisibleChanged -= OnGridCreated;
@@ -1054,7 +1108,7 @@ namespace DevExpress.XtraGrid.Views.Base
         void OnHeaderClick(object sender, DataGridViewCellMouseEventArgs e)
         {
             var column = grid.Columns[e.ColumnIndex].Tag as GridColumn;
-            if (column == null || string.IsNullOrEmpty(column.FieldName)) return;
+            if (column == null || !column.OptionsColumn.AllowSort || string.IsNullOrEmpty(column.FieldName)) return;
             var current = SortInfo.FirstOrDefault(s => s.Column == column);
             var order = current != null && current.SortOrder == ColumnSortOrder.Ascending ? ColumnSortOrder.Descending : ColumnSortOrder.Ascending;
             var focused = GetFocusedRow();
@@ -1063,6 +1117,11 @@ namespace DevExpress.XtraGrid.Views.Base
             if (idx != null) idx.HeaderCell.SortGlyphDirection = order == ColumnSortOrder.Descending ? SortOrder.Descending : SortOrder.Ascending;
             focusedRowHandle = GridControl.InvalidRowHandle;
             SetFocused(FindRow(focused), true);
+        }
+
+        void OnCellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0 && DoubleClick != null) DoubleClick(this, EventArgs.Empty);
         }
 
         void OnCellClick(object sender, DataGridViewCellEventArgs e)
@@ -1104,11 +1163,15 @@ namespace DevExpress.XtraGrid.Views.Card
     public class CardViewAppearances
     {
         public AppearanceObject EmptySpace { get; } = new AppearanceObject();
+        public AppearanceObject Card { get; } = new AppearanceObject();
+        public AppearanceObject FieldCaption { get; } = new AppearanceObject();
+        public AppearanceObject FieldValue { get; } = new AppearanceObject();
     }
 
     public class CardOptionsView
     {
         public bool ShowQuickCustomizeButton { get; set; } = true;
+        public bool ShowCardCaption { get; set; } = true;
     }
 
     /// <summary>Cards are shown as the rows of the grid, one column a field.</summary>
@@ -1118,6 +1181,8 @@ namespace DevExpress.XtraGrid.Views.Card
         public CardOptionsView OptionsView { get; } = new CardOptionsView();
         public string CardCaptionFormat { get; set; }
         public int MaximumCardRows { get; set; }
+        public int MaximumCardColumns { get; set; }
+        public int CardWidth { get; set; }
     }
 }
 
@@ -1135,6 +1200,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         public AppearanceObject HideSelectionRow { get; } = new AppearanceObject();
         public AppearanceObject Row { get; } = new AppearanceObject();
         public AppearanceObject SelectedRow { get; } = new AppearanceObject();
+        public AppearanceObject EvenRow { get; } = new AppearanceObject();
+        public AppearanceObject OddRow { get; } = new AppearanceObject();
+        public AppearanceObject FooterPanel { get; } = new AppearanceObject();
+        public AppearanceObject GroupPanel { get; } = new AppearanceObject();
     }
 
     public class GridOptionsView
@@ -1145,8 +1214,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowColumnHeaders { get; set; } = true;
         public bool ShowGroupPanel { get; set; } = true;
         public DefaultBoolean ShowHorizontalLines { get; set; }
+        public bool ShowVerticalLines { get; set; } = true;
         public bool ShowIndicator { get; set; } = true;
         public bool ShowFooter { get; set; }
+        public bool ShowAutoFilterRow { get; set; }
+        public bool EnableAppearanceEvenRow { get; set; }
+        public bool EnableAppearanceOddRow { get; set; }
+        public bool RowAutoHeight { get; set; }
     }
 
     public class GridOptionsBehavior : ColumnViewOptionsBehavior
@@ -1157,6 +1231,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public bool AutoMoveRowFocus { get; set; } = true;
         public bool UseTabKey { get; set; } = true;
+        public bool EnterMoveNextColumn { get; set; }
     }
 
     public class GridOptionsDetail
@@ -1164,6 +1239,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool AllowOnlyOneMasterRowExpanded { get; set; }
         public bool AllowZoomDetail { get; set; } = true;
         public bool ShowDetailTabs { get; set; } = true;
+        public bool EnableMasterViewMode { get; set; } = true;
     }
 
     public class GridOptionsCustomization
@@ -1171,11 +1247,15 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool AllowFilter { get; set; } = true;
         public bool AllowGroup { get; set; } = true;
         public bool AllowQuickHideColumns { get; set; } = true;
+        public bool AllowSort { get; set; } = true;
+        public bool AllowColumnMoving { get; set; } = true;
+        public bool AllowColumnResizing { get; set; } = true;
     }
 
     public class GridOptionsMenu
     {
         public bool ShowAutoFilterRowItem { get; set; } = true;
+        public bool EnableColumnMenu { get; set; } = true;
     }
 
     public class GridOptionsSelection : ColumnViewOptionsSelection
@@ -1276,11 +1356,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsCustomization OptionsCustomization { get; private set; }
         public GridOptionsMenu OptionsMenu { get; private set; }
         public DrawFocusRectStyle FocusRectStyle { get; set; }
+        public int RowHeight { get; set; } = -1;
 
         public event RowCellStyleEventHandler RowCellStyle;
         public event RowCellCustomDrawEventHandler CustomDrawCell;
         public event CellMergeEventHandler CellMerge;
         public event CustomMasterRowEventHandler MasterRowExpanded;
+        public event CustomMasterRowEventHandler MasterRowCollapsed;
         public event MasterRowEmptyEventHandler MasterRowEmpty;
         public event MasterRowGetChildListEventHandler MasterRowGetChildList;
         public event MasterRowGetRelationNameEventHandler MasterRowGetRelationName;
@@ -1299,6 +1381,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 Grid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells);
         }
 
+        public void ExpandMasterRow(int rowHandle, int relationIndex = 0) { Expand(rowHandle, relationIndex); }
+        public void CollapseMasterRow(int rowHandle) { if (expandedRow == rowHandle) Expand(GridControl.InvalidRowHandle, 0); }
 
         public object GetViewInfo()
         {
@@ -1373,7 +1457,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             return root;
         }
 
-        internal int GetRelationCount(int rowHandle)
+        public int GetRelationCount(int rowHandle)
         {
             var node = LevelNode();
             var args = new MasterRowGetRelationCountEventArgs(rowHandle, node == null ? 0 : node.Nodes.Count);
@@ -1381,7 +1465,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             return args.RelationCount;
         }
 
-        internal string GetRelationName(int rowHandle, int relationIndex)
+        public string GetRelationName(int rowHandle, int relationIndex)
         {
             var node = LevelNode();
             var name = node != null && relationIndex < node.Nodes.Count ? node.Nodes[relationIndex].RelationName : null;
@@ -1422,6 +1506,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             return rowHandle == expandedRow ? expandedView : null;
         }
 
+        public bool GetMasterRowExpanded(int rowHandle) { return rowHandle == expandedRow; }
+
         protected override void OnFocusedRowChanged(int prev, int handle)
         {
             if (GridControl != null && GridControl.MainView == this && GridControl.LevelTree.Nodes.Count + (MasterRowGetRelationCount != null ? 1 : 0) > 0)
@@ -1437,12 +1523,16 @@ namespace DevExpress.XtraGrid.Views.Grid
                 expandedRow = GridControl.InvalidRowHandle;
                 expandedView = null;
                 GridControl.ShowDetail(null, null);
+                if (old >= 0 && MasterRowCollapsed != null) MasterRowCollapsed(this, new CustomMasterRowEventArgs(old, expandedRelation));
                 return;
             }
             var name = GetRelationName(rowHandle, relationIndex);
             var node = LevelNode();
             var template = node == null ? null : node.Nodes.FirstOrDefault(n => n.RelationName == name);
             var view = template != null && template.LevelTemplate != null ? template.LevelTemplate : new GridView();
+            view.ParentView = this;
+            view.SourceRowHandle = rowHandle;
+            view.SourceRow = GetRow(rowHandle);
             expandedRow = rowHandle;
             expandedRelation = relationIndex;
             expandedView = view;

@@ -37,6 +37,7 @@ namespace DevExpress.XtraReports.Parameters
         public Type Type { get; set; } = typeof(string);
         public string ValueInfo { get; set; }
         public bool AllowNull { get; set; }
+        public bool MultiValue { get; set; }
     }
 
     public class ParameterCollection : System.Collections.ObjectModel.Collection<Parameter>
@@ -149,6 +150,7 @@ namespace DevExpress.XtraReports.UI
         public SummaryRunning Running { get; set; }
         public SummaryFunc Func { get; set; }
         public string FormatString { get; set; }
+        public bool IgnoreNullValues { get; set; }
     }
 
     public class XRControlCollection : List<XRControl>
@@ -182,9 +184,12 @@ namespace DevExpress.XtraReports.UI
         public DXFont Font { get; set; }
         public Color BackColor { get; set; }
         public Color ForeColor { get; set; }
+        public Color BorderColor { get; set; }
+        public float BorderWidth { get; set; }
         public BorderSide Borders { get; set; }
         public TextAlignment TextAlignment { get; set; }
         public bool Visible { get; set; } = true;
+        public bool CanGrow { get; set; } = true;
         public bool CanShrink { get; set; }
         public bool Multiline { get; set; }
         public bool WordWrap { get; set; } = true;
@@ -198,6 +203,16 @@ namespace DevExpress.XtraReports.UI
         public XRControlCollection Controls { get; private set; }
         public XRSummary Summary { get; set; }
         public XRControl Parent { get; internal set; }
+
+        public XtraReport RootReport
+        {
+            get
+            {
+                XRControl c = this;
+                while (c.Parent != null) c = c.Parent;
+                return c as XtraReport;
+            }
+        }
 
         public event BeforePrintEventHandler BeforePrint;
         public event PrintOnPageEventHandler PrintOnPage;
@@ -284,17 +299,20 @@ namespace DevExpress.XtraReports.UI
     {
         public PageInfo PageInfo { get; set; } = PageInfo.NumberOfTotal;
         public Band RunningBand { get; set; }
+        public int StartPageNumber { get; set; } = 1;
     }
 
     public class XRLine : XRControl
     {
         public System.Drawing.Drawing2D.DashStyle LineStyle { get; set; }
         public LineDirection LineDirection { get; set; }
+        public int LineWidth { get; set; } = 1;
     }
 
     public class XRShape : XRControl
     {
         public DevExpress.XtraPrinting.Shape.ShapeBase Shape { get; set; }
+        public Color FillColor { get; set; }
     }
 
     /// <summary>A barcode of Text drawn by its Symbology (Code 128 with charset A/B/C, EAN-128, EAN-13).</summary>
@@ -304,6 +322,7 @@ namespace DevExpress.XtraReports.UI
         public float Module { get; set; } = 2;
         public TextAlignment Alignment { get; set; }
         public bool ShowText { get; set; } = true;
+        public bool AutoModule { get; set; }
 
         public Image ToImage()
         {
@@ -449,8 +468,12 @@ namespace DevExpress.XtraReports.UI
         public string Name { get; set; }
         public string Expression { get; set; }
         public string DataMember { get; set; }
+        public object DataSource { get; set; }
+        public FieldType FieldType { get; set; }
+        public string DisplayName { get; set; }
     }
 
+    public enum FieldType { None, String, DateTime, TimeSpan, Byte, Int16, Int32, Float, Double, Decimal, Boolean, Guid }
 
     public class CalculatedFieldCollection : List<CalculatedField>
     {
@@ -481,7 +504,9 @@ namespace DevExpress.XtraReports.UI
     }
     public class GroupFooterBand : Band
     {
+        public GroupFooterUnion GroupUnion { get; set; }
     }
+    public enum GroupFooterUnion { None, WithLastDetail }
     public class PageHeaderBand : Band { }
     public class PageFooterBand : Band { }
     public class ReportHeaderBand : Band { }
@@ -511,6 +536,7 @@ namespace DevExpress.XtraReports.UI
     public class ReportPrintOptions
     {
         public int DetailCountOnEmptyDataSource { get; set; } = 1;
+        public int DetailCount { get; set; }
     }
 
     /// <summary>One page of a report document: a table listing what the report shows.</summary>
@@ -564,6 +590,7 @@ namespace DevExpress.XtraReports.UI
         public object DataSource { get; set; }
         public string DataMember { get; set; }
         public string Version { get; set; }
+        public string DisplayName { get; set; }
         public DXMargins Margins { get; set; }
         public System.Drawing.Printing.PaperKind PaperKind { get; set; }
         public int PageHeight { get; set; }
@@ -584,6 +611,8 @@ namespace DevExpress.XtraReports.UI
         {
             return DevExpress.XtraGrid.Views.Base.ColumnView.Field(currentRow, columnName);
         }
+
+        public object GetCurrentRow() { return currentRow; }
 
         IEnumerable<object> Rows()
         {
@@ -650,6 +679,7 @@ namespace DevExpress.XtraReports.UI
 
         string Title()
         {
+            if (!string.IsNullOrEmpty(DisplayName)) return DisplayName;
             var header = Bands.OfType<ReportHeaderBand>().Concat<Band>(Bands.OfType<PageHeaderBand>()).SelectMany(b => b.Descendants())
                 .OfType<XRLabel>().Where(l => !(l is XRTableCell) && !(l is XRPageInfo) && !string.IsNullOrWhiteSpace(l.Text) && !l.BoundFields().Any())
                 .OrderBy(l => l.LocationFloat.Y).ThenBy(l => l.LocationFloat.X).FirstOrDefault();
@@ -707,12 +737,17 @@ namespace DevExpress.XtraReports.UI
 
         public void ExportToPdf(Stream stream) { TableExport.Write(DocumentTable(), ExportTarget.Pdf, stream); }
         public void ExportToPdf(string path) { TableExport.Write(DocumentTable(), ExportTarget.Pdf, path); }
+        public void ExportToXlsx(Stream stream) { TableExport.Write(DocumentTable(), ExportTarget.Xlsx, stream); }
+        public void ExportToXlsx(string path) { TableExport.Write(DocumentTable(), ExportTarget.Xlsx, path); }
+        public void ExportToXls(string path) { TableExport.Write(DocumentTable(), ExportTarget.Xls, path); }
+        public void ExportToCsv(string path) { TableExport.Write(DocumentTable(), ExportTarget.Csv, path); }
 
         public void ShowPreviewDialog()
         {
             TablePreview.Show(Form.ActiveForm, Title(), DocumentTable());
         }
 
+        public void ShowPreview() { ShowPreviewDialog(); }
     }
 }
 

@@ -75,6 +75,11 @@ namespace DevExpress.XtraSplashScreen
             Application.DoEvents();
         }
 
+        public static void ShowForm(Form parentForm, Type type)
+        {
+            ShowForm(type);
+        }
+
         public static void CloseForm()
         {
             var form = instance.form;
@@ -85,6 +90,13 @@ namespace DevExpress.XtraSplashScreen
                 form.Dispose();
             }
         }
+
+        public static void CloseForm(bool throwException)
+        {
+            CloseForm();
+        }
+
+        public bool IsSplashFormVisible { get { return form != null && form.Visible; } }
 
         DevExpress.XtraWaitForm.WaitForm WaitForm { get { return form as DevExpress.XtraWaitForm.WaitForm; } }
 

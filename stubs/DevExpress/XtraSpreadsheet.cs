@@ -88,6 +88,20 @@ namespace DevExpress.XtraSpreadsheet
                 grid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells);
         }
 
+        public void LoadDocument(Stream stream, DocumentFormat format)
+        {
+            using (var ms = new MemoryStream())
+            {
+                stream.CopyTo(ms);
+                LoadDocument(ms.ToArray(), format);
+            }
+        }
+
+        public void LoadDocument(string fileName)
+        {
+            LoadDocument(File.ReadAllBytes(fileName), Path.GetExtension(fileName).Equals(".xls", StringComparison.OrdinalIgnoreCase) ? DocumentFormat.Xls : DocumentFormat.Xlsx);
+        }
+
         /// <summary>The sheet's cells in the preview window (which saves them as pdf/xlsx/xls/csv).</summary>
         public void ShowPrintPreview()
         {

@@ -27,6 +27,9 @@ namespace DevExpress.XtraTab
 
     public class XtraTabPage : TabPage
     {
+        public bool PageVisible { get; set; } = true;
+        public bool PageEnabled { get { return Enabled; } set { Enabled = value; } }
+        public Image Image { get; set; }
     }
 
     public class XtraTabControl : TabControl, ISupportInitialize
@@ -54,6 +57,12 @@ namespace DevExpress.XtraTab
         {
             get { return SelectedTab as XtraTabPage; }
             set { SelectedTab = value; OnPageChanged(); }
+        }
+
+        public int SelectedTabPageIndex
+        {
+            get { return SelectedIndex; }
+            set { SelectedIndex = value; }
         }
 
         public event TabPageChangedEventHandler SelectedPageChanged;

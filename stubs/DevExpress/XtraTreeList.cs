@@ -16,6 +16,9 @@ namespace DevExpress.XtraTreeList
     public class TreeListAppearanceCollection
     {
         public AppearanceObject FocusedCell { get; } = new AppearanceObject();
+        public AppearanceObject FocusedRow { get; } = new AppearanceObject();
+        public AppearanceObject Row { get; } = new AppearanceObject();
+        public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
     }
 
     public class TreeListOptionsBehavior
@@ -23,6 +26,7 @@ namespace DevExpress.XtraTreeList
         public bool AllowIncrementalSearch { get; set; }
         public bool Editable { get; set; } = true;
         public bool ResizeNodes { get; set; } = true;
+        public bool ReadOnly { get; set; }
     }
 
     public class TreeListOptionsCustomization
@@ -33,6 +37,12 @@ namespace DevExpress.XtraTreeList
     public class TreeListOptionsFind
     {
         public bool AllowIncrementalSearch { get; set; }
+    }
+
+    public class TreeListOptionsView
+    {
+        public bool ShowIndicator { get; set; } = true;
+        public bool ShowColumns { get; set; } = true;
     }
 
     public class NodeEventArgs : EventArgs
@@ -130,12 +140,14 @@ namespace DevExpress.XtraTreeList
         public TreeListOptionsBehavior OptionsBehavior { get; } = new TreeListOptionsBehavior();
         public TreeListOptionsCustomization OptionsCustomization { get; } = new TreeListOptionsCustomization();
         public TreeListOptionsFind OptionsFind { get; } = new TreeListOptionsFind();
+        public TreeListOptionsView OptionsView { get; } = new TreeListOptionsView();
         public TreeListColumnCollection Columns { get; private set; }
         public TreeListNodes Nodes { get; private set; }
         public string KeyFieldName { get; set; } = "ID";
         public string ParentFieldName { get; set; } = "ParentID";
         public object RootValue { get; set; } = 0;
         public object SelectImageList { get { return view.ImageList; } set { view.ImageList = value as ImageList; } }
+        public object StateImageList { get; set; }
         public int AllNodesCount { get { return AllNodes().Count(); } }
 
         public event NodeEventHandler AfterExpand;
@@ -190,6 +202,11 @@ namespace DevExpress.XtraTreeList
             return AllNodes().FirstOrDefault(n => KeyEquals(n.Key, keyID));
         }
 
+        public TreeListNode FindNodeByFieldValue(string fieldName, object value)
+        {
+            return AllNodes().FirstOrDefault(n => KeyEquals(Field(n.Record, fieldName), value));
+        }
+
         internal IEnumerable<TreeListNode> AllNodes()
         {
             var stack = new Stack<TreeNode>(view.Nodes.Cast<TreeNode>().Reverse());
@@ -228,6 +245,9 @@ namespace DevExpress.XtraTreeList
             focusedNode = node;
             if (FocusedNodeChanged != null) FocusedNodeChanged(this, new FocusedNodeChangedEventArgs(old, node));
         }
+
+        public void ExpandAll() { view.ExpandAll(); }
+        public void CollapseAll() { view.CollapseAll(); }
 
         void OnBeforeExpand(object sender, TreeViewCancelEventArgs e)
         {
@@ -372,6 +392,9 @@ namespace DevExpress.XtraTreeList.Columns
     public class TreeListOptionsColumn
     {
         public bool FixedWidth { get; set; }
+        public bool AllowEdit { get; set; } = true;
+        public bool ReadOnly { get; set; }
+        public bool AllowSort { get; set; } = true;
     }
 
     public class TreeListColumn
@@ -448,6 +471,9 @@ namespace DevExpress.XtraTreeList.Nodes
         public TreeList TreeList { get; private set; }
         public TreeListNodes Nodes { get; private set; }
         public int Level { get; private set; }
+        public TreeListNode ParentNode { get { return Of(TreeNode.Parent); } }
+        public int Id { get { return TreeNode.Index; } }
+        public object Tag { get; set; }
 
         public object GetValue(string fieldName) { return TreeList.Field(Record, fieldName); }
         public object GetValue(TreeListColumn column) { return GetValue(column.FieldName); }
@@ -479,6 +505,7 @@ namespace DevExpress.XtraTreeList.Nodes
 
         public int ImageIndex { get { return TreeNode.ImageIndex; } set { TreeNode.ImageIndex = value; } }
         public int SelectImageIndex { get { return TreeNode.SelectedImageIndex; } set { TreeNode.SelectedImageIndex = value; } }
+        public int StateImageIndex { get; set; }
     }
 
     public class TreeListNodes : IEnumerable
@@ -496,7 +523,9 @@ namespace DevExpress.XtraTreeList.Nodes
 
         public int Count { get { return Items().Count(); } }
         public TreeListNode FirstNode { get { return Items().FirstOrDefault(); } }
+        public TreeListNode LastNode { get { return Items().LastOrDefault(); } }
         public TreeListNode this[int index] { get { return Items().ElementAt(index); } }
+        public TreeListNode ParentNode { get { return parent; } }
         public IEnumerator GetEnumerator() { return Items().ToList().GetEnumerator(); }
     }
 }
