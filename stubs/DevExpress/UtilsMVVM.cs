@@ -67,7 +67,6 @@ namespace DevExpress.Utils.MVVM
             return control != null && contexts.TryGetValue(control, out context) ? context : null;
         }
 
-        public bool IsViewModelCreated { get { return viewModel != null; } }
 
         public object ViewModel { get { return GetViewModel(); } }
 
@@ -770,7 +769,6 @@ namespace DevExpress.Utils.MVVM
         public SaveFileDialogService(MVVMContext context) { this.context = context; }
 
         public string Filter { get; set; }
-        public string Title { get; set; }
         public string DefaultFileName { get; set; }
         public IFileInfo File { get; private set; }
 
@@ -779,7 +777,6 @@ namespace DevExpress.Utils.MVVM
             using (var dialog = new SaveFileDialog())
             {
                 dialog.Filter = Filter ?? string.Empty;
-                if (Title != null) dialog.Title = Title;
                 dialog.FileName = fileName ?? DefaultFileName ?? string.Empty;
                 if (directoryName != null) dialog.InitialDirectory = directoryName;
                 if (fileOK != null) dialog.FileOk += (s, e) => fileOK(e);
@@ -797,8 +794,6 @@ namespace DevExpress.Utils.MVVM
         public OpenFileDialogService(MVVMContext context) { this.context = context; Files = new IFileInfo[0]; }
 
         public string Filter { get; set; }
-        public string Title { get; set; }
-        public bool Multiselect { get; set; }
         public IFileInfo File { get { return Files.FirstOrDefault(); } }
         public IEnumerable<IFileInfo> Files { get; private set; }
 
@@ -807,8 +802,6 @@ namespace DevExpress.Utils.MVVM
             using (var dialog = new OpenFileDialog())
             {
                 dialog.Filter = Filter ?? string.Empty;
-                if (Title != null) dialog.Title = Title;
-                dialog.Multiselect = Multiselect;
                 if (directoryName != null) dialog.InitialDirectory = directoryName;
                 if (fileOK != null) dialog.FileOk += (s, e) => fileOK(e);
                 if (dialog.ShowDialog(context.FindForm()) != DialogResult.OK)
@@ -890,6 +883,15 @@ namespace DevExpress.Utils.MVVM.Services
                 form.Text = Title;
             if (form.StartPosition == FormStartPosition.WindowsDefaultLocation)
                 form.StartPosition = FormStartPosition.CenterParent;
+            // Centred over a small or far owner, a window may start off the screen: it is moved onto it.
+            form.Shown += (s, e) =>
+            {
+                var area = Screen.FromControl(form).WorkingArea;
+                var x = Math.Max(area.Left, Math.Min(form.Left, area.Right - form.Width));
+                var y = Math.Max(area.Top, Math.Min(form.Top, area.Bottom - form.Height));
+                if (x != form.Left || y != form.Top)
+                    form.Location = new System.Drawing.Point(Math.Max(area.Left, x), Math.Max(area.Top, y));
+            };
             switch (WindowState)
             {
                 case DXWindowState.Maximized: form.WindowState = FormWindowState.Maximized; break;
