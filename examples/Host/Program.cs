@@ -10,6 +10,7 @@ namespace Host
     /// parameters, calls InicjujCOM, runs what it is asked, prints the result, calls ZamknijCOM.
     /// Host [-s NAME=TEXT]... [-i NAME=NUMBER]... ACTION [ARG] [PARAMETER]
     ///   ACTION: okno DOCUMENTTYPE | wykonaj SERVICETYPE | rua XML | licencje | komunikaty ID_INSTALACJI
+    ///           | ad LOGIN HASLO SERVER PATH (LogowanieAD.WeryfikacjaAD, a COM class of its own)
     ///   PARAMETER: -d KEY=VALUE[,KEY=VALUE...] (two-row array) | -x XML | -f XMLFILE | -r CSVFILE (ADODB recordset);
     ///   -a NUMBER after it makes it { NUMBER, PARAMETER }
     /// </summary>
@@ -42,6 +43,8 @@ namespace Host
                 Console.Error.WriteLine("Host [-s NAME=TEXT] [-i NAME=NUMBER] okno|wykonaj|rua|licencje|komunikaty [ARG] [-d K=V,...|-x XML|-f FILE|-r CSV [-a N]]");
                 return 2;
             }
+            if (rest[0] == "ad")
+                return WeryfikacjaAD(rest);
             // The host owns the windows through a form of its own, as the Delphi main form does.
             using (var hostForm = new Form { Text = "Host", ShowInTaskbar = false })
             {
@@ -97,6 +100,17 @@ namespace Host
             for (int i = 1; i < linie.Length; i++)
                 rs.AddNew(pola, linie[i].Split(';'));
             return rs;
+        }
+
+        // The login check against the directory: the Delphi host creates LogowanieAD by its ProgId, apart from BramkaNET.
+        private static int WeryfikacjaAD(List<string> rest)
+        {
+            var logowanie = (LogowanieAD.ILogowanie)Activator.CreateInstance(Type.GetType("LogowanieAD.LogowanieAD, LogowanieAD", true));
+            string wynikXml, blad, bladSzczeg;
+            bool wynik;
+            logowanie.WeryfikacjaAD(rest[1], rest[2], rest[3], rest[4], "N", out wynikXml, out wynik, out blad, out bladSzczeg);
+            Console.WriteLine("Result: [" + wynik + "] " + wynikXml + (string.IsNullOrEmpty(blad) ? "" : " Error: " + blad + " " + bladSzczeg));
+            return wynik ? 0 : 1;
         }
 
         private static KeyValuePair<string, string> Pair(string text)
