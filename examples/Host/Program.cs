@@ -88,17 +88,24 @@ namespace Host
         }
 
         // An ADODB recordset as the Delphi host hands it to the export screens: the first line of the
-        // CSV file (separator ';') names the fields, each further line is a row.
+        // CSV file (separator ';') names the fields, each further line is a row. A name ending in '#'
+        // makes an integer field (adBigInt), as the Delphi host's recordsets have (e.g. LpST).
         private static ADODB.Recordset Recordset(string plik)
         {
             string[] linie = System.IO.File.ReadAllLines(plik);
             string[] pola = linie[0].Split(';');
+            string[] nazwy = Array.ConvertAll(pola, p => p.TrimEnd('#'));
             var rs = new ADODB.Recordset();
-            foreach (string pole in pola)
-                rs.Fields.Append(pole, ADODB.DataTypeEnum.adVarWChar, 255);
+            for (int j = 0; j < pola.Length; j++)
+                rs.Fields.Append(nazwy[j], pola[j].EndsWith("#") ? ADODB.DataTypeEnum.adBigInt : ADODB.DataTypeEnum.adVarWChar, 255);
             rs.Open();
             for (int i = 1; i < linie.Length; i++)
-                rs.AddNew(pola, linie[i].Split(';'));
+            {
+                object[] wartosci = Array.ConvertAll(linie[i].Split(';'), w => (object)w);
+                for (int j = 0; j < pola.Length; j++)
+                    if (pola[j].EndsWith("#")) wartosci[j] = long.Parse((string)wartosci[j]);
+                rs.AddNew(nazwy, wartosci);
+            }
             return rs;
         }
 
