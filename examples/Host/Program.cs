@@ -12,7 +12,7 @@ namespace Host
     ///   ACTION: okno DOCUMENTTYPE | wykonaj SERVICETYPE | rua XML | licencje | komunikaty ID_INSTALACJI
     ///           | ad LOGIN HASLO SERVER PATH (LogowanieAD.WeryfikacjaAD, a COM class of its own)
     ///   PARAMETER: -d KEY=VALUE[,KEY=VALUE...] (two-row array) | -x XML | -f XMLFILE | -r CSVFILE (ADODB recordset);
-    ///   -a NUMBER after it makes it { NUMBER, PARAMETER }
+    ///   -a NUMBER after it makes it { NUMBER, PARAMETER }; -k KEY=CSVFILE,... after that adds the key names and their recordsets
     /// </summary>
     public static class Program
     {
@@ -35,6 +35,7 @@ namespace Host
                     case "-f": parameter = System.IO.File.ReadAllText(args[++i]); break;
                     case "-r": parameter = Recordset(args[++i]); break;
                     case "-a": parameter = new object[] { int.Parse(args[++i]), parameter }; break;
+                    case "-k": parameter = Klucze((object[])parameter, args[++i]); break;
                     default: rest.Add(args[i]); break;
                 }
             }
@@ -89,7 +90,7 @@ namespace Host
 
         // An ADODB recordset as the Delphi host hands it to the export screens: the first line of the
         // CSV file (separator ';') names the fields, each further line is a row. A name ending in '#'
-        // makes an integer field (adBigInt), as the Delphi host's recordsets have (e.g. LpST).
+        // makes an integer field (adInteger), in "##" a long one (adBigInt), as the Delphi host's recordsets have.
         private static ADODB.Recordset Recordset(string plik)
         {
             string[] linie = System.IO.File.ReadAllLines(plik);
@@ -97,13 +98,14 @@ namespace Host
             string[] nazwy = Array.ConvertAll(pola, p => p.TrimEnd('#'));
             var rs = new ADODB.Recordset();
             for (int j = 0; j < pola.Length; j++)
-                rs.Fields.Append(nazwy[j], pola[j].EndsWith("#") ? ADODB.DataTypeEnum.adBigInt : ADODB.DataTypeEnum.adVarWChar, 255);
+                rs.Fields.Append(nazwy[j], pola[j].EndsWith("##") ? ADODB.DataTypeEnum.adBigInt : pola[j].EndsWith("#") ? ADODB.DataTypeEnum.adInteger : ADODB.DataTypeEnum.adVarWChar, 255);
             rs.Open();
             for (int i = 1; i < linie.Length; i++)
             {
                 object[] wartosci = Array.ConvertAll(linie[i].Split(';'), w => (object)w);
                 for (int j = 0; j < pola.Length; j++)
-                    if (pola[j].EndsWith("#")) wartosci[j] = long.Parse((string)wartosci[j]);
+                    if (pola[j].EndsWith("##")) wartosci[j] = long.Parse((string)wartosci[j]);
+                    else if (pola[j].EndsWith("#")) wartosci[j] = int.Parse((string)wartosci[j]);
                 rs.AddNew(nazwy, wartosci);
             }
             return rs;
@@ -118,6 +120,15 @@ namespace Host
             logowanie.WeryfikacjaAD(rest[1], rest[2], rest[3], rest[4], "N", out wynikXml, out wynik, out blad, out bladSzczeg);
             Console.WriteLine("Result: [" + wynik + "] " + wynikXml + (string.IsNullOrEmpty(blad) ? "" : " Error: " + blad + " " + bladSzczeg));
             return wynik ? 0 : 1;
+        }
+
+        // { N, recordset } + "KEY=CSVFILE,..." -> { N, recordset, keys, recordsets }, the form of the
+        // kartoteka report export (extra recordsets joined to the main one on their key column).
+        private static object[] Klucze(object[] parametr, string text)
+        {
+            var pary = Array.ConvertAll(text.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries), Pair);
+            return new object[] { parametr[0], parametr[1],
+                Array.ConvertAll(pary, p => (object)p.Key), Array.ConvertAll(pary, p => (object)Recordset(p.Value)) };
         }
 
         private static KeyValuePair<string, string> Pair(string text)
