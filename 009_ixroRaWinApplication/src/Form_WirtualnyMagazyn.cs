@@ -49,7 +49,7 @@ namespace ixroRa.WinApplication
             // The enum value is used directly as the tab index, so it must follow the order of the
             // pages in tabControlWM. Only the protocol tab allows selection.
             this.tabControlWM.SelectedIndex = (int)enumIndeksZakladkiWM;
-            this.btnWybierz.Enabled = enumIndeksZakladkiWM == EnumIndeksZakladkiWM.Protokol;
+            this.btnWybierz.Enabled = enumIndeksZakladkiWM == EnumIndeksZakladkiWM.eizProtokoly;
         }
         #endregion
 
