@@ -9,7 +9,7 @@ using System.Windows.Forms;
 namespace ixroRa.WinApplication
 {
 	/// <summary>
-	/// Zakładka "Wyposażenie" wirtualnego magazynu: przycisk dodania wybranego wyposażenia do
+	/// Zakładka "Wyposażenie" wirtualnego magazynu: przegląd wyposażenia i przycisk dodania wybranego wyposażenia do
 	/// protokołu (polecenie 047, dostępne gdy lista coś pokazała).
 	/// </summary>
 	[Controller(typeof(WyposazenieZakladkaController))]
@@ -17,6 +17,7 @@ namespace ixroRa.WinApplication
 	public sealed class UC_WyposazenieZakladka : UC_Bazowa, IWyposazenieZakladkaView
     {
 		private IContainer components;
+		private UC_WyposazeniePrzeglad ucWyposazeniePrzeglad;
 		private SimpleButton btnDodajWyposazenieDoProtokolu;
 
         /// <summary>
@@ -43,8 +44,17 @@ namespace ixroRa.WinApplication
 
 		private void InitializeComponent()
 		{
+			ucWyposazeniePrzeglad = new UC_WyposazeniePrzeglad();
 			btnDodajWyposazenieDoProtokolu = new SimpleButton();
 			SuspendLayout();
+			// 
+			// ucWyposazeniePrzeglad
+			// 
+			ucWyposazeniePrzeglad.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+			ucWyposazeniePrzeglad.Location = new Point(0, 0);
+			ucWyposazeniePrzeglad.Name = "ucWyposazeniePrzeglad";
+			ucWyposazeniePrzeglad.Size = new Size(701, 437);
+			ucWyposazeniePrzeglad.TabIndex = 0;
 			// 
 			// btnDodajWyposazenieDoProtokolu
 			// 
@@ -60,6 +70,7 @@ namespace ixroRa.WinApplication
 			AutoScaleDimensions = new SizeF(6F, 13F);
 			AutoScaleMode = AutoScaleMode.Font;
 			Controls.Add(btnDodajWyposazenieDoProtokolu);
+			Controls.Add(ucWyposazeniePrzeglad);
 			Name = "UC_WyposazenieZakladka";
 			Size = new Size(704, 469);
 			ResumeLayout(false);
