@@ -14,9 +14,23 @@ namespace ixroRa.WinApplication
     public sealed class UC_ProtokolyPrzeglad : UC_ProtokolyPrzegladBazowy, IProtokolyPrzegladView
     {
         private Guid _IdOrganizacjiAkceptacji = Guid.Empty;
+        private UC_ProtokolyFiltr ucProtokolyFiltr;
 
         public UC_ProtokolyPrzeglad()
         {
+            // Jak w UC_ProtokolyDoAkceptacjiPrzeglad: filtr u góry, lista bazowa pod nim.
+            ucProtokolyFiltr = new UC_ProtokolyFiltr();
+            SuspendLayout();
+            ucProtokolyFiltr.Location = new System.Drawing.Point(0, 0);
+            ucProtokolyFiltr.Name = "ucProtokolyFiltr";
+            ucProtokolyFiltr.TabIndex = 5;
+            ucProtokolyLista.Location = new System.Drawing.Point(0, 200);
+            ucProtokolyLista.Size = new System.Drawing.Size(1000, 333);
+            Controls.Add(ucProtokolyFiltr);
+            Controls.SetChildIndex(ucProtokolyLista, 0);
+            Controls.SetChildIndex(ucProtokolyFiltr, 0);
+            ResumeLayout(false);
+            PerformLayout();
             btnAktualizacjaSYNORIX.Click += new EventHandler(btnAktualizacjaSYNORIX_Click);
         }
 
@@ -24,7 +38,11 @@ namespace ixroRa.WinApplication
         /// Dokument inwentaryzacji, do którego zawęża się przegląd (z parametru Form_WirtualnyMagazyn);
         /// null - bez ograniczenia.
         /// </summary>
-        public Guid? IdDokumentuInwent { get; set; }
+        public Guid? IdDokumentuInwent
+        {
+            get { return ucProtokolyFiltr.IdDokumentuInwent; }
+            set { ucProtokolyFiltr.IdDokumentuInwent = value; }
+        }
 
         protected override void OnFormLoad()
         {
