@@ -389,7 +389,7 @@ namespace DevExpress.XtraEditors
         public TextEdit()
         {
             if (TextBox != null)
-                TextBox.TextChanged += (s, e) => InnerValueChanged(ParseText(TextBox.Text));
+                TextBox.TextChanged += (s, e) => { InnerValueChanged(ParseText(TextBox.Text)); OnTextChanged(e); };
         }
 
         protected override Control CreateInner() { return new TextBox(); }

@@ -85,7 +85,7 @@ namespace ixroRa.WinApplication.ViewModels {
                 MessageBoxServiceExtensions.ShowMessage(this._MessageBoxService, string.Format("Ilość błędów podczas zapisu arkuszy: {0}.", iloscBledow), MessageCaption.WARNING, MessageButton.OK, MessageIcon.Warning);
             }
             else
-                base._CurrentWindowService.Close();
+                this._CurrentWindowService.Close();
         }
 
         [Command()]
