@@ -2,16 +2,21 @@
 // coclasses of Interop.cs, made in managed code (a vtable of delegates per interface), so that the unchanged 012 code
 // creates them with new, calls them through their interfaces and frees them with Marshal.ReleaseComObject. Mono creates a
 // [ComImport] class through the ObjectCreationDelegate registered for it. This component holds no licence and no
-// message: every licence read or display is refused (code 1 with the reason, the licence window saying so), there are
-// no updates or scripts to run, and the message list is empty.
+// key: every licence read or display is refused (code 1 with the reason, the licence window saying so), there are no
+// updates or scripts to run. The messages are those of a data file (KomponentKLI.Komunikaty), filtered as asked; a status
+// change or a removal is written back to it.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
+using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
+using System.Xml;
 using System.Xml.Linq;
 using ObslugaKOLEx2_COM;
 
@@ -264,7 +269,8 @@ namespace ObslugaKOLEx2
     }
 
     /// <summary>
-    /// KOLEx2_KLI: messages of KOLEx2 for an installation, on the server named by Host. There are none to give.
+    /// KOLEx2_KLI: messages of KOLEx2 for an installation, on the server named by Host. The messages are the ROW elements
+    /// of the data file (Komunikaty): the rows of the answer to ListaKomunikatow, as they are stored.
     /// </summary>
     internal sealed class KomponentKLI : ObiektCOM
     {
@@ -276,9 +282,10 @@ namespace ObslugaKOLEx2
             (HostGetD)((IntPtr self, out string host) => { host = Obiekt<KomponentKLI>(self)._Host; return 0; }),
             (HostSetD)((self, host) => { Obiekt<KomponentKLI>(self)._Host = host; return 0; }),
             (MetodaD)((IntPtr self, string xParam, out string resultStr, out int wynik) => { wynik = Obiekt<KomponentKLI>(self).ListaKomunikatow(xParam, out resultStr); return 0; }),
-            (MetodaD)((IntPtr self, string xParam, out string resultStr, out int wynik) => { wynik = Obiekt<KomponentKLI>(self).BrakKomunikatu(xParam, out resultStr); return 0; }),
-            (MetodaD)((IntPtr self, string xParam, out string resultStr, out int wynik) => { wynik = Obiekt<KomponentKLI>(self).BrakKomunikatu(xParam, out resultStr); return 0; }));
+            (MetodaD)((IntPtr self, string xParam, out string resultStr, out int wynik) => { wynik = Obiekt<KomponentKLI>(self).ZmienKomunikat(xParam, false, out resultStr); return 0; }),
+            (MetodaD)((IntPtr self, string xParam, out string resultStr, out int wynik) => { wynik = Obiekt<KomponentKLI>(self).ZmienKomunikat(xParam, true, out resultStr); return 0; }));
 
+        static readonly object s_Plik = new object();
         string _Host = string.Empty;
 
         protected override KeyValuePair<Guid, IntPtr>[] Interfejsy => new[]
@@ -287,40 +294,123 @@ namespace ObslugaKOLEx2
         };
 
         /// <summary>
-        /// The rows of the messages that meet the filter: always none.
+        /// The data file: the environment variable KOLEX2_KOMUNIKATY, or "komunikaty.xml" beside this assembly. It holds
+        /// &lt;DATAPACKET&gt;&lt;ROWDATA&gt;&lt;ROW id_komunikatu id_instalacji nazwa komunikat status data_wpr data_pocz
+        /// data_konc on_top anulowany/&gt;...; komunikat is the message's HTML in code page 1250, Base64. No file, no messages.
+        /// </summary>
+        internal static string Komunikaty
+        {
+            get
+            {
+                return Environment.GetEnvironmentVariable("KOLEX2_KOMUNIKATY")
+                    ?? Path.Combine(Path.GetDirectoryName(typeof(KomponentKLI).Assembly.Location), "komunikaty.xml");
+            }
+        }
+
+        static XDocument Wczytaj()
+        {
+            return File.Exists(Komunikaty) ? XDocument.Load(Komunikaty) : new XDocument(new XElement("DATAPACKET", new XElement("ROWDATA")));
+        }
+
+        static bool TenSam(string id1, string id2)
+        {
+            return Guid.TryParse(id1, out Guid g1) && Guid.TryParse(id2, out Guid g2) && g1 == g2;
+        }
+
+        /// <summary>
+        /// A date of the row within the filter's bounds (from ..Pocz to ..Kon, either may be missing). A row without that
+        /// date is not limited by it; doDaty compares the dates without their time.
+        /// </summary>
+        static bool WZakresie(XElement wiersz, string atrybut, XElement filtr, string nazwa, bool doDaty)
+        {
+            string tekst = (string)wiersz.Attribute(atrybut);
+            if (string.IsNullOrEmpty(tekst))
+                return true;
+            string pocz = (string)filtr.Element(nazwa + "Pocz"), kon = (string)filtr.Element(nazwa + "Kon");
+            return (pocz == null || Data(tekst, doDaty) >= Data(pocz, doDaty)) && (kon == null || Data(tekst, doDaty) <= Data(kon, doDaty));
+        }
+
+        static DateTime Data(string tekst, bool doDaty)
+        {
+            DateTime data = DateTime.Parse(tekst, CultureInfo.InvariantCulture);
+            return doDaty ? data.Date : data;
+        }
+
+        /// <summary>
+        /// A flag of the row (true/false, missing is false) equal to the filter's TAK/NIE, when the filter has it.
+        /// </summary>
+        static bool Flaga(XElement wiersz, string atrybut, XElement filtr, string nazwa)
+        {
+            string tak = (string)filtr.Element(nazwa);
+            return tak == null || XmlConvert.ToBoolean(((string)wiersz.Attribute(atrybut) ?? "false").ToLower()) == (tak == "TAK");
+        }
+
+        /// <summary>
+        /// The rows of the messages that meet the filter: installation, message, entry date, valid-from and valid-to dates,
+        /// status, on top, cancelled.
         /// </summary>
         int ListaKomunikatow(string xParam, out string resultStr)
         {
             try
             {
-                XDocument.Parse(xParam);
+                XElement filtr = XDocument.Parse(xParam).Root;
+                string idKomunikatu = (string)filtr.Element("IdKomunikatu"), status = (string)filtr.Element("Status");
+                XDocument dane;
+                lock (s_Plik)
+                    dane = Wczytaj();
+                var wiersze = dane.Root.Elements("ROWDATA").Elements("ROW").Where(w =>
+                    TenSam((string)w.Attribute("id_instalacji"), (string)filtr.Element("IdInstalacji"))
+                    && (idKomunikatu == null || TenSam((string)w.Attribute("id_komunikatu"), idKomunikatu))
+                    && WZakresie(w, "data_wpr", filtr, "DataWpr", false)
+                    && WZakresie(w, "data_pocz", filtr, "DataOd", true)
+                    && WZakresie(w, "data_konc", filtr, "DataDo", true)
+                    && (status == null || (string)w.Attribute("status") == status)
+                    && Flaga(w, "on_top", filtr, "NaWierzchu")
+                    && Flaga(w, "anulowany", filtr, "Anulowany"));
+                resultStr = new XElement("DATAPACKET", new XElement("ROWDATA", wiersze)).ToString(SaveOptions.DisableFormatting);
+                return 0;
             }
             catch (Exception ex)
             {
-                resultStr = "Błędne parametry listy komunikatów: " + ex.Message;
+                resultStr = "Błąd listy komunikatów: " + ex.Message;
                 return 1;
             }
-            resultStr = new XElement("DATAPACKET", new XElement("ROWDATA")).ToString(SaveOptions.DisableFormatting);
-            return 0;
         }
 
         /// <summary>
-        /// A change of status or a removal names a message, which this server does not have.
+        /// StatusKomunikatu sets the status of the message of the installation, UsunKomunikat removes it; both in the data
+        /// file. A message that is not there is an error.
         /// </summary>
-        int BrakKomunikatu(string xParam, out string resultStr)
+        int ZmienKomunikat(string xParam, bool usun, out string resultStr)
         {
-            string id;
             try
             {
-                id = (string)XDocument.Parse(xParam).Root.Element("IdKomunikatu");
+                XElement parametry = XDocument.Parse(xParam).Root;
+                string id = (string)parametry.Element("IdKomunikatu");
+                lock (s_Plik)
+                {
+                    XDocument dane = Wczytaj();
+                    XElement wiersz = dane.Root.Elements("ROWDATA").Elements("ROW").FirstOrDefault(w =>
+                        TenSam((string)w.Attribute("id_komunikatu"), id) && TenSam((string)w.Attribute("id_instalacji"), (string)parametry.Element("IdInstalacji")));
+                    if (wiersz == null)
+                    {
+                        resultStr = string.Format("Brak komunikatu {0} na serwerze KOLEx {1}.", id, _Host);
+                        return 1;
+                    }
+                    if (usun)
+                        wiersz.Remove();
+                    else
+                        wiersz.SetAttributeValue("status", (string)parametry.Element("Status"));
+                    dane.Save(Komunikaty);
+                }
+                resultStr = string.Empty;
+                return 0;
             }
             catch (Exception ex)
             {
-                resultStr = "Błędne parametry komunikatu: " + ex.Message;
+                resultStr = "Błąd zmiany komunikatu: " + ex.Message;
                 return 1;
             }
-            resultStr = string.Format("Brak komunikatu {0} na serwerze KOLEx {1}.", id, _Host);
-            return 1;
         }
     }
 
