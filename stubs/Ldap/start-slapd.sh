@@ -3,7 +3,8 @@
 # process on ldap://127.0.0.1:$IXRORA_LDAP_PORT (default 3890) with its own configuration and data in $IXRORA_LDAP_DIR
 # (default /tmp/ixrora-slapd), suffix dc=ixrora,dc=test, people under ou=ludzie,dc=ixrora,dc=test, administrator
 # cn=admin,dc=ixrora,dc=test with password $IXRORA_LDAP_ADMIN_PASSWORD (default admin). userPrincipalName (the attribute
-# the code searches by) is declared here, for entries of class extensibleObject. Installs slapd and ldap-utils when
+# the code searches by) is declared here, for entries of class extensibleObject. As a directory of a domain, it lets only a
+# bound user read (an anonymous client sees nothing). Installs slapd and ldap-utils when
 # missing; does nothing when something already listens on the port.
 set -e
 PORT=${IXRORA_LDAP_PORT:-3890}
@@ -40,7 +41,7 @@ rootdn "$ADMIN"
 rootpw $(slappasswd -s "$HASLO")
 directory $DIR/dane
 access to attrs=userPassword by anonymous auth by * none
-access to * by * read
+access to * by users read by * none
 CONF
 /usr/sbin/slapd -f "$DIR/slapd.conf" -h "ldap://127.0.0.1:$PORT/" >"$DIR/slapd.log" 2>&1
 for _ in $(seq 1 50); do nasluch && break; sleep 0.2; done

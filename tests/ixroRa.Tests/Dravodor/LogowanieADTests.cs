@@ -51,9 +51,11 @@ namespace ixroRa.Tests.Dravodor
         }
 
         [Theory]
-        [InlineData(HASLO, true)]
-        [InlineData("Zle-haslo", false)]
-        public void WeryfikacjaADWiazeSieHaslemUzytkownika(string haslo, bool oczekiwany)
+        [InlineData(HASLO, true, "")]
+        [InlineData("Zle-haslo", false, "Invalid Credentials")]
+        // Puste hasło to pod Mono wiązanie anonimowe; katalog nie pokazuje nic niezalogowanemu.
+        [InlineData("", false, "No Such Object")]
+        public void WeryfikacjaADWiazeSieHaslemUzytkownika(string haslo, bool oczekiwany, string oczekiwanyBlad)
         {
             string wynikADXML, blad, bladSzczeg;
             bool wynik;
@@ -62,10 +64,9 @@ namespace ixroRa.Tests.Dravodor
                 out wynikADXML, out wynik, out blad, out bladSzczeg);
 
             Assert.Equal(oczekiwany, wynik);
+            Assert.Equal(oczekiwanyBlad, blad);
             if (oczekiwany)
                 Assert.Contains("<cn>Jan Testowy</cn>", wynikADXML);
-            else
-                Assert.Equal("Invalid Credentials", blad);
         }
     }
 }
