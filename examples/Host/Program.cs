@@ -90,22 +90,26 @@ namespace Host
 
         // An ADODB recordset as the Delphi host hands it to the export screens: the first line of the
         // CSV file (separator ';') names the fields, each further line is a row. A name ending in '#'
-        // makes an integer field (adInteger), in "##" a long one (adBigInt), as the Delphi host's recordsets have.
+        // makes an integer field (adInteger), in "##" a long one (adBigInt), in "{}" a GUID one (adGUID), as the
+        // Delphi host's recordsets have; an empty value of such a field is null.
         private static ADODB.Recordset Recordset(string plik)
         {
             string[] linie = System.IO.File.ReadAllLines(plik);
             string[] pola = linie[0].Split(';');
-            string[] nazwy = Array.ConvertAll(pola, p => p.TrimEnd('#'));
+            var typy = Array.ConvertAll(pola, p => p.EndsWith("{}") ? ADODB.DataTypeEnum.adGUID : p.EndsWith("##") ? ADODB.DataTypeEnum.adBigInt
+                : p.EndsWith("#") ? ADODB.DataTypeEnum.adInteger : ADODB.DataTypeEnum.adVarWChar);
+            string[] nazwy = Array.ConvertAll(pola, p => p.EndsWith("{}") ? p.Substring(0, p.Length - 2) : p.TrimEnd('#'));
             var rs = new ADODB.Recordset();
             for (int j = 0; j < pola.Length; j++)
-                rs.Fields.Append(nazwy[j], pola[j].EndsWith("##") ? ADODB.DataTypeEnum.adBigInt : pola[j].EndsWith("#") ? ADODB.DataTypeEnum.adInteger : ADODB.DataTypeEnum.adVarWChar, 255);
+                rs.Fields.Append(nazwy[j], typy[j], 255);
             rs.Open();
             for (int i = 1; i < linie.Length; i++)
             {
                 object[] wartosci = Array.ConvertAll(linie[i].Split(';'), w => (object)w);
                 for (int j = 0; j < pola.Length; j++)
-                    if (pola[j].EndsWith("##")) wartosci[j] = long.Parse((string)wartosci[j]);
-                    else if (pola[j].EndsWith("#")) wartosci[j] = int.Parse((string)wartosci[j]);
+                    if (typy[j] != ADODB.DataTypeEnum.adVarWChar)
+                        wartosci[j] = (string)wartosci[j] == "" ? null : typy[j] == ADODB.DataTypeEnum.adGUID ? new Guid((string)wartosci[j])
+                            : typy[j] == ADODB.DataTypeEnum.adBigInt ? long.Parse((string)wartosci[j]) : (object)int.Parse((string)wartosci[j]);
                 rs.AddNew(nazwy, wartosci);
             }
             return rs;
