@@ -1,7 +1,7 @@
 #!/bin/bash
 # Starts the FK (iFK) stand-in on 127.0.0.1 in the background (port $FK_PORT or 8791); its books are
-# $FK_KSIEGI or $TMPDIR/ixrora-fk/ksiegi.xml, first copied from dane/ksiegi.xml. Does nothing when
-# something already listens on the port.
+# $FK_KSIEGI or $TMPDIR/ixrora-fk/ksiegi.xml, first copied from dane/ksiegi.xml. Records the PID of the server it
+# starts in bin/fk.pid (beside this script); does nothing when something already listens on the port.
 cd "$(dirname "$0")"
 PORT=${FK_PORT:-8791}
 if (exec 3<>/dev/tcp/127.0.0.1/$PORT) 2>/dev/null; then exit 0; fi
@@ -10,6 +10,7 @@ mkdir -p "$(dirname "$KSIEGI")"
 [ -f "$KSIEGI" ] || cp dane/ksiegi.xml "$KSIEGI"
 [ -f bin/Debug/FK.dll ] || dotnet build -nologo -v q . >/dev/null || exit 1
 nohup dotnet bin/Debug/FK.dll "$PORT" "$KSIEGI" > "${TMPDIR:-/tmp}/ixrora-fk.log" 2>&1 &
+echo $! > bin/fk.pid
 for i in $(seq 1 50); do
   if (exec 3<>/dev/tcp/127.0.0.1/$PORT) 2>/dev/null; then exit 0; fi
   sleep 0.2

@@ -5,7 +5,8 @@
 # cn=admin,dc=ixrora,dc=test with password $IXRORA_LDAP_ADMIN_PASSWORD (default admin). userPrincipalName (the attribute
 # the code searches by) is declared here, for entries of class extensibleObject. As a directory of a domain, it lets only a
 # bound user read (an anonymous client sees nothing). Installs slapd and ldap-utils when
-# missing; does nothing when something already listens on the port.
+# missing. The PID of the slapd it starts is in $DIR/slapd.pid and, copied, in bin/slapd.pid beside this script; does
+# nothing when something already listens on the port.
 set -e
 PORT=${IXRORA_LDAP_PORT:-3890}
 DIR=${IXRORA_LDAP_DIR:-/tmp/ixrora-slapd}
@@ -44,8 +45,9 @@ access to attrs=userPassword by anonymous auth by * none
 access to * by users read by * none
 CONF
 /usr/sbin/slapd -f "$DIR/slapd.conf" -h "ldap://127.0.0.1:$PORT/" >"$DIR/slapd.log" 2>&1
-for _ in $(seq 1 50); do nasluch && break; sleep 0.2; done
+for _ in $(seq 1 50); do nasluch && [ -s "$DIR/slapd.pid" ] && break; sleep 0.2; done
 nasluch || { echo "start-slapd: slapd did not start (see $DIR/slapd.log)" >&2; exit 1; }
+mkdir -p "$(dirname "$0")/bin" && cp "$DIR/slapd.pid" "$(dirname "$0")/bin/slapd.pid"
 
 ldapadd -x -H "ldap://127.0.0.1:$PORT/" -D "$ADMIN" -w "$HASLO" >/dev/null <<LDIF
 dn: $SUFFIX

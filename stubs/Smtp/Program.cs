@@ -15,7 +15,6 @@ namespace Smtp
     public static class Program
     {
         static string _Katalog;
-        static int _Licznik;
 
         public static int Main(string[] args)
         {
@@ -202,7 +201,8 @@ namespace Smtp
 
         static string Zapisz(string nadawca, List<string> odbiorcy, string uzytkownik, string tresc)
         {
-            string plik = Path.Combine(_Katalog, DateTime.Now.ToString("yyyyMMdd-HHmmss") + "-" + Interlocked.Increment(ref _Licznik) + ".eml");
+            // The time of receipt and a GUID: no name repeats, also after a restart.
+            string plik = Path.Combine(_Katalog, DateTime.Now.ToString("yyyyMMdd-HHmmss") + "-" + Guid.NewGuid().ToString("N") + ".eml");
             var naglowek = new StringBuilder();
             naglowek.Append("Return-Path: <").Append(nadawca).Append(">\r\n");
             naglowek.Append("X-Envelope-To: ").Append(string.Join(", ", odbiorcy)).Append("\r\n");
