@@ -89,9 +89,9 @@ namespace ixroRa.WinApplication
 		}
 
 		/// <summary>
-		/// As in UC_ProtokolyDoAkceptacjiPrzeglad for its unused members: any value set is discarded.
+		/// True when this window browses only WM: the WM filter is chosen.
 		/// </summary>
-		bool IProtokolyFiltrView.FiltrWMUStUzytkZalogAuto { set { } }
+		bool IProtokolyFiltrView.FiltrWMUStUzytkZalogAuto { set { if (value) rbtFiltrWM.Checked = true; } }
 
 		EnumUtworzylPrzekazalPrzyjalFiltr IProtokolyFiltrView.FiltrUtworzylPrzekazalPrzyjal
 		{
