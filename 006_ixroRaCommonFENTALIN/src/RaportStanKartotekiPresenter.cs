@@ -157,7 +157,7 @@ namespace ixroRa.Common.FENTALIN
                 PotwierdzenieStanu = { Value = potwierdzenie != null },
                 TrescPotwierdzenia = { Value = _ServiceKonfigST.TrescPotwierdzeniaStanuKartoteki() },
                 PodpisDzialKsiegowosci = { Value = _Sesja.Parametry.IdFirmy != StaleST.ID_FIRMY_DORDEREN },
-                WydrukWP = { Value = _Sesja.Typ() == TypSesji.WebService || _Sesja.Parametry.IdFirmy != StaleST.ID_FIRMY_DORDEREN },
+                WydrukWP = { Value = _Sesja.Typ() == TypSesji.WebSite || _Sesja.Parametry.IdFirmy != StaleST.ID_FIRMY_DORDEREN },
                 DaneRaportu = DaneRaportu(potwierdzenie, filtr)
             };
             return r;
