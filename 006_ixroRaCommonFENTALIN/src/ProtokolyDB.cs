@@ -262,7 +262,7 @@ namespace ixroRa.Common.FENTALIN
                         // The acceptance comes after the status change, so it uses the next
                         // counter value. Insert uses 1; an update from 4 uses 6 (4 for the batch,
                         // 5 for the status change). If no source system was given, acceptance is
-                        // recorded as ecrVB.
+                        // recorded as ixroRa.
                         this.AkceptujOdrzucProtokol(transakcja, idProtokolu, (akcja == Stale.STR_INSERT ? 1 : lpModyfikacji + 2), EnumAkceptacjaProtokolu.Akceptacja, String.Empty, null, utworzylSystem ?? EnumSystemDravodor.ixroRa, false, idUzytkownika, idKthAltUzytkownika);
                     }
                 }
@@ -499,7 +499,7 @@ namespace ixroRa.Common.FENTALIN
 
         void IProtokolyDB.OdrzucProtokol(Protokol protokol, String uwagi)
         {
-            // Rejection always records the ecrVB system and no organisation. The remarks go both
+            // Rejection always records the ixroRa system and no organisation. The remarks go both
             // to the protocol and to the alert mail.
             AkceptujOdrzucProtokol(null, protokol.IdProtokolu, protokol.LpModyfikacji, EnumAkceptacjaProtokolu.Odrzucony, uwagi, null, EnumSystemDravodor.ixroRa, true);
         }

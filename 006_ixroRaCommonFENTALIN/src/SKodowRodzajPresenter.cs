@@ -21,7 +21,7 @@ namespace ixroRa.Common.FENTALIN
 
         bool ISKodowRodzajPresenter.UzywaneST
         {
-            // ST counts as used for every kind except Tylko_ZT, so each non-exclusive kind enables
+            // ST counts as used for every kind except sklKodElementuST, so each non-exclusive kind enables
             // both ST and ZT.
             get { return _Widok.RodzajKodu != EnumSKodowLookupRodzajKodu.sklKodElementuST; }
         }

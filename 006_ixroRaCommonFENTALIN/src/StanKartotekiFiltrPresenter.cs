@@ -74,7 +74,7 @@ namespace ixroRa.Common.FENTALIN
 				// Zero here is read as no point filter, so nothing is added to the description.
 				if (_Widok.FiltrPunktowZewnetrznych != 0)
 				{
-					// Without the Wewnetrzne flag only external points are shown; with it,
+					// Without the NieUwzgledniaj flag only external points are shown; with it,
 					// external points are left out.
 					if ((_Widok.FiltrPunktowZewnetrznych & FiltrPunktowZewnetrznych.NieUwzgledniaj) != FiltrPunktowZewnetrznych.NieUwzgledniaj)
 					{
