@@ -15,8 +15,10 @@ namespace ixroRa.WinApplication
   /// <summary>
   /// One transfer protocol: its header (dbgDaneProtokolu, one row), the parties, description and remarks,
   /// and its items with edit/remove buttons (items can be changed only outside preview). Columns of the
-  /// items' extra data (phone number / SIM card) show only when an item needs them.
+  /// items' extra data (phone number / SIM card) show only when an item needs them. The committee
+  /// (UC_KomisjeWybor, with UC_KomisjeLista) shows for protocols that have one.
   /// </summary>
+  [Controller(typeof(ProtokolController))]
   [Presenter(typeof(ProtokolPresenter))]
   public sealed class UC_Protokol : UC_Bazowa, IProtokolView
   {
@@ -31,6 +33,8 @@ namespace ixroRa.WinApplication
       edbLokalizacjaPrzek, edbLokalizacjaPrzyj;
     private MemoEdit edbTresc, edbOpis, edbUwagi;
     private LabelControl labUwagi, labKomisja;
+    private UC_KomisjeWybor ucKomisjeWybor;
+    private UC_KomisjeLista ucKomisjeLista;
 
     private Guid _IdProtokolu;
     private Guid _IdRodzaju;
@@ -196,6 +200,10 @@ namespace ixroRa.WinApplication
       this.edbUwagi = Memo(this, 110, 278, 566, 40);
       this.labKomisja.Location = new Point(0, 324);
       this.Controls.Add(this.labKomisja);
+      this.ucKomisjeWybor = new UC_KomisjeWybor { Name = "ucKomisjeWybor", Location = new Point(136, 318) };
+      this.Controls.Add(this.ucKomisjeWybor);
+      this.ucKomisjeLista = new UC_KomisjeLista { Name = "ucKomisjeLista", Location = new Point(136, 344) };
+      this.Controls.Add(this.ucKomisjeLista);
       // 
       // cbxAutoAkceptacja
       // 
