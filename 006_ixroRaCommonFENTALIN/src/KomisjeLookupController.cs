@@ -46,8 +46,8 @@ namespace ixroRa.Common.FENTALIN
         {
             get
             {
-                // Throws NullReferenceException when no commission is set, for example after the
-                // clear command or after assigning 0.
+                // With no commission set (after the clear command or after assigning 0) the view
+                // holds Komisja.Empty(), so this reads 0.
                 return _PresenterKomisjeWybor.Komisja.IdKomisji;
             }
             set

@@ -70,8 +70,8 @@ namespace ixroRa.Common.FENTALIN
         [Command("089")]
         private void PolecenieKomisjeWyborUsunWyborKomisji_OnWykonaj()
         {
-            // Clears the view directly, so a later read of IdKomisji through the lookup controller
-            // throws.
+            // Clears the view directly; a later read of IdKomisji through the lookup controller
+            // gives 0.
             _Widok.Komisja = null;
         }
 

@@ -12,7 +12,8 @@ namespace ixroRa.WinApplication
 {
   /// <summary>
   /// Committee of a protocol: btnWybierz opens the committee list (command "088"), btnUsun clears the
-  /// choice (command "089"); KomisjeLookupController joins it with UC_KomisjeLista.
+  /// choice (command "089"); no committee is Komisja.Empty() ("nie wybrano", id 0). KomisjeLookupController
+  /// joins it with UC_KomisjeLista.
   /// </summary>
   [Presenter(typeof(KomisjeWyborPresenter))]
   public sealed class UC_KomisjeWybor : UC_Bazowa, IKomisjeWyborView
@@ -37,7 +38,7 @@ namespace ixroRa.WinApplication
     Komisja IKomisjeWyborView.Komisja
     {
       get { return _Komisja; }
-      set { _Komisja = value; edbKomisja.Text = value?.Nazwa ?? string.Empty; }
+      set { _Komisja = value ?? Komisja.Empty(); edbKomisja.Text = _Komisja.Nazwa; }
     }
 
     bool IKomisjeWyborView.KomisjaTylkoDoOdczytu { set { btnWybierz.Enabled = btnUsun.Enabled = !value; } }
