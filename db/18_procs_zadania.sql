@@ -16,18 +16,18 @@ BEGIN
     FROM ZADANIA_AUTO z WHERE z.ID_ZADANIA_AUTO = P_ID_ZADANIA_AUTO;
 END$$
 
--- status of a task; a task leaving W (waiting) gets its completion time
+-- status of a task; a task set to W (done) gets its completion time
 CREATE PROCEDURE ws_ZADANIA_AUTO_UPDATE(IN P_ID_ZADANIA_AUTO INT, IN P_ZA_STATUS CHAR(1))
 BEGIN
   UPDATE ZADANIA_AUTO
-     SET ZA_STATUS = P_ZA_STATUS, DATA_WYKONANIA = CASE WHEN P_ZA_STATUS = 'W' THEN NULL ELSE NOW() END
+     SET ZA_STATUS = P_ZA_STATUS, DATA_WYKONANIA = CASE WHEN P_ZA_STATUS = 'W' THEN NOW() END
    WHERE ID_ZADANIA_AUTO = P_ID_ZADANIA_AUTO;
 END$$
 
--- removes the finished tasks (every status other than W, waiting)
+-- removes the done (W) and inactive (N) tasks; the active ones (T) stay
 CREATE PROCEDURE ws_ZADANIA_AUTO_DELETE()
 BEGIN
-  DELETE FROM ZADANIA_AUTO WHERE ZA_STATUS <> 'W';
+  DELETE FROM ZADANIA_AUTO WHERE ZA_STATUS IN ('W', 'N');
 END$$
 
 -- tasks of one command for the export screen
