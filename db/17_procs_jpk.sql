@@ -120,7 +120,7 @@ BEGIN
      AND s.DATA_PRZYJECIA_NA_STAN <= j.JPK_ROK_OBROTOWY_DATA_DO
      AND (s.DATA_LIKWIDACJI IS NULL OR s.DATA_LIKWIDACJI >= j.JPK_ROK_OBROTOWY_DATA_OD);
   UPDATE JPK_ST j
-     SET j.JPK_XML = CONCAT('<?xml version="1.0" encoding="UTF-8"?><JPK><Naglowek>',
+     SET j.JPK_XML = CONCAT('<JPK><Naglowek>',
                             '<KodFormularza>', IFNULL(j.JPK_KOD_FORMULARZA, ''), '</KodFormularza>',
                             '<WariantFormularza>', j.JPK_WARIANT_FORMULARZA, '</WariantFormularza>',
                             '<CelZlozenia>', j.JPK_CEL_ZLOZENIA, '</CelZlozenia>',
