@@ -1,6 +1,7 @@
 #!/bin/bash
 # Starts the SQL Server stand-in: MariaDB on 127.0.0.1:3307 (data in /tmp/ixrora-mariadb) with the
-# program's database from db/*.sql, and the TDS listener stubs/SqlServer on 127.0.0.1:14330.
+# program's database from db/*.sql and SQL Server's own procedures from stubs/SqlServer/*.sql, and the TDS
+# listener stubs/SqlServer on 127.0.0.1:14330. Their PIDs are in $DATA/mariadbd.pid and $DATA/listener.pid.
 # The program then connects with server "127.0.0.1,14330", database IXRORA, login ixrora, password ixrora.
 # Settings can be changed through the environment variables below; IXRORA_SQL_TRACE=1 makes the listener
 # write every request and its MariaDB rewrite to $DATA/listener.log.
@@ -55,7 +56,7 @@ if [ -n "$ZALADUJ" ] || ! SQL -e "USE \`$BAZA\`" >/dev/null 2>&1; then
     CREATE USER IF NOT EXISTS '$LOGIN'@'127.0.0.1' IDENTIFIED BY '$HASLO';
     CREATE USER IF NOT EXISTS '$LOGIN'@'localhost' IDENTIFIED BY '$HASLO';
     GRANT ALL ON *.* TO '$LOGIN'@'127.0.0.1'; GRANT ALL ON *.* TO '$LOGIN'@'localhost'; FLUSH PRIVILEGES;"
-  for f in $(ls "$ROOT"/db/*.sql 2>/dev/null | LC_ALL=C sort); do
+  for f in $(ls "$ROOT"/db/*.sql 2>/dev/null | LC_ALL=C sort) $(ls "$ROOT"/stubs/SqlServer/*.sql 2>/dev/null | LC_ALL=C sort); do
     SQL --database="$BAZA" < "$f" || echo "start-sql: WARNING: loading $f failed, going on" >&2
   done
 fi
@@ -64,7 +65,7 @@ if ! nasluch; then
   dotnet build "$ROOT/stubs/SqlServer/SqlServer.csproj" -nologo -v q -o "$DATA/listener" >"$DATA/listener-build.log" 2>&1 \
     || { cat "$DATA/listener-build.log" >&2; exit 1; }
   nohup dotnet "$DATA/listener/SqlServer.dll" --port "$TPORT" --mariadb-host 127.0.0.1 --mariadb-port "$MPORT" \
-    --database "$BAZA" ${IXRORA_SQL_TRACE:+--trace} >"$DATA/listener.log" 2>&1 &
+    --database "$BAZA" ${IXRORA_SQL_TRACE:+--trace} >"$DATA/listener.log" 2>&1 & echo $! > "$DATA/listener.pid"
   czekaj "TDS listener" nasluch
 fi
 echo "start-sql: MariaDB 127.0.0.1:$MPORT, SQL Server stand-in 127.0.0.1,$TPORT (database $BAZA, login $LOGIN)"

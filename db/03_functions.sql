@@ -1,4 +1,4 @@
--- Functions and system objects that the code names.
+-- Functions that the code names.
 DELIMITER $$
 
 -- dbo.fn_FIND_TABLE(@tableName) -> bit: does the table exist in this database (BaseDAL.FindTable)
@@ -37,23 +37,6 @@ CREATE FUNCTION fn_XML_WIERSZE(P_XML LONGTEXT) RETURNS INT
 DETERMINISTIC NO SQL
 BEGIN
   RETURN IFNULL(ExtractValue(P_XML, 'count(/*/*)'), 0);
-END$$
-
--- sp_getapplock / sp_releaseapplock (application locks, ObslugaBlokadAplikacji): result 0 = granted,
--- 1 = granted after waiting, -1 = timeout; in RETURN_VALUE
-CREATE PROCEDURE sp_getapplock(IN Resource VARCHAR(255), IN LockMode VARCHAR(32), IN LockOwner VARCHAR(32),
-                               IN LockTimeout INT, IN DbPrincipal VARCHAR(128), OUT RETURN_VALUE INT)
-BEGIN
-  DECLARE v_wynik INT;
-  SET v_wynik = GET_LOCK(CONCAT(DATABASE(), '.', Resource),
-                         CASE WHEN LockTimeout IS NULL OR LockTimeout < 0 THEN 31536000 ELSE LockTimeout / 1000 END);
-  SET RETURN_VALUE = CASE WHEN v_wynik = 1 THEN 0 ELSE -1 END;
-END$$
-
-CREATE PROCEDURE sp_releaseapplock(IN Resource VARCHAR(255), IN LockOwner VARCHAR(32), IN DbPrincipal VARCHAR(128),
-                                   OUT RETURN_VALUE INT)
-BEGIN
-  SET RETURN_VALUE = CASE WHEN RELEASE_LOCK(CONCAT(DATABASE(), '.', Resource)) = 1 THEN 0 ELSE -999 END;
 END$$
 
 DELIMITER ;

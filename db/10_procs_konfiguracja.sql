@@ -59,17 +59,6 @@ BEGIN
                             ID_UZYTKOWNIKA = VALUES(ID_UZYTKOWNIKA), DATA_MODYFIKACJI = NOW();
 END$$
 
--- msdb.dbo.sp_send_dbmail (SendMailDB): the mail waits in MAIL_KOLEJKA for the sender
-CREATE PROCEDURE sp_send_dbmail(IN recipients VARCHAR(4000), IN profile_name VARCHAR(128), IN subject VARCHAR(256),
-                                IN body LONGTEXT, IN file_attachments VARCHAR(4000))
-BEGIN
-  IF IFNULL(recipients, '') = '' THEN
-    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'At least one of the following parameters must be specified. "@recipients, @copy_recipients, @blind_copy_recipients".';
-  END IF;
-  INSERT INTO MAIL_KOLEJKA (PROFIL, ODBIORCY, TEMAT, TRESC, ZALACZNIKI)
-    VALUES (profile_name, recipients, subject, body, file_attachments);
-END$$
-
 -- error of the program (LogBledow)
 CREATE PROCEDURE www_SPIS_LOG_BLEDOW_INSERT(IN P_ID_UZYTKOWNIKA UUID, IN P_NAGLOWEK_BLEDU VARCHAR(500), IN P_KOMUNIKAT_BLEDU VARCHAR(500),
                                             IN P_MIEJSCE_BLEDU VARCHAR(70), IN P_KLASA_BLEDU VARCHAR(70), IN P_NUMER_BLEDU INT,
