@@ -1,7 +1,8 @@
 #!/bin/bash
 # Starts the SQL Server stand-in: MariaDB on 127.0.0.1:3307 (data in /tmp/ixrora-mariadb) with the
 # program's database from db/*.sql and SQL Server's own procedures from stubs/SqlServer/*.sql, and the TDS
-# listener stubs/SqlServer on 127.0.0.1:14330. Their PIDs are in $DATA/mariadbd.pid and $DATA/listener.pid.
+# listener stubs/SqlServer on 127.0.0.1:14330. Their PIDs are in $DATA/mariadbd.pid and $DATA/listener.pid, and
+# what this run started also in .ci/bin/*.pid of this clone (what CI stops).
 # The program then connects with server "127.0.0.1,14330", database IXRORA, login ixrora, password ixrora.
 # Settings can be changed through the environment variables below; IXRORA_SQL_TRACE=1 makes the listener
 # write every request and its MariaDB rewrite to $DATA/listener.log.
@@ -45,6 +46,7 @@ if ! mariadb-admin --socket="$SOCK" -uroot ping >/dev/null 2>&1; then
     "$MARIADBD" --no-defaults --datadir="$DANE" --socket="$SOCK" --port="$MPORT" --bind-address=127.0.0.1 \
       --user=root --pid-file="$DATA/mariadbd.pid" --log-error="$DATA/error.log" \
       --character-set-server=utf8mb4 --collation-server=utf8mb4_polish_ci --lower-case-table-names=1 >>"$DATA/mariadbd.out" 2>&1 &
+    mkdir -p "$ROOT/.ci/bin" && echo $! > "$ROOT/.ci/bin/mariadbd.pid"
     czekaj "MariaDB" mariadb-admin --socket="$SOCK" -uroot ping
   fi
   ZALADUJ=1
@@ -66,6 +68,7 @@ if ! nasluch; then
     || { cat "$DATA/listener-build.log" >&2; exit 1; }
   nohup dotnet "$DATA/listener/SqlServer.dll" --port "$TPORT" --mariadb-host 127.0.0.1 --mariadb-port "$MPORT" \
     --database "$BAZA" ${IXRORA_SQL_TRACE:+--trace} >"$DATA/listener.log" 2>&1 & echo $! > "$DATA/listener.pid"
+  mkdir -p "$ROOT/.ci/bin" && cp "$DATA/listener.pid" "$ROOT/.ci/bin/listener.pid"
   czekaj "TDS listener" nasluch
 fi
 echo "start-sql: MariaDB 127.0.0.1:$MPORT, SQL Server stand-in 127.0.0.1,$TPORT (database $BAZA, login $LOGIN)"
