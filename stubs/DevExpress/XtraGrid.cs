@@ -37,7 +37,7 @@ namespace DevExpress.XtraGrid
             grid = NewGrid();
             detailGrid = NewGrid();
             detailGrid.Dock = DockStyle.Fill;
-            detailPanel = new Panel { Dock = DockStyle.Bottom, Height = 150, Visible = false };
+            detailPanel = new Panel { Dock = DockStyle.Bottom, Visible = false };
             detailPanel.Controls.Add(detailGrid);
             Controls.Add(grid);
             Controls.Add(new Splitter { Dock = DockStyle.Bottom, Visible = false });
@@ -200,6 +200,10 @@ namespace DevExpress.XtraGrid
             detail.SetGridControl(this);
             detail.Attach(detailGrid);
             detail.SetData(childList);
+            // The detail is as tall as its rows, at most half of the grid.
+            int rowsHeight = detailGrid.Rows.Cast<DataGridViewRow>().Sum(r => r.Height);
+            int height = (detailGrid.ColumnHeadersVisible ? detailGrid.ColumnHeadersHeight : 0) + rowsHeight + SystemInformation.HorizontalScrollBarHeight + 2;
+            detailPanel.Height = Math.Max(detailGrid.RowTemplate.Height * 2, Math.Min(height, Height / 2));
             detailPanel.Visible = true;
             Controls.OfType<Splitter>().First().Visible = true;
         }
@@ -784,7 +788,10 @@ namespace DevExpress.XtraGrid.Views.Base
             var dr = row as System.Data.DataRow;
             if (dr != null) return dr.Table.Columns.Contains(member) ? dr[member] : null;
             var prop = TypeDescriptor.GetProperties(row).Find(member, true);
-            return prop == null ? null : prop.GetValue(row);
+            if (prop != null) return prop.GetValue(row);
+            // A dotted name ("UzytkownikST.Imie") walks the properties of the nested objects.
+            var dot = member.IndexOf('.');
+            return dot > 0 ? Field(Field(row, member.Substring(0, dot)), member.Substring(dot + 1)) : null;
         }
 
         public IEnumerable<GridColumn> VisibleColumns()
@@ -857,7 +864,12 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (table) { Columns.AddVisible(p.Name, p.DisplayName); continue; }
                 var t = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
                 if (!(t.IsPrimitive || t.IsEnum || t == typeof(string) || t == typeof(decimal) || t == typeof(DateTime) || t == typeof(Guid))) continue;
-                Columns.AddVisible(p.Name, p.DisplayName);
+                // [Display(Name)], [Display(AutoGenerateField = false)] and [DisplayFormat] of the property.
+                var display = p.Attributes[typeof(System.ComponentModel.DataAnnotations.DisplayAttribute)] as System.ComponentModel.DataAnnotations.DisplayAttribute;
+                if (display != null && display.GetAutoGenerateField() == false) continue;
+                var column = Columns.AddVisible(p.Name, display != null && display.GetName() != null ? display.GetName() : p.DisplayName);
+                var format = p.Attributes[typeof(System.ComponentModel.DataAnnotations.DisplayFormatAttribute)] as System.ComponentModel.DataAnnotations.DisplayFormatAttribute;
+                if (format != null) column.DisplayFormat.FormatString = format.DataFormatString;
             }
         }
 
@@ -1141,9 +1153,14 @@ namespace DevExpress.XtraGrid.Views.Base
             var columns = VisibleColumns().ToList();
             var table = new TableData { Captions = columns.Select(c => c.GetCaption()).ToList() };
             for (int i = 0; i < rows.Count; i++)
+            {
                 table.Rows.Add(columns.Select(c => new TableCell(GetRowCellValue(i, c.FieldName), DisplayText(i, c))).ToList());
+                ExportDetail(table, i);
+            }
             return table;
         }
+
+        internal virtual void ExportDetail(TableData table, int rowHandle) { }
 
         public void ExportToXlsx(string filePath) { TableExport.Write(ExportTable(), ExportTarget.Xlsx, filePath); }
         public void ExportToXls(string filePath) { TableExport.Write(ExportTable(), ExportTarget.Xls, filePath); }
@@ -1208,7 +1225,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public class GridOptionsView
     {
-        public bool AllowCellMerge { get; set; }
+        internal event EventHandler Changed;
+        bool allowCellMerge;
+        public bool AllowCellMerge { get { return allowCellMerge; } set { allowCellMerge = value; if (Changed != null) Changed(this, EventArgs.Empty); } }
         public bool ColumnAutoWidth { get; set; } = true;
         public DefaultBoolean ColumnHeaderAutoHeight { get; set; }
         public bool ShowColumnHeaders { get; set; } = true;
@@ -1339,6 +1358,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             Appearance = new GridViewAppearances();
             OptionsView = new GridOptionsView();
+            OptionsView.Changed += (s, e) => { if (Grid != null) Grid.Invalidate(); };
             OptionsNavigation = new GridOptionsNavigation();
             OptionsDetail = new GridOptionsDetail();
             OptionsCustomization = new GridOptionsCustomization();
@@ -1422,8 +1442,28 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (appearance.Options.UseFont && appearance.Font != null) style.Font = appearance.Font;
         }
 
+        /// <summary>With AllowCellMerge, equal neighbouring cells merge unless CellMerge rules otherwise.</summary>
+        bool MergesWithNext(int rowHandle, GridColumn column)
+        {
+            if (!OptionsView.AllowCellMerge || !column.OptionsColumn.AllowMerge || !IsValidRowHandle(rowHandle) || !IsValidRowHandle(rowHandle + 1)) return false;
+            var value1 = GetRowCellValue(rowHandle, column);
+            var value2 = GetRowCellValue(rowHandle + 1, column);
+            var args = new CellMergeEventArgs(rowHandle, rowHandle + 1, column, value1, value2) { Merge = Equals(value1, value2) };
+            if (CellMerge != null) CellMerge(this, args);
+            return args.Handled ? args.Merge : Equals(value1, value2);
+        }
+
         protected override bool PaintCell(DataGridViewCellPaintingEventArgs e, GridColumn column)
         {
+            if (CustomDrawCell == null && OptionsView.AllowCellMerge)
+            {
+                // A merged cell draws no line to the cell below it and no text under the first cell of its run.
+                bool above = MergesWithNext(e.RowIndex - 1, column), below = MergesWithNext(e.RowIndex, column);
+                if (!above && !below) return false;
+                if (below) e.AdvancedBorderStyle.Bottom = DataGridViewAdvancedCellBorderStyle.None;
+                e.Paint(e.ClipBounds, above ? DataGridViewPaintParts.All & ~DataGridViewPaintParts.ContentForeground : DataGridViewPaintParts.All);
+                return true;
+            }
             if (CustomDrawCell == null) return false;
             var appearance = new AppearanceObject();
             appearance.BackColor = e.CellStyle.BackColor;
@@ -1457,10 +1497,23 @@ namespace DevExpress.XtraGrid.Views.Grid
             return root;
         }
 
+        /// <summary>The relations the row's data gives: child relations of a table row, list properties of an object.</summary>
+        List<string> DataRelations(int rowHandle)
+        {
+            var row = GetRow(rowHandle);
+            var drv = row as System.Data.DataRowView;
+            if (drv != null) return drv.Row.Table.ChildRelations.Cast<System.Data.DataRelation>().Select(r => r.RelationName).ToList();
+            if (row == null) return new List<string>();
+            return TypeDescriptor.GetProperties(row).Cast<PropertyDescriptor>()
+                .Where(p => p.IsBrowsable && typeof(IList).IsAssignableFrom(p.PropertyType) && !p.PropertyType.IsArray)
+                .Select(p => p.Name).ToList();
+        }
+
         public int GetRelationCount(int rowHandle)
         {
             var node = LevelNode();
-            var args = new MasterRowGetRelationCountEventArgs(rowHandle, node == null ? 0 : node.Nodes.Count);
+            var count = node != null && node.Nodes.Count > 0 ? node.Nodes.Count : DataRelations(rowHandle).Count;
+            var args = new MasterRowGetRelationCountEventArgs(rowHandle, count);
             if (MasterRowGetRelationCount != null) MasterRowGetRelationCount(this, args);
             return args.RelationCount;
         }
@@ -1468,7 +1521,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         public string GetRelationName(int rowHandle, int relationIndex)
         {
             var node = LevelNode();
-            var name = node != null && relationIndex < node.Nodes.Count ? node.Nodes[relationIndex].RelationName : null;
+            string name = null;
+            if (node != null && node.Nodes.Count > 0) { if (relationIndex < node.Nodes.Count) name = node.Nodes[relationIndex].RelationName; }
+            else
+            {
+                var relations = DataRelations(rowHandle);
+                if (relationIndex >= 0 && relationIndex < relations.Count) name = relations[relationIndex];
+            }
             var args = new MasterRowGetRelationNameEventArgs(rowHandle, relationIndex, name);
             if (MasterRowGetRelationName != null) MasterRowGetRelationName(this, args);
             return args.RelationName;
@@ -1477,7 +1536,14 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool CanExpandMasterRow(int rowHandle)
         {
             if (!IsValidRowHandle(rowHandle) || GetRelationCount(rowHandle) == 0) return false;
-            var args = new MasterRowEmptyEventArgs(rowHandle, 0, false);
+            // A relation of the data is empty when its list has no rows.
+            bool empty = false;
+            if (MasterRowGetChildList == null)
+            {
+                var list = ChildList(rowHandle, 0);
+                empty = list == null || list.Count == 0;
+            }
+            var args = new MasterRowEmptyEventArgs(rowHandle, 0, empty);
             if (MasterRowEmpty != null) MasterRowEmpty(this, args);
             return !args.IsEmpty;
         }
@@ -1510,8 +1576,37 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         protected override void OnFocusedRowChanged(int prev, int handle)
         {
-            if (GridControl != null && GridControl.MainView == this && GridControl.LevelTree.Nodes.Count + (MasterRowGetRelationCount != null ? 1 : 0) > 0)
+            if (GridControl != null && GridControl.MainView == this)
                 Expand(CanExpandMasterRow(handle) ? handle : GridControl.InvalidRowHandle, 0);
+        }
+
+        /// <summary>The detail view that shows a relation: the level's template, or columns made from the child rows.</summary>
+        BaseView DetailTemplate(int rowHandle, int relationIndex)
+        {
+            var name = GetRelationName(rowHandle, relationIndex);
+            var node = LevelNode();
+            var template = node == null ? null : node.Nodes.FirstOrDefault(n => n.RelationName == name);
+            return template != null ? template.LevelTemplate : null;
+        }
+
+        /// <summary>A master row is exported with the captions and rows of its detail below it, one column in.</summary>
+        internal override void ExportDetail(TableData table, int rowHandle)
+        {
+            if (!CanExpandMasterRow(rowHandle)) return;
+            var template = DetailTemplate(rowHandle, 0) as ColumnView;
+            var detail = new GridView();
+            if (template != null)
+                foreach (var c in template.VisibleColumns())
+                {
+                    var copy = new GridColumn { FieldName = c.FieldName, Caption = c.Caption, ColumnEdit = c.ColumnEdit };
+                    copy.DisplayFormat.FormatString = c.DisplayFormat.FormatString;
+                    detail.Columns.Add(copy);
+                    copy.Visible = true;
+                }
+            detail.SetData(ChildList(rowHandle, 0));
+            var part = detail.ExportTable();
+            table.Rows.Add(new[] { new TableCell(null, null) }.Concat(part.Captions.Select(c => new TableCell(c, c))).ToList());
+            foreach (var r in part.Rows) table.Rows.Add(new[] { new TableCell(null, null) }.Concat(r).ToList());
         }
 
         void Expand(int rowHandle, int relationIndex)
@@ -1526,10 +1621,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (old >= 0 && MasterRowCollapsed != null) MasterRowCollapsed(this, new CustomMasterRowEventArgs(old, expandedRelation));
                 return;
             }
-            var name = GetRelationName(rowHandle, relationIndex);
-            var node = LevelNode();
-            var template = node == null ? null : node.Nodes.FirstOrDefault(n => n.RelationName == name);
-            var view = template != null && template.LevelTemplate != null ? template.LevelTemplate : new GridView();
+            var view = DetailTemplate(rowHandle, relationIndex) ?? new GridView();
             view.ParentView = this;
             view.SourceRowHandle = rowHandle;
             view.SourceRow = GetRow(rowHandle);

@@ -631,7 +631,50 @@ namespace DevExpress.XtraReports.UI
         {
             Pages.Clear();
             Pages.Add(new Page(BuildTable()));
-            foreach (var c in AllControls()) c.RaisePrintOnPage(0, Pages.Count);
+            // The controls of the group headers are printed with each group (in BuildTable).
+            var grouped = new HashSet<XRControl>(GroupHeaders().SelectMany(g => new XRControl[] { g }.Concat(g.Descendants())));
+            foreach (var c in AllControls().Where(c => !grouped.Contains(c))) c.RaisePrintOnPage(0, Pages.Count);
+        }
+
+        /// <summary>The group header bands that group the rows, outermost (highest level) first.</summary>
+        List<GroupHeaderBand> GroupHeaders()
+        {
+            return Bands.OfType<GroupHeaderBand>().Where(g => g.GroupFields.Count > 0).OrderByDescending(g => g.Level).ToList();
+        }
+
+        /// <summary>The rows sorted by the group fields, outer groups first.</summary>
+        List<object> SortByGroups(List<object> rows, List<GroupHeaderBand> groups)
+        {
+            IOrderedEnumerable<object> ordered = null;
+            var comparer = Comparer<object>.Create((a, b) =>
+                a == null || a == DBNull.Value ? (b == null || b == DBNull.Value ? 0 : -1) : b == null || b == DBNull.Value ? 1
+                : a is IComparable && a.GetType() == b.GetType() ? ((IComparable)a).CompareTo(b)
+                : string.CompareOrdinal(Convert.ToString(a, CultureInfo.CurrentCulture), Convert.ToString(b, CultureInfo.CurrentCulture)));
+            foreach (var f in groups.SelectMany(g => g.GroupFields).Where(f => f.SortOrder != XRColumnSortOrder.None))
+            {
+                var field = f.FieldName;
+                Func<object, object> key = r => DevExpress.XtraGrid.Views.Base.ColumnView.Field(r, field);
+                bool descending = f.SortOrder == XRColumnSortOrder.Descending;
+                ordered = ordered == null ? (descending ? rows.OrderByDescending(key, comparer) : rows.OrderBy(key, comparer))
+                    : (descending ? ordered.ThenByDescending(key, comparer) : ordered.ThenBy(key, comparer));
+            }
+            return ordered == null ? rows : ordered.ToList();
+        }
+
+        /// <summary>The line of a group header: the texts of its labels and cells for the current row.</summary>
+        List<TableCell> GroupRow(GroupHeaderBand group)
+        {
+            group.RaiseBeforePrint();
+            var texts = new List<string>();
+            foreach (var label in group.Descendants().OfType<XRLabel>().Where(l => !(l is XRPageInfo)))
+            {
+                label.RaiseBeforePrint();
+                label.RaisePrintOnPage(0, 1);
+                var field = label.BoundFields().FirstOrDefault();
+                var text = field != null ? Format(GetCurrentColumnValue(field), label.TextFormatString) : label.Text;
+                if (!string.IsNullOrWhiteSpace(text)) texts.Add(text);
+            }
+            return new List<TableCell> { new TableCell(null, string.Join("  ", texts)) };
         }
 
         IEnumerable<XRControl> AllControls()
@@ -661,9 +704,25 @@ namespace DevExpress.XtraReports.UI
                     captions.Add(p.DisplayName);
                 }
             table.Captions = captions;
+            var groups = GroupHeaders();
+            rows = SortByGroups(rows, groups);
+            List<object> lastKeys = null;
             foreach (var row in rows)
             {
                 currentRow = row;
+                // A group header is printed where its fields (or an outer group's) change.
+                var keys = groups.SelectMany(g => g.GroupFields).Select(f => DevExpress.XtraGrid.Views.Base.ColumnView.Field(row, f.FieldName)).ToList();
+                int changed = lastKeys == null ? 0 : Enumerable.Range(0, keys.Count).Where(i => !Equals(keys[i], lastKeys[i])).DefaultIfEmpty(-1).First();
+                lastKeys = keys;
+                if (changed >= 0)
+                {
+                    int upTo = 0;
+                    foreach (var g in groups)
+                    {
+                        upTo += g.GroupFields.Count;
+                        if (upTo > changed) table.Rows.Add(GroupRow(g));
+                    }
+                }
                 if (detail != null && !detail.RaiseBeforePrint()) continue;
                 foreach (var cell in cells) cell.RaiseBeforePrint();
                 table.Rows.Add(fields.Select(f =>
