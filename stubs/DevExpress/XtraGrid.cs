@@ -197,15 +197,16 @@ namespace DevExpress.XtraGrid
                 Controls.OfType<Splitter>().First().Visible = false;
                 return;
             }
+            detailPanel.Visible = true;
+            Controls.OfType<Splitter>().First().Visible = true;
             detail.SetGridControl(this);
             detail.Attach(detailGrid);
             detail.SetData(childList);
             // The detail is as tall as its rows, at most half of the grid.
             int rowsHeight = detailGrid.Rows.Cast<DataGridViewRow>().Sum(r => r.Height);
-            int height = (detailGrid.ColumnHeadersVisible ? detailGrid.ColumnHeadersHeight : 0) + rowsHeight + SystemInformation.HorizontalScrollBarHeight + 2;
+            int height = (detailGrid.ColumnHeadersVisible ? detailGrid.ColumnHeadersHeight : 0) + rowsHeight + SystemInformation.HorizontalScrollBarHeight + 4;
             detailPanel.Height = Math.Max(detailGrid.RowTemplate.Height * 2, Math.Min(height, Height / 2));
-            detailPanel.Visible = true;
-            Controls.OfType<Splitter>().First().Visible = true;
+            detailGrid.PerformLayout();
         }
     }
 
