@@ -117,7 +117,6 @@ namespace DevExpress.XtraGrid
         public RepositoryItemCollection RepositoryItems { get; private set; }
         public ControlNavigator EmbeddedNavigator { get; private set; }
         public bool UseEmbeddedNavigator { get; set; }
-        public bool ShowOnlyPredefinedDetails { get; set; }
         public string DataMember { get; set; }
         public bool IsPrintingAvailable { get { return true; } }
 
@@ -263,7 +262,6 @@ namespace DevExpress.XtraGrid
     {
         public bool Enabled { get; set; } = true;
         public bool Visible { get; set; } = true;
-        public string Hint { get; set; }
     }
 
     public class NavigatorButtons
@@ -276,7 +274,6 @@ namespace DevExpress.XtraGrid
         public NavigatorButton First { get; } = new NavigatorButton();
         public NavigatorButton Last { get; } = new NavigatorButton();
         public NavigatorButton Next { get; } = new NavigatorButton();
-        public NavigatorButton Prev { get; } = new NavigatorButton();
     }
 
     public class ControlNavigator
@@ -315,8 +312,6 @@ namespace DevExpress.XtraGrid.Columns
     {
         public bool FixedWidth { get; set; }
         public bool ReadOnly { get; set; }
-        public bool AllowEdit { get; set; } = true;
-        public bool AllowFocus { get; set; } = true;
         public bool AllowSort { get; set; } = true;
         public bool ShowInCustomizationForm { get; set; } = true;
         public bool AllowMerge { get; set; } = true;
@@ -364,9 +359,7 @@ namespace DevExpress.XtraGrid.Columns
         public GridColumnSummaryItemCollection Summary { get; private set; }
         public ColumnSortOrder SortOrder { get; set; }
         public int SortIndex { get; set; } = -1;
-        public int GroupIndex { get; set; } = -1;
         public ColumnView View { get; internal set; }
-        public int AbsoluteIndex { get { return View == null ? -1 : View.Columns.IndexOf(this); } }
         public string GetCaption() { return string.IsNullOrEmpty(Caption) ? FieldName : Caption; }
 
         public bool Visible
@@ -401,7 +394,6 @@ namespace DevExpress.XtraGrid.Columns
         public void AddRange(GridColumn[] columns) { foreach (var c in columns) Add(c); }
 
         public GridColumn ColumnByFieldName(string fieldName) { return this.FirstOrDefault(c => c.FieldName == fieldName); }
-        public GridColumn ColumnByName(string name) { return this.FirstOrDefault(c => c.Name == name); }
         public GridColumn this[string fieldName] { get { return ColumnByFieldName(fieldName); } }
 
         public GridColumn AddVisible(string fieldName, string caption = null)
@@ -467,7 +459,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public BaseView ParentView { get; internal set; }
         public object SourceRow { get; internal set; }
         public int SourceRowHandle { get; internal set; } = GridControl.InvalidRowHandle;
-        public virtual string ViewCaption { get; set; }
         public object Tag { get; set; }
 
         internal void SetGridControl(GridControl grid) { GridControl = grid; }
@@ -490,8 +481,6 @@ namespace DevExpress.XtraGrid.Views.Base
         bool multiSelect;
         public bool MultiSelect { get { return multiSelect; } set { multiSelect = value; if (Changed != null) Changed(this, EventArgs.Empty); } }
         public bool EnableAppearanceFocusedCell { get; set; } = true;
-        public bool EnableAppearanceFocusedRow { get; set; } = true;
-        public bool EnableAppearanceHideSelection { get; set; } = true;
         public bool UseIndicatorForSelection { get; set; } = true;
         public GridMultiSelectMode MultiSelectMode { get; set; }
     }
@@ -507,8 +496,6 @@ namespace DevExpress.XtraGrid.Views.Base
     public class ColumnViewOptionsFind
     {
         public DevExpress.XtraEditors.FindPanelBehavior Behavior { get; set; }
-        public bool AlwaysVisible { get; set; }
-        public bool AllowFindPanel { get; set; } = true;
     }
 
     public class FocusedRowObjectChangedEventArgs : EventArgs
@@ -538,8 +525,6 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public GridColumn Column { get; private set; }
         public int ListSourceRowIndex { get; private set; }
-        public int GroupRowHandle { get { return 0; } }
-        public bool IsForGroupRow { get { return false; } }
         public object Value { get; private set; }
         public string DisplayText { get; set; }
     }
@@ -571,7 +556,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public string DisplayText { get; set; }
         public bool Handled { get; set; }
         public object Cell { get; private set; }
-        public void DefaultDraw() { }
     }
 
     public delegate void RowCellCustomDrawEventHandler(object sender, RowCellCustomDrawEventArgs e);
@@ -1182,14 +1166,12 @@ namespace DevExpress.XtraGrid.Views.Card
     {
         public AppearanceObject EmptySpace { get; } = new AppearanceObject();
         public AppearanceObject Card { get; } = new AppearanceObject();
-        public AppearanceObject FieldCaption { get; } = new AppearanceObject();
         public AppearanceObject FieldValue { get; } = new AppearanceObject();
     }
 
     public class CardOptionsView
     {
         public bool ShowQuickCustomizeButton { get; set; } = true;
-        public bool ShowCardCaption { get; set; } = true;
     }
 
     /// <summary>Cards are shown as the rows of the grid, one column a field.</summary>
@@ -1199,8 +1181,6 @@ namespace DevExpress.XtraGrid.Views.Card
         public CardOptionsView OptionsView { get; } = new CardOptionsView();
         public string CardCaptionFormat { get; set; }
         public int MaximumCardRows { get; set; }
-        public int MaximumCardColumns { get; set; }
-        public int CardWidth { get; set; }
     }
 }
 
@@ -1218,10 +1198,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public AppearanceObject HideSelectionRow { get; } = new AppearanceObject();
         public AppearanceObject Row { get; } = new AppearanceObject();
         public AppearanceObject SelectedRow { get; } = new AppearanceObject();
-        public AppearanceObject EvenRow { get; } = new AppearanceObject();
-        public AppearanceObject OddRow { get; } = new AppearanceObject();
-        public AppearanceObject FooterPanel { get; } = new AppearanceObject();
-        public AppearanceObject GroupPanel { get; } = new AppearanceObject();
     }
 
     public class GridOptionsView
@@ -1234,13 +1210,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowColumnHeaders { get; set; } = true;
         public bool ShowGroupPanel { get; set; } = true;
         public DefaultBoolean ShowHorizontalLines { get; set; }
-        public bool ShowVerticalLines { get; set; } = true;
         public bool ShowIndicator { get; set; } = true;
         public bool ShowFooter { get; set; }
-        public bool ShowAutoFilterRow { get; set; }
-        public bool EnableAppearanceEvenRow { get; set; }
-        public bool EnableAppearanceOddRow { get; set; }
-        public bool RowAutoHeight { get; set; }
     }
 
     public class GridOptionsBehavior : ColumnViewOptionsBehavior
@@ -1251,7 +1222,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public bool AutoMoveRowFocus { get; set; } = true;
         public bool UseTabKey { get; set; } = true;
-        public bool EnterMoveNextColumn { get; set; }
     }
 
     public class GridOptionsDetail
@@ -1259,7 +1229,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool AllowOnlyOneMasterRowExpanded { get; set; }
         public bool AllowZoomDetail { get; set; } = true;
         public bool ShowDetailTabs { get; set; } = true;
-        public bool EnableMasterViewMode { get; set; } = true;
     }
 
     public class GridOptionsCustomization
@@ -1268,18 +1237,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool AllowGroup { get; set; } = true;
         public bool AllowQuickHideColumns { get; set; } = true;
         public bool AllowSort { get; set; } = true;
-        public bool AllowColumnMoving { get; set; } = true;
-        public bool AllowColumnResizing { get; set; } = true;
     }
 
     public class GridOptionsMenu
     {
         public bool ShowAutoFilterRowItem { get; set; } = true;
-        public bool EnableColumnMenu { get; set; } = true;
-    }
-
-    public class GridOptionsSelection : ColumnViewOptionsSelection
-    {
     }
 
     public class RowCellStyleEventArgs : EventArgs
@@ -1377,7 +1339,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsCustomization OptionsCustomization { get; private set; }
         public GridOptionsMenu OptionsMenu { get; private set; }
         public DrawFocusRectStyle FocusRectStyle { get; set; }
-        public int RowHeight { get; set; } = -1;
 
         public event RowCellStyleEventHandler RowCellStyle;
         public event RowCellCustomDrawEventHandler CustomDrawCell;
@@ -1402,8 +1363,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                 Grid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells);
         }
 
-        public void ExpandMasterRow(int rowHandle, int relationIndex = 0) { Expand(rowHandle, relationIndex); }
-        public void CollapseMasterRow(int rowHandle) { if (expandedRow == rowHandle) Expand(GridControl.InvalidRowHandle, 0); }
 
         public object GetViewInfo()
         {
@@ -1573,7 +1532,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             return rowHandle == expandedRow ? expandedView : null;
         }
 
-        public bool GetMasterRowExpanded(int rowHandle) { return rowHandle == expandedRow; }
 
         protected override void OnFocusedRowChanged(int prev, int handle)
         {

@@ -37,7 +37,6 @@ namespace DevExpress.XtraReports.Parameters
         public Type Type { get; set; } = typeof(string);
         public string ValueInfo { get; set; }
         public bool AllowNull { get; set; }
-        public bool MultiValue { get; set; }
     }
 
     public class ParameterCollection : System.Collections.ObjectModel.Collection<Parameter>
@@ -150,7 +149,6 @@ namespace DevExpress.XtraReports.UI
         public SummaryRunning Running { get; set; }
         public SummaryFunc Func { get; set; }
         public string FormatString { get; set; }
-        public bool IgnoreNullValues { get; set; }
     }
 
     public class XRControlCollection : List<XRControl>
@@ -184,12 +182,9 @@ namespace DevExpress.XtraReports.UI
         public DXFont Font { get; set; }
         public Color BackColor { get; set; }
         public Color ForeColor { get; set; }
-        public Color BorderColor { get; set; }
-        public float BorderWidth { get; set; }
         public BorderSide Borders { get; set; }
         public TextAlignment TextAlignment { get; set; }
         public bool Visible { get; set; } = true;
-        public bool CanGrow { get; set; } = true;
         public bool CanShrink { get; set; }
         public bool Multiline { get; set; }
         public bool WordWrap { get; set; } = true;
@@ -299,20 +294,17 @@ namespace DevExpress.XtraReports.UI
     {
         public PageInfo PageInfo { get; set; } = PageInfo.NumberOfTotal;
         public Band RunningBand { get; set; }
-        public int StartPageNumber { get; set; } = 1;
     }
 
     public class XRLine : XRControl
     {
         public System.Drawing.Drawing2D.DashStyle LineStyle { get; set; }
         public LineDirection LineDirection { get; set; }
-        public int LineWidth { get; set; } = 1;
     }
 
     public class XRShape : XRControl
     {
         public DevExpress.XtraPrinting.Shape.ShapeBase Shape { get; set; }
-        public Color FillColor { get; set; }
     }
 
     /// <summary>A barcode of Text drawn by its Symbology (Code 128 with charset A/B/C, EAN-128, EAN-13).</summary>
@@ -322,7 +314,6 @@ namespace DevExpress.XtraReports.UI
         public float Module { get; set; } = 2;
         public TextAlignment Alignment { get; set; }
         public bool ShowText { get; set; } = true;
-        public bool AutoModule { get; set; }
 
         public Image ToImage()
         {
@@ -536,7 +527,6 @@ namespace DevExpress.XtraReports.UI
     public class ReportPrintOptions
     {
         public int DetailCountOnEmptyDataSource { get; set; } = 1;
-        public int DetailCount { get; set; }
     }
 
     /// <summary>One page of a report document: a table listing what the report shows.</summary>
@@ -612,7 +602,6 @@ namespace DevExpress.XtraReports.UI
             return DevExpress.XtraGrid.Views.Base.ColumnView.Field(currentRow, columnName);
         }
 
-        public object GetCurrentRow() { return currentRow; }
 
         IEnumerable<object> Rows()
         {
@@ -806,7 +795,6 @@ namespace DevExpress.XtraReports.UI
             TablePreview.Show(Form.ActiveForm, Title(), DocumentTable());
         }
 
-        public void ShowPreview() { ShowPreviewDialog(); }
     }
 }
 
