@@ -1363,7 +1363,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                 Grid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells);
         }
 
-
         public object GetViewInfo()
         {
             return new DevExpress.XtraGrid.Views.Grid.ViewInfo.GridViewInfo(this);
@@ -1531,7 +1530,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             return rowHandle == expandedRow ? expandedView : null;
         }
-
 
         protected override void OnFocusedRowChanged(int prev, int handle)
         {

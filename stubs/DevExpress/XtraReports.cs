@@ -602,7 +602,6 @@ namespace DevExpress.XtraReports.UI
             return DevExpress.XtraGrid.Views.Base.ColumnView.Field(currentRow, columnName);
         }
 
-
         IEnumerable<object> Rows()
         {
             var source = DataSource;
@@ -650,7 +649,7 @@ namespace DevExpress.XtraReports.UI
             return ordered == null ? rows : ordered.ToList();
         }
 
-        /// <summary>The line of a group header: the texts of its labels and cells for the current row.</summary>
+        /// <summary>The line of a group header: the texts of its labels and cells for the current row (none when all are empty).</summary>
         List<TableCell> GroupRow(GroupHeaderBand group)
         {
             group.RaiseBeforePrint();
@@ -663,7 +662,7 @@ namespace DevExpress.XtraReports.UI
                 var text = field != null ? Format(GetCurrentColumnValue(field), label.TextFormatString) : label.Text;
                 if (!string.IsNullOrWhiteSpace(text)) texts.Add(text);
             }
-            return new List<TableCell> { new TableCell(null, string.Join("  ", texts)) };
+            return texts.Count == 0 ? null : new List<TableCell> { new TableCell(null, string.Join("  ", texts)) };
         }
 
         IEnumerable<XRControl> AllControls()
@@ -709,7 +708,8 @@ namespace DevExpress.XtraReports.UI
                     foreach (var g in groups)
                     {
                         upTo += g.GroupFields.Count;
-                        if (upTo > changed) table.Rows.Add(GroupRow(g));
+                        var line = upTo > changed ? GroupRow(g) : null;
+                        if (line != null) table.Rows.Add(line);
                     }
                 }
                 if (detail != null && !detail.RaiseBeforePrint()) continue;
