@@ -649,12 +649,15 @@ namespace DevExpress.XtraReports.UI
             return ordered == null ? rows : ordered.ToList();
         }
 
+        /// <summary>The header cells that give the table its captions (not repeated in a group's line).</summary>
+        readonly HashSet<XRControl> captionCells = new HashSet<XRControl>();
+
         /// <summary>The line of a group header: the texts of its labels and cells for the current row (none when all are empty).</summary>
         List<TableCell> GroupRow(GroupHeaderBand group)
         {
             group.RaiseBeforePrint();
             var texts = new List<string>();
-            foreach (var label in group.Descendants().OfType<XRLabel>().Where(l => !(l is XRPageInfo)))
+            foreach (var label in group.Descendants().OfType<XRLabel>().Where(l => !(l is XRPageInfo) && !captionCells.Contains(l)))
             {
                 label.RaiseBeforePrint();
                 label.RaisePrintOnPage(0, 1);
@@ -673,6 +676,7 @@ namespace DevExpress.XtraReports.UI
         TableData BuildTable()
         {
             var table = new TableData { Title = Title() };
+            captionCells.Clear();
             var detail = Bands.OfType<DetailBand>().FirstOrDefault();
             var fields = new List<string>();
             var captions = new List<string>();
@@ -682,7 +686,9 @@ namespace DevExpress.XtraReports.UI
                 var f = cell.BoundFields().First();
                 if (fields.Contains(f)) continue;
                 fields.Add(f);
-                captions.Add(HeaderFor(cell) ?? f);
+                var header = HeaderFor(cell);
+                if (header != null) captionCells.Add(header);
+                captions.Add(header != null ? header.Text : f);
             }
             var rows = Rows().ToList();
             if (fields.Count == 0 && rows.Count > 0)
@@ -735,7 +741,7 @@ namespace DevExpress.XtraReports.UI
         }
 
         /// <summary>The caption over a detail cell: the header table cell at the same position.</summary>
-        string HeaderFor(XRControl cell)
+        XRTableCell HeaderFor(XRControl cell)
         {
             var row = cell.Parent as XRTableRow;
             if (row == null) return null;
@@ -743,7 +749,7 @@ namespace DevExpress.XtraReports.UI
             foreach (var band in Bands.Where(b => b is PageHeaderBand || b is GroupHeaderBand || b is ReportHeaderBand))
                 foreach (var headerRow in band.Descendants().OfType<XRTableRow>())
                     if (headerRow.Cells.Count == row.Cells.Count && index >= 0 && !headerRow.Cells[index].BoundFields().Any() && !string.IsNullOrWhiteSpace(headerRow.Cells[index].Text))
-                        return headerRow.Cells[index].Text;
+                        return headerRow.Cells[index];
             return null;
         }
 
