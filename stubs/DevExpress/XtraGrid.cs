@@ -37,7 +37,7 @@ namespace DevExpress.XtraGrid
             grid = NewGrid();
             detailGrid = NewGrid();
             detailGrid.Dock = DockStyle.Fill;
-            detailPanel = new Panel { Dock = DockStyle.Bottom, Height = 150, Visible = false };
+            detailPanel = new Panel { Dock = DockStyle.Bottom, Visible = false };
             detailPanel.Controls.Add(detailGrid);
             Controls.Add(grid);
             Controls.Add(new Splitter { Dock = DockStyle.Bottom, Visible = false });
@@ -117,7 +117,6 @@ namespace DevExpress.XtraGrid
         public RepositoryItemCollection RepositoryItems { get; private set; }
         public ControlNavigator EmbeddedNavigator { get; private set; }
         public bool UseEmbeddedNavigator { get; set; }
-        public bool ShowOnlyPredefinedDetails { get; set; }
         public string DataMember { get; set; }
         public bool IsPrintingAvailable { get { return true; } }
 
@@ -197,11 +196,16 @@ namespace DevExpress.XtraGrid
                 Controls.OfType<Splitter>().First().Visible = false;
                 return;
             }
+            detailPanel.Visible = true;
+            Controls.OfType<Splitter>().First().Visible = true;
             detail.SetGridControl(this);
             detail.Attach(detailGrid);
             detail.SetData(childList);
-            detailPanel.Visible = true;
-            Controls.OfType<Splitter>().First().Visible = true;
+            // The detail is as tall as its rows, at most half of the grid.
+            int rowsHeight = detailGrid.Rows.Cast<DataGridViewRow>().Sum(r => r.Height);
+            int height = (detailGrid.ColumnHeadersVisible ? detailGrid.ColumnHeadersHeight : 0) + rowsHeight + SystemInformation.HorizontalScrollBarHeight + 4;
+            detailPanel.Height = Math.Max(detailGrid.RowTemplate.Height * 2, Math.Min(height, Height / 2));
+            detailGrid.PerformLayout();
         }
     }
 
@@ -258,7 +262,6 @@ namespace DevExpress.XtraGrid
     {
         public bool Enabled { get; set; } = true;
         public bool Visible { get; set; } = true;
-        public string Hint { get; set; }
     }
 
     public class NavigatorButtons
@@ -271,7 +274,6 @@ namespace DevExpress.XtraGrid
         public NavigatorButton First { get; } = new NavigatorButton();
         public NavigatorButton Last { get; } = new NavigatorButton();
         public NavigatorButton Next { get; } = new NavigatorButton();
-        public NavigatorButton Prev { get; } = new NavigatorButton();
     }
 
     public class ControlNavigator
@@ -310,8 +312,6 @@ namespace DevExpress.XtraGrid.Columns
     {
         public bool FixedWidth { get; set; }
         public bool ReadOnly { get; set; }
-        public bool AllowEdit { get; set; } = true;
-        public bool AllowFocus { get; set; } = true;
         public bool AllowSort { get; set; } = true;
         public bool ShowInCustomizationForm { get; set; } = true;
         public bool AllowMerge { get; set; } = true;
@@ -359,9 +359,7 @@ namespace DevExpress.XtraGrid.Columns
         public GridColumnSummaryItemCollection Summary { get; private set; }
         public ColumnSortOrder SortOrder { get; set; }
         public int SortIndex { get; set; } = -1;
-        public int GroupIndex { get; set; } = -1;
         public ColumnView View { get; internal set; }
-        public int AbsoluteIndex { get { return View == null ? -1 : View.Columns.IndexOf(this); } }
         public string GetCaption() { return string.IsNullOrEmpty(Caption) ? FieldName : Caption; }
 
         public bool Visible
@@ -396,7 +394,6 @@ namespace DevExpress.XtraGrid.Columns
         public void AddRange(GridColumn[] columns) { foreach (var c in columns) Add(c); }
 
         public GridColumn ColumnByFieldName(string fieldName) { return this.FirstOrDefault(c => c.FieldName == fieldName); }
-        public GridColumn ColumnByName(string name) { return this.FirstOrDefault(c => c.Name == name); }
         public GridColumn this[string fieldName] { get { return ColumnByFieldName(fieldName); } }
 
         public GridColumn AddVisible(string fieldName, string caption = null)
@@ -462,7 +459,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public BaseView ParentView { get; internal set; }
         public object SourceRow { get; internal set; }
         public int SourceRowHandle { get; internal set; } = GridControl.InvalidRowHandle;
-        public virtual string ViewCaption { get; set; }
         public object Tag { get; set; }
 
         internal void SetGridControl(GridControl grid) { GridControl = grid; }
@@ -485,8 +481,6 @@ namespace DevExpress.XtraGrid.Views.Base
         bool multiSelect;
         public bool MultiSelect { get { return multiSelect; } set { multiSelect = value; if (Changed != null) Changed(this, EventArgs.Empty); } }
         public bool EnableAppearanceFocusedCell { get; set; } = true;
-        public bool EnableAppearanceFocusedRow { get; set; } = true;
-        public bool EnableAppearanceHideSelection { get; set; } = true;
         public bool UseIndicatorForSelection { get; set; } = true;
         public GridMultiSelectMode MultiSelectMode { get; set; }
     }
@@ -502,8 +496,6 @@ namespace DevExpress.XtraGrid.Views.Base
     public class ColumnViewOptionsFind
     {
         public DevExpress.XtraEditors.FindPanelBehavior Behavior { get; set; }
-        public bool AlwaysVisible { get; set; }
-        public bool AllowFindPanel { get; set; } = true;
     }
 
     public class FocusedRowObjectChangedEventArgs : EventArgs
@@ -533,8 +525,6 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public GridColumn Column { get; private set; }
         public int ListSourceRowIndex { get; private set; }
-        public int GroupRowHandle { get { return 0; } }
-        public bool IsForGroupRow { get { return false; } }
         public object Value { get; private set; }
         public string DisplayText { get; set; }
     }
@@ -566,7 +556,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public string DisplayText { get; set; }
         public bool Handled { get; set; }
         public object Cell { get; private set; }
-        public void DefaultDraw() { }
     }
 
     public delegate void RowCellCustomDrawEventHandler(object sender, RowCellCustomDrawEventArgs e);
@@ -784,7 +773,10 @@ namespace DevExpress.XtraGrid.Views.Base
             var dr = row as System.Data.DataRow;
             if (dr != null) return dr.Table.Columns.Contains(member) ? dr[member] : null;
             var prop = TypeDescriptor.GetProperties(row).Find(member, true);
-            return prop == null ? null : prop.GetValue(row);
+            if (prop != null) return prop.GetValue(row);
+            // A dotted name ("UzytkownikST.Imie") walks the properties of the nested objects.
+            var dot = member.IndexOf('.');
+            return dot > 0 ? Field(Field(row, member.Substring(0, dot)), member.Substring(dot + 1)) : null;
         }
 
         public IEnumerable<GridColumn> VisibleColumns()
@@ -857,7 +849,12 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (table) { Columns.AddVisible(p.Name, p.DisplayName); continue; }
                 var t = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
                 if (!(t.IsPrimitive || t.IsEnum || t == typeof(string) || t == typeof(decimal) || t == typeof(DateTime) || t == typeof(Guid))) continue;
-                Columns.AddVisible(p.Name, p.DisplayName);
+                // [Display(Name)], [Display(AutoGenerateField = false)] and [DisplayFormat] of the property.
+                var display = p.Attributes[typeof(System.ComponentModel.DataAnnotations.DisplayAttribute)] as System.ComponentModel.DataAnnotations.DisplayAttribute;
+                if (display != null && display.GetAutoGenerateField() == false) continue;
+                var column = Columns.AddVisible(p.Name, display != null && display.GetName() != null ? display.GetName() : p.DisplayName);
+                var format = p.Attributes[typeof(System.ComponentModel.DataAnnotations.DisplayFormatAttribute)] as System.ComponentModel.DataAnnotations.DisplayFormatAttribute;
+                if (format != null) column.DisplayFormat.FormatString = format.DataFormatString;
             }
         }
 
@@ -1141,9 +1138,14 @@ namespace DevExpress.XtraGrid.Views.Base
             var columns = VisibleColumns().ToList();
             var table = new TableData { Captions = columns.Select(c => c.GetCaption()).ToList() };
             for (int i = 0; i < rows.Count; i++)
+            {
                 table.Rows.Add(columns.Select(c => new TableCell(GetRowCellValue(i, c.FieldName), DisplayText(i, c))).ToList());
+                ExportDetail(table, i);
+            }
             return table;
         }
+
+        internal virtual void ExportDetail(TableData table, int rowHandle) { }
 
         public void ExportToXlsx(string filePath) { TableExport.Write(ExportTable(), ExportTarget.Xlsx, filePath); }
         public void ExportToXls(string filePath) { TableExport.Write(ExportTable(), ExportTarget.Xls, filePath); }
@@ -1164,14 +1166,12 @@ namespace DevExpress.XtraGrid.Views.Card
     {
         public AppearanceObject EmptySpace { get; } = new AppearanceObject();
         public AppearanceObject Card { get; } = new AppearanceObject();
-        public AppearanceObject FieldCaption { get; } = new AppearanceObject();
         public AppearanceObject FieldValue { get; } = new AppearanceObject();
     }
 
     public class CardOptionsView
     {
         public bool ShowQuickCustomizeButton { get; set; } = true;
-        public bool ShowCardCaption { get; set; } = true;
     }
 
     /// <summary>Cards are shown as the rows of the grid, one column a field.</summary>
@@ -1181,8 +1181,6 @@ namespace DevExpress.XtraGrid.Views.Card
         public CardOptionsView OptionsView { get; } = new CardOptionsView();
         public string CardCaptionFormat { get; set; }
         public int MaximumCardRows { get; set; }
-        public int MaximumCardColumns { get; set; }
-        public int CardWidth { get; set; }
     }
 }
 
@@ -1200,27 +1198,20 @@ namespace DevExpress.XtraGrid.Views.Grid
         public AppearanceObject HideSelectionRow { get; } = new AppearanceObject();
         public AppearanceObject Row { get; } = new AppearanceObject();
         public AppearanceObject SelectedRow { get; } = new AppearanceObject();
-        public AppearanceObject EvenRow { get; } = new AppearanceObject();
-        public AppearanceObject OddRow { get; } = new AppearanceObject();
-        public AppearanceObject FooterPanel { get; } = new AppearanceObject();
-        public AppearanceObject GroupPanel { get; } = new AppearanceObject();
     }
 
     public class GridOptionsView
     {
-        public bool AllowCellMerge { get; set; }
+        internal event EventHandler Changed;
+        bool allowCellMerge;
+        public bool AllowCellMerge { get { return allowCellMerge; } set { allowCellMerge = value; if (Changed != null) Changed(this, EventArgs.Empty); } }
         public bool ColumnAutoWidth { get; set; } = true;
         public DefaultBoolean ColumnHeaderAutoHeight { get; set; }
         public bool ShowColumnHeaders { get; set; } = true;
         public bool ShowGroupPanel { get; set; } = true;
         public DefaultBoolean ShowHorizontalLines { get; set; }
-        public bool ShowVerticalLines { get; set; } = true;
         public bool ShowIndicator { get; set; } = true;
         public bool ShowFooter { get; set; }
-        public bool ShowAutoFilterRow { get; set; }
-        public bool EnableAppearanceEvenRow { get; set; }
-        public bool EnableAppearanceOddRow { get; set; }
-        public bool RowAutoHeight { get; set; }
     }
 
     public class GridOptionsBehavior : ColumnViewOptionsBehavior
@@ -1231,7 +1222,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public bool AutoMoveRowFocus { get; set; } = true;
         public bool UseTabKey { get; set; } = true;
-        public bool EnterMoveNextColumn { get; set; }
     }
 
     public class GridOptionsDetail
@@ -1239,7 +1229,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool AllowOnlyOneMasterRowExpanded { get; set; }
         public bool AllowZoomDetail { get; set; } = true;
         public bool ShowDetailTabs { get; set; } = true;
-        public bool EnableMasterViewMode { get; set; } = true;
     }
 
     public class GridOptionsCustomization
@@ -1248,18 +1237,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool AllowGroup { get; set; } = true;
         public bool AllowQuickHideColumns { get; set; } = true;
         public bool AllowSort { get; set; } = true;
-        public bool AllowColumnMoving { get; set; } = true;
-        public bool AllowColumnResizing { get; set; } = true;
     }
 
     public class GridOptionsMenu
     {
         public bool ShowAutoFilterRowItem { get; set; } = true;
-        public bool EnableColumnMenu { get; set; } = true;
-    }
-
-    public class GridOptionsSelection : ColumnViewOptionsSelection
-    {
     }
 
     public class RowCellStyleEventArgs : EventArgs
@@ -1339,6 +1321,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             Appearance = new GridViewAppearances();
             OptionsView = new GridOptionsView();
+            OptionsView.Changed += (s, e) => { if (Grid != null) Grid.Invalidate(); };
             OptionsNavigation = new GridOptionsNavigation();
             OptionsDetail = new GridOptionsDetail();
             OptionsCustomization = new GridOptionsCustomization();
@@ -1356,7 +1339,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsCustomization OptionsCustomization { get; private set; }
         public GridOptionsMenu OptionsMenu { get; private set; }
         public DrawFocusRectStyle FocusRectStyle { get; set; }
-        public int RowHeight { get; set; } = -1;
 
         public event RowCellStyleEventHandler RowCellStyle;
         public event RowCellCustomDrawEventHandler CustomDrawCell;
@@ -1380,9 +1362,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (Grid != null && Grid.ColumnCount > 0)
                 Grid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells);
         }
-
-        public void ExpandMasterRow(int rowHandle, int relationIndex = 0) { Expand(rowHandle, relationIndex); }
-        public void CollapseMasterRow(int rowHandle) { if (expandedRow == rowHandle) Expand(GridControl.InvalidRowHandle, 0); }
 
         public object GetViewInfo()
         {
@@ -1422,8 +1401,28 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (appearance.Options.UseFont && appearance.Font != null) style.Font = appearance.Font;
         }
 
+        /// <summary>With AllowCellMerge, equal neighbouring cells merge unless CellMerge rules otherwise.</summary>
+        bool MergesWithNext(int rowHandle, GridColumn column)
+        {
+            if (!OptionsView.AllowCellMerge || !column.OptionsColumn.AllowMerge || !IsValidRowHandle(rowHandle) || !IsValidRowHandle(rowHandle + 1)) return false;
+            var value1 = GetRowCellValue(rowHandle, column);
+            var value2 = GetRowCellValue(rowHandle + 1, column);
+            var args = new CellMergeEventArgs(rowHandle, rowHandle + 1, column, value1, value2) { Merge = Equals(value1, value2) };
+            if (CellMerge != null) CellMerge(this, args);
+            return args.Handled ? args.Merge : Equals(value1, value2);
+        }
+
         protected override bool PaintCell(DataGridViewCellPaintingEventArgs e, GridColumn column)
         {
+            if (CustomDrawCell == null && OptionsView.AllowCellMerge)
+            {
+                // A merged cell draws no line to the cell below it and no text under the first cell of its run.
+                bool above = MergesWithNext(e.RowIndex - 1, column), below = MergesWithNext(e.RowIndex, column);
+                if (!above && !below) return false;
+                if (below) e.AdvancedBorderStyle.Bottom = DataGridViewAdvancedCellBorderStyle.None;
+                e.Paint(e.ClipBounds, above ? DataGridViewPaintParts.All & ~DataGridViewPaintParts.ContentForeground : DataGridViewPaintParts.All);
+                return true;
+            }
             if (CustomDrawCell == null) return false;
             var appearance = new AppearanceObject();
             appearance.BackColor = e.CellStyle.BackColor;
@@ -1457,10 +1456,23 @@ namespace DevExpress.XtraGrid.Views.Grid
             return root;
         }
 
+        /// <summary>The relations the row's data gives: child relations of a table row, list properties of an object.</summary>
+        List<string> DataRelations(int rowHandle)
+        {
+            var row = GetRow(rowHandle);
+            var drv = row as System.Data.DataRowView;
+            if (drv != null) return drv.Row.Table.ChildRelations.Cast<System.Data.DataRelation>().Select(r => r.RelationName).ToList();
+            if (row == null) return new List<string>();
+            return TypeDescriptor.GetProperties(row).Cast<PropertyDescriptor>()
+                .Where(p => p.IsBrowsable && typeof(IList).IsAssignableFrom(p.PropertyType) && !p.PropertyType.IsArray)
+                .Select(p => p.Name).ToList();
+        }
+
         public int GetRelationCount(int rowHandle)
         {
             var node = LevelNode();
-            var args = new MasterRowGetRelationCountEventArgs(rowHandle, node == null ? 0 : node.Nodes.Count);
+            var count = node != null && node.Nodes.Count > 0 ? node.Nodes.Count : DataRelations(rowHandle).Count;
+            var args = new MasterRowGetRelationCountEventArgs(rowHandle, count);
             if (MasterRowGetRelationCount != null) MasterRowGetRelationCount(this, args);
             return args.RelationCount;
         }
@@ -1468,7 +1480,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         public string GetRelationName(int rowHandle, int relationIndex)
         {
             var node = LevelNode();
-            var name = node != null && relationIndex < node.Nodes.Count ? node.Nodes[relationIndex].RelationName : null;
+            string name = null;
+            if (node != null && node.Nodes.Count > 0) { if (relationIndex < node.Nodes.Count) name = node.Nodes[relationIndex].RelationName; }
+            else
+            {
+                var relations = DataRelations(rowHandle);
+                if (relationIndex >= 0 && relationIndex < relations.Count) name = relations[relationIndex];
+            }
             var args = new MasterRowGetRelationNameEventArgs(rowHandle, relationIndex, name);
             if (MasterRowGetRelationName != null) MasterRowGetRelationName(this, args);
             return args.RelationName;
@@ -1477,7 +1495,14 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool CanExpandMasterRow(int rowHandle)
         {
             if (!IsValidRowHandle(rowHandle) || GetRelationCount(rowHandle) == 0) return false;
-            var args = new MasterRowEmptyEventArgs(rowHandle, 0, false);
+            // A relation of the data is empty when its list has no rows.
+            bool empty = false;
+            if (MasterRowGetChildList == null)
+            {
+                var list = ChildList(rowHandle, 0);
+                empty = list == null || list.Count == 0;
+            }
+            var args = new MasterRowEmptyEventArgs(rowHandle, 0, empty);
             if (MasterRowEmpty != null) MasterRowEmpty(this, args);
             return !args.IsEmpty;
         }
@@ -1506,12 +1531,39 @@ namespace DevExpress.XtraGrid.Views.Grid
             return rowHandle == expandedRow ? expandedView : null;
         }
 
-        public bool GetMasterRowExpanded(int rowHandle) { return rowHandle == expandedRow; }
-
         protected override void OnFocusedRowChanged(int prev, int handle)
         {
-            if (GridControl != null && GridControl.MainView == this && GridControl.LevelTree.Nodes.Count + (MasterRowGetRelationCount != null ? 1 : 0) > 0)
+            if (GridControl != null && GridControl.MainView == this)
                 Expand(CanExpandMasterRow(handle) ? handle : GridControl.InvalidRowHandle, 0);
+        }
+
+        /// <summary>The detail view that shows a relation: the level's template, or columns made from the child rows.</summary>
+        BaseView DetailTemplate(int rowHandle, int relationIndex)
+        {
+            var name = GetRelationName(rowHandle, relationIndex);
+            var node = LevelNode();
+            var template = node == null ? null : node.Nodes.FirstOrDefault(n => n.RelationName == name);
+            return template != null ? template.LevelTemplate : null;
+        }
+
+        /// <summary>A master row is exported with the captions and rows of its detail below it, one column in.</summary>
+        internal override void ExportDetail(TableData table, int rowHandle)
+        {
+            if (!CanExpandMasterRow(rowHandle)) return;
+            var template = DetailTemplate(rowHandle, 0) as ColumnView;
+            var detail = new GridView();
+            if (template != null)
+                foreach (var c in template.VisibleColumns())
+                {
+                    var copy = new GridColumn { FieldName = c.FieldName, Caption = c.Caption, ColumnEdit = c.ColumnEdit };
+                    copy.DisplayFormat.FormatString = c.DisplayFormat.FormatString;
+                    detail.Columns.Add(copy);
+                    copy.Visible = true;
+                }
+            detail.SetData(ChildList(rowHandle, 0));
+            var part = detail.ExportTable();
+            table.Rows.Add(new[] { new TableCell(null, null) }.Concat(part.Captions.Select(c => new TableCell(c, c))).ToList());
+            foreach (var r in part.Rows) table.Rows.Add(new[] { new TableCell(null, null) }.Concat(r).ToList());
         }
 
         void Expand(int rowHandle, int relationIndex)
@@ -1526,10 +1578,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (old >= 0 && MasterRowCollapsed != null) MasterRowCollapsed(this, new CustomMasterRowEventArgs(old, expandedRelation));
                 return;
             }
-            var name = GetRelationName(rowHandle, relationIndex);
-            var node = LevelNode();
-            var template = node == null ? null : node.Nodes.FirstOrDefault(n => n.RelationName == name);
-            var view = template != null && template.LevelTemplate != null ? template.LevelTemplate : new GridView();
+            var view = DetailTemplate(rowHandle, relationIndex) ?? new GridView();
             view.ParentView = this;
             view.SourceRowHandle = rowHandle;
             view.SourceRow = GetRow(rowHandle);

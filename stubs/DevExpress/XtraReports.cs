@@ -37,7 +37,6 @@ namespace DevExpress.XtraReports.Parameters
         public Type Type { get; set; } = typeof(string);
         public string ValueInfo { get; set; }
         public bool AllowNull { get; set; }
-        public bool MultiValue { get; set; }
     }
 
     public class ParameterCollection : System.Collections.ObjectModel.Collection<Parameter>
@@ -150,7 +149,6 @@ namespace DevExpress.XtraReports.UI
         public SummaryRunning Running { get; set; }
         public SummaryFunc Func { get; set; }
         public string FormatString { get; set; }
-        public bool IgnoreNullValues { get; set; }
     }
 
     public class XRControlCollection : List<XRControl>
@@ -184,12 +182,9 @@ namespace DevExpress.XtraReports.UI
         public DXFont Font { get; set; }
         public Color BackColor { get; set; }
         public Color ForeColor { get; set; }
-        public Color BorderColor { get; set; }
-        public float BorderWidth { get; set; }
         public BorderSide Borders { get; set; }
         public TextAlignment TextAlignment { get; set; }
         public bool Visible { get; set; } = true;
-        public bool CanGrow { get; set; } = true;
         public bool CanShrink { get; set; }
         public bool Multiline { get; set; }
         public bool WordWrap { get; set; } = true;
@@ -299,20 +294,17 @@ namespace DevExpress.XtraReports.UI
     {
         public PageInfo PageInfo { get; set; } = PageInfo.NumberOfTotal;
         public Band RunningBand { get; set; }
-        public int StartPageNumber { get; set; } = 1;
     }
 
     public class XRLine : XRControl
     {
         public System.Drawing.Drawing2D.DashStyle LineStyle { get; set; }
         public LineDirection LineDirection { get; set; }
-        public int LineWidth { get; set; } = 1;
     }
 
     public class XRShape : XRControl
     {
         public DevExpress.XtraPrinting.Shape.ShapeBase Shape { get; set; }
-        public Color FillColor { get; set; }
     }
 
     /// <summary>A barcode of Text drawn by its Symbology (Code 128 with charset A/B/C, EAN-128, EAN-13).</summary>
@@ -322,7 +314,6 @@ namespace DevExpress.XtraReports.UI
         public float Module { get; set; } = 2;
         public TextAlignment Alignment { get; set; }
         public bool ShowText { get; set; } = true;
-        public bool AutoModule { get; set; }
 
         public Image ToImage()
         {
@@ -536,7 +527,6 @@ namespace DevExpress.XtraReports.UI
     public class ReportPrintOptions
     {
         public int DetailCountOnEmptyDataSource { get; set; } = 1;
-        public int DetailCount { get; set; }
     }
 
     /// <summary>One page of a report document: a table listing what the report shows.</summary>
@@ -612,8 +602,6 @@ namespace DevExpress.XtraReports.UI
             return DevExpress.XtraGrid.Views.Base.ColumnView.Field(currentRow, columnName);
         }
 
-        public object GetCurrentRow() { return currentRow; }
-
         IEnumerable<object> Rows()
         {
             var source = DataSource;
@@ -631,7 +619,53 @@ namespace DevExpress.XtraReports.UI
         {
             Pages.Clear();
             Pages.Add(new Page(BuildTable()));
-            foreach (var c in AllControls()) c.RaisePrintOnPage(0, Pages.Count);
+            // The controls of the group headers are printed with each group (in BuildTable).
+            var grouped = new HashSet<XRControl>(GroupHeaders().SelectMany(g => new XRControl[] { g }.Concat(g.Descendants())));
+            foreach (var c in AllControls().Where(c => !grouped.Contains(c))) c.RaisePrintOnPage(0, Pages.Count);
+        }
+
+        /// <summary>The group header bands that group the rows, outermost (highest level) first.</summary>
+        List<GroupHeaderBand> GroupHeaders()
+        {
+            return Bands.OfType<GroupHeaderBand>().Where(g => g.GroupFields.Count > 0).OrderByDescending(g => g.Level).ToList();
+        }
+
+        /// <summary>The rows sorted by the group fields, outer groups first.</summary>
+        List<object> SortByGroups(List<object> rows, List<GroupHeaderBand> groups)
+        {
+            IOrderedEnumerable<object> ordered = null;
+            var comparer = Comparer<object>.Create((a, b) =>
+                a == null || a == DBNull.Value ? (b == null || b == DBNull.Value ? 0 : -1) : b == null || b == DBNull.Value ? 1
+                : a is IComparable && a.GetType() == b.GetType() ? ((IComparable)a).CompareTo(b)
+                : string.CompareOrdinal(Convert.ToString(a, CultureInfo.CurrentCulture), Convert.ToString(b, CultureInfo.CurrentCulture)));
+            foreach (var f in groups.SelectMany(g => g.GroupFields).Where(f => f.SortOrder != XRColumnSortOrder.None))
+            {
+                var field = f.FieldName;
+                Func<object, object> key = r => DevExpress.XtraGrid.Views.Base.ColumnView.Field(r, field);
+                bool descending = f.SortOrder == XRColumnSortOrder.Descending;
+                ordered = ordered == null ? (descending ? rows.OrderByDescending(key, comparer) : rows.OrderBy(key, comparer))
+                    : (descending ? ordered.ThenByDescending(key, comparer) : ordered.ThenBy(key, comparer));
+            }
+            return ordered == null ? rows : ordered.ToList();
+        }
+
+        /// <summary>The header cells that give the table its captions (not repeated in a group's line).</summary>
+        readonly HashSet<XRControl> captionCells = new HashSet<XRControl>();
+
+        /// <summary>The line of a group header: the texts of its labels and cells for the current row (none when all are empty).</summary>
+        List<TableCell> GroupRow(GroupHeaderBand group)
+        {
+            group.RaiseBeforePrint();
+            var texts = new List<string>();
+            foreach (var label in group.Descendants().OfType<XRLabel>().Where(l => !(l is XRPageInfo) && !captionCells.Contains(l)))
+            {
+                label.RaiseBeforePrint();
+                label.RaisePrintOnPage(0, 1);
+                var field = label.BoundFields().FirstOrDefault();
+                var text = field != null ? Format(GetCurrentColumnValue(field), label.TextFormatString) : label.Text;
+                if (!string.IsNullOrWhiteSpace(text)) texts.Add(text);
+            }
+            return texts.Count == 0 ? null : new List<TableCell> { new TableCell(null, string.Join("  ", texts)) };
         }
 
         IEnumerable<XRControl> AllControls()
@@ -642,6 +676,7 @@ namespace DevExpress.XtraReports.UI
         TableData BuildTable()
         {
             var table = new TableData { Title = Title() };
+            captionCells.Clear();
             var detail = Bands.OfType<DetailBand>().FirstOrDefault();
             var fields = new List<string>();
             var captions = new List<string>();
@@ -651,7 +686,9 @@ namespace DevExpress.XtraReports.UI
                 var f = cell.BoundFields().First();
                 if (fields.Contains(f)) continue;
                 fields.Add(f);
-                captions.Add(HeaderFor(cell) ?? f);
+                var header = HeaderFor(cell);
+                if (header != null) captionCells.Add(header);
+                captions.Add(header != null ? header.Text : f);
             }
             var rows = Rows().ToList();
             if (fields.Count == 0 && rows.Count > 0)
@@ -661,9 +698,26 @@ namespace DevExpress.XtraReports.UI
                     captions.Add(p.DisplayName);
                 }
             table.Captions = captions;
+            var groups = GroupHeaders();
+            rows = SortByGroups(rows, groups);
+            List<object> lastKeys = null;
             foreach (var row in rows)
             {
                 currentRow = row;
+                // A group header is printed where its fields (or an outer group's) change.
+                var keys = groups.SelectMany(g => g.GroupFields).Select(f => DevExpress.XtraGrid.Views.Base.ColumnView.Field(row, f.FieldName)).ToList();
+                int changed = lastKeys == null ? 0 : Enumerable.Range(0, keys.Count).Where(i => !Equals(keys[i], lastKeys[i])).DefaultIfEmpty(-1).First();
+                lastKeys = keys;
+                if (changed >= 0)
+                {
+                    int upTo = 0;
+                    foreach (var g in groups)
+                    {
+                        upTo += g.GroupFields.Count;
+                        var line = upTo > changed ? GroupRow(g) : null;
+                        if (line != null) table.Rows.Add(line);
+                    }
+                }
                 if (detail != null && !detail.RaiseBeforePrint()) continue;
                 foreach (var cell in cells) cell.RaiseBeforePrint();
                 table.Rows.Add(fields.Select(f =>
@@ -687,7 +741,7 @@ namespace DevExpress.XtraReports.UI
         }
 
         /// <summary>The caption over a detail cell: the header table cell at the same position.</summary>
-        string HeaderFor(XRControl cell)
+        XRTableCell HeaderFor(XRControl cell)
         {
             var row = cell.Parent as XRTableRow;
             if (row == null) return null;
@@ -695,7 +749,7 @@ namespace DevExpress.XtraReports.UI
             foreach (var band in Bands.Where(b => b is PageHeaderBand || b is GroupHeaderBand || b is ReportHeaderBand))
                 foreach (var headerRow in band.Descendants().OfType<XRTableRow>())
                     if (headerRow.Cells.Count == row.Cells.Count && index >= 0 && !headerRow.Cells[index].BoundFields().Any() && !string.IsNullOrWhiteSpace(headerRow.Cells[index].Text))
-                        return headerRow.Cells[index].Text;
+                        return headerRow.Cells[index];
             return null;
         }
 
@@ -747,7 +801,6 @@ namespace DevExpress.XtraReports.UI
             TablePreview.Show(Form.ActiveForm, Title(), DocumentTable());
         }
 
-        public void ShowPreview() { ShowPreviewDialog(); }
     }
 }
 
