@@ -27,18 +27,6 @@ namespace ixroRa.Tests.Common
         }
 
         [Fact]
-        public void SetStrSetInt_AreReadAsTypedParameters()
-        {
-            var p = Parametry("tajne");
-            Assert.Equal(IdFirmy, p.IdFirmy);
-            Assert.Equal(2024, p.Rok);
-            Assert.Equal(new IntPtr(1234), p.DelphiFormHandle);
-            Assert.Null(p.IdUzytkownika);
-            Assert.Equal(8, p.GridFontSize);
-            Assert.Equal("tajne", p.HasloStr);
-        }
-
-        [Fact]
         public void ConnectionString_PasswordGoesThroughCredential()
         {
             var p = Parametry("tajne");

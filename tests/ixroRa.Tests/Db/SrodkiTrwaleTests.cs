@@ -1,30 +1,26 @@
 using System;
-using System.Data;
-using ixroRa.Common.Utils.DB;
+using System.Linq;
+using ixroRa.Common.FENTALIN;
 using Xunit;
 using static ixroRa.Tests.Db.BazaTestowa;
 
 namespace ixroRa.Tests.Db
 {
-    /// <summary>Asset list: without paging it answers the count of matching assets, with paging the page; the name filter applies to both.</summary>
+    /// <summary>Asset list (SrodkiTrwaleDB): the count of the assets matching the name filter, and a page of them.</summary>
     public class SrodkiTrwaleTests
     {
         [Fact]
-        public void ListaSrodkow_LiczbaBezStronicowania_StronaZeStronicowaniem()
+        public void ListaSrodkow_LiczbaIStronaWedlugNazwy()
         {
             Guid firma = Guid.NewGuid();
             foreach (var (numer, nazwa) in new[] { ("ST/1", "Biurko"), ("ST/2", "Krzesło obrotowe"), ("ST/3", "Krzesło stacjonarne") })
                 Wykonaj("INSERT INTO SRODKI_TRWALE (ID_SRODKA, ID_FIRMY, ID_ELEMENTU_DOK_ALT, NumerInwentarzowy, Nazwa, IdGrupySr) VALUES (@p0, @p1, @p2, @p3, @p4, @p5)",
                         Guid.NewGuid(), firma, Guid.NewGuid(), numer, nazwa, Guid.NewGuid());
-            var dal = new Dal(firma);
-            Func<int?, int?, SqlCommandWrapper> lista = (od, ile) => dal.StoredProc("www_SRODKI_TRWALE_LISTA",
-                Par("@P_ID_FIRMY", firma, SqlDbType.UniqueIdentifier), Par("@P_ST_NAZWA", "Krzesło", SqlDbType.VarChar, 255),
-                Par("@P_FILTRUJ_KODY", "N", SqlDbType.Char, 1), Par("@P_RODZAJ_KODU", 0, SqlDbType.Int),
-                Par("@P_START_ST", od, SqlDbType.Int), Par("@P_ILOSC_ST", ile, SqlDbType.Int), Par("@P_PSD", 0, SqlDbType.Int),
-                Par("@P_UWZGLEDNIAJ_PODRZEDNE_LOK", "N", SqlDbType.Char, 1), Lista("@P_TAB_KODY", "dbo.KODY_LISTA_UDT", "NUMER"));
+            ixroRa.Common.Models.ISrodkiTrwaleDB srodki = new ixroRa.Common.Models.SrodkiTrwaleDB { ParametryST = Parametry(firma) };
+            var filtr = new SrodkiTrwaleFiltrEventArgs("Krzesło", null, null, FiltrPunktowZewnetrznych.Brak, false, false, 0) { NumeryKodow = new string[0] };
 
-            Assert.Equal(2, (int)lista(null, null).ExecuteScalar());
-            Assert.Equal(new[] { "ST/3" }, lista(1, 1).GetList(r => (string)r["ED_NUMER_EWIDENCYJNY"]));
+            Assert.Equal(2, srodki.WczytajListeSrodkowTrwalychCount(filtr));
+            Assert.Equal(new[] { "ST/3" }, srodki.WczytajListeSrodkowTrwalych(filtr, false, 1, 1).Select(s => s.NumerInwentarzowy));
         }
     }
 }

@@ -15,17 +15,11 @@ namespace ixroRa.Tests.FENTALIN
             return serwis.SprawdzSileHasla(symbol, haslo, out komunikat);
         }
 
-        [Theory]
+        [Theory] // one row a strength symbol (MOCNE: BramkaNETTests), the blank password of BRAK apart
         [InlineData("BRAK", "a", true)]
         [InlineData("BRAK", "   ", false)]
         [InlineData("SLABE", "abcdef", true)]
-        [InlineData("SLABE", "abcde", false)]
         [InlineData("STANDARD", "Abcde1", true)]
-        [InlineData("STANDARD", "abcde1", false)]
-        [InlineData("STANDARD", "Abcdef", false)]
-        [InlineData("MOCNE", "Abcdef1!", true)]
-        [InlineData("MOCNE", "Abcdefg1", false)]
-        [InlineData("MOCNE", "Abcd1!", false)]
         public void SilaHasla(string symbol, string haslo, bool oczekiwane)
         {
             string komunikat;

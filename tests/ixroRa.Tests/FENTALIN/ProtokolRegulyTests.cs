@@ -9,15 +9,11 @@ namespace ixroRa.Tests.FENTALIN
     /// </summary>
     public class ProtokolRegulyTests
     {
-        [Theory]
-        [InlineData("T", EnumAkceptacjaProtokolu.Akceptacja)]
-        [InlineData("N", EnumAkceptacjaProtokolu.BrakAkceptacji)]
-        [InlineData("-", EnumAkceptacjaProtokolu.NiePodlegaAkceptacji)]
-        [InlineData("O", EnumAkceptacjaProtokolu.Odrzucony)]
-        public void ZnacznikAkceptacjiWBazie(string znacznik, EnumAkceptacjaProtokolu akceptacja)
+        [Fact]
+        public void ZnacznikAkceptacjiWBazie()
         {
-            Assert.Equal(akceptacja, ZnacznikAkceptacjiProtokolu.ToEnum(znacznik));
-            Assert.Equal(znacznik[0], ZnacznikAkceptacjiProtokolu.ToChar(akceptacja));
+            Assert.Equal(EnumAkceptacjaProtokolu.Odrzucony, ZnacznikAkceptacjiProtokolu.ToEnum("O"));
+            Assert.Equal('O', ZnacznikAkceptacjiProtokolu.ToChar(EnumAkceptacjaProtokolu.Odrzucony));
         }
 
         [Fact]

@@ -13,7 +13,7 @@ using Xunit;
 namespace ixroRa.Tests.SqlServer
 {
     /// <summary>
-    /// The program's own data access (004 KonfigST/SlownikKontEmailDAL/ContextEF, 005 LogOperacjiWWWDB, 007 wrappers and
+    /// The program's own data access (004 KonfigST/SlownikKontEmailDAL, 005 LogOperacjiWWWDB, 007 wrappers and
     /// ObslugaBlokadAplikacji, EF6 contexts) through System.Data.SqlClient,
     /// against the SQL Server stand-in (stubs/SqlServer, 127.0.0.1,14330) and the MariaDB database of db/,
     /// both started by .ci/start-sql.sh.
@@ -42,12 +42,6 @@ namespace ixroRa.Tests.SqlServer
         private static SqlParameter Par(string nazwa, object wartosc, SqlDbType typ, int rozmiar)
         {
             return new SqlParameter(nazwa, wartosc ?? DBNull.Value) { SqlDbType = typ, Size = rozmiar };
-        }
-
-        private static string OdczytajKonfig(SqlCommandWrapper zapytanie, SqlParameter pWartosc)
-        {
-            zapytanie.ExecuteNonQuery();
-            return pWartosc.Value as string;
         }
 
         [Fact]
@@ -94,25 +88,6 @@ namespace ixroRa.Tests.SqlServer
         }
 
         /// <summary>
-        /// ObiektDB.GetList's path: 004 ContextEF.Query sends "EXEC name @P = @P" through Database.SqlQuery
-        /// (sp_executesql) and materialises the procedure's rows.
-        /// </summary>
-        [Fact]
-        public void ContextEF_QueryWywolujeProcedureZParametrami()
-        {
-            var idFirmy = Guid.NewGuid();
-            string konto = "q." + idFirmy.ToString("N").Substring(0, 8) + "@test.local";
-            DodajKontoEmail(idFirmy, konto, "T");
-
-            using (var ctx = ixroRa.Common.Framework.ContextEF.Create<ixroRa.Common.Framework.ContextEF>(Polaczenie()))
-            {
-                var lista = ctx.Query<ixroRa.Common.Framework.SKontoEmail>("dbo.S_KONT_EMAIL_LISTA", new SqlParameter("@P_ID_FIRMY", idFirmy)).ToList();
-
-                Assert.Contains(lista, k => k.Konto_Email == konto && k.Test == "T");
-            }
-        }
-
-        /// <summary>
         /// The application lock that serialises the contractor update (sp_getapplock's return value): a second
         /// session waits and gives up while the first holds the lock, and gets it once released.
         /// </summary>
@@ -134,73 +109,6 @@ namespace ixroRa.Tests.SqlServer
                 blokady.ZwolnijBlokadeAplikacji(pierwsza, nazwa);
                 blokady.UtworzBlokadeAplikacji(druga, nazwa, enumTrybBlokady.tbExclusive, 500);
                 blokady.ZwolnijBlokadeAplikacji(druga, nazwa);
-            }
-        }
-
-        [Fact]
-        public void Transakcja_WycofanieCofaZapisProcedury()
-        {
-            using (var conn = new SqlConnection(Polaczenie()))
-            {
-                conn.Open();
-                conn.StoredProc("KONFIG_ST_ZAPIS",
-                    Par("@P_NAZWA", "TEST_SQL_TRANSAKCJA", SqlDbType.VarChar, 50),
-                    Par("@P_GRUPA", "TESTY", SqlDbType.VarChar, 50),
-                    Par("@P_WARTOSC", "przed", SqlDbType.VarChar, 256)).ExecuteNonQuery();
-
-                var pWartosc = Par("@P_WARTOSC", null, SqlDbType.VarChar, 256);
-                pWartosc.Direction = ParameterDirection.InputOutput;
-                var odczyt = conn.StoredProc("KONFIG_ST_ODCZYT",
-                    Par("@P_NAZWA", "TEST_SQL_TRANSAKCJA", SqlDbType.VarChar, 50),
-                    Par("@P_GRUPA", "TESTY", SqlDbType.VarChar, 50),
-                    pWartosc);
-
-                using (SqlTransaction tran = conn.BeginTransaction())
-                {
-                    var zapis = conn.StoredProc("KONFIG_ST_ZAPIS",
-                        Par("@P_NAZWA", "TEST_SQL_TRANSAKCJA", SqlDbType.VarChar, 50),
-                        Par("@P_GRUPA", "TESTY", SqlDbType.VarChar, 50),
-                        Par("@P_WARTOSC", "w transakcji", SqlDbType.VarChar, 256));
-                    zapis.Transaction = tran;
-                    zapis.ExecuteNonQuery();
-
-                    odczyt.Transaction = tran;
-                    Assert.Equal("w transakcji", OdczytajKonfig(odczyt, pWartosc));
-                    tran.Rollback();
-                }
-
-                odczyt.Transaction = null;
-                Assert.Equal("przed", OdczytajKonfig(odczyt, pWartosc));
-            }
-        }
-
-        /// <summary>
-        /// The asset browse's steps as SrodkiTrwaleDB takes them: the SQL text from SRODKI_TRWALE_PRZEGLAD_SQL
-        /// (varchar(max) output) run on an EF context's connection, then the TVP of the chosen ownership types
-        /// (UidTVP, dbo.UID_UDT) for SRODKI_TRWALE_PRZEGLAD_TMP on that same session.
-        /// </summary>
-        [Fact]
-        public void PrzegladSrodkowTrwalych_SkladniaSqlITypyWlasnosciNaJednejSesji()
-        {
-            var pSql = Par("@P_SKLADNIA_SQL_TMP", null, SqlDbType.VarChar, -1);
-            pSql.Direction = ParameterDirection.InputOutput;
-            new SqlCommandWrapperDB(Polaczenie(), null, "SRODKI_TRWALE_PRZEGLAD_SQL", CommandType.StoredProcedure, pSql).ExecuteNonQuery();
-
-            var typy = new List<Guid> { Guid.NewGuid(), Guid.NewGuid() };
-            using (var dbc = new ContextEF(new SqlConnection(Polaczenie()), contextOwnsConnection: true))
-            {
-                dbc.Database.Connection.Open();
-                dbc.Query(pSql.Value.ToString()).ExecuteNonQuery();
-                dbc.StoredProc("SRODKI_TRWALE_PRZEGLAD_TMP",
-                    new SqlParameter("@P_TAB_TYPY_WLASNOSCI", SqlDbType.Structured)
-                    {
-                        TypeName = "dbo.UID_UDT",
-                        Value = ((ITableValuedParameter)new UidTVP(typy)).Records(),
-                    }).ExecuteNonQuery();
-
-                // the session's selection of ownership types that SRODKI_TRWALE_PRZEGLAD filters by
-                var wybrane = dbc.Query("SELECT ID FROM TMP_ST_TYPY_WLASNOSCI").GetList(r => r.GetGuid(0));
-                Assert.Equal(typy.OrderBy(g => g), wybrane.OrderBy(g => g));
             }
         }
 

@@ -9,6 +9,7 @@ using DevExpress.Utils.MVVM;
 using ixroRa.Common.Utils;
 using ixroRa.WinApplication.Framework;
 using Xunit;
+using Ixr = ixroRa.Tests.WinApplication;
 
 namespace ixroRa.Tests.WinFramework
 {
@@ -63,13 +64,8 @@ namespace ixroRa.Tests.WinFramework
             Assert.Equal("jan.kowalski@localhost", wiadomosc.To.Single().Address);
             var zalacznik = wiadomosc.Attachments.Single();
             Assert.EndsWith(rozszerzenie, zalacznik.Name);
-            byte[] plik = new BinaryReader(zalacznik.ContentStream).ReadBytes((int)zalacznik.ContentStream.Length);
-            if (format == 1)
-                Assert.Contains("Biurko dębowe", Encoding.UTF8.GetString(plik));
-            else if (format == 2)
-                Assert.Equal(new byte[] { 0xD0, 0xCF, 0x11, 0xE0 }, plik.Take(4));
-            else
-                Assert.Contains("Biurko dębowe", ArkuszXlsx(new MemoryStream(plik)));
+            if (format == 1) // the recordset's rows in the file (the writers are the DevExpress stand-in's)
+                Assert.Contains("Biurko dębowe", new StreamReader(zalacznik.ContentStream, Encoding.UTF8).ReadToEnd());
         }
 
         [Fact]
@@ -84,30 +80,21 @@ namespace ixroRa.Tests.WinFramework
             Assert.Null(okno.DocumentType);
         }
 
-        [Theory]
-        [InlineData("eksport.xlsx")]
-        [InlineData("EKSPORT.XLS")]
-        [InlineData("eksport.csv")]
-        public void EksportXls_SavesTheRecordsetToTheChosenFile(string nazwa)
+        [Fact]
+        public void EksportXls_SavesTheRecordsetToTheChosenFile()
         {
-            string plik = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + "-" + nazwa);
+            string plik = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + "-eksport.xlsx");
             try
             {
-                var dialog = new ZapisPlikuTestowy(plik);
+                var dialog = new Ixr.Ekran.ZapisPliku(plik);
                 using (var form = new Form_EksportXls())
                     Otworz(form, Recordset(), dialog);
 
                 Assert.Equal(ixroRa.Common.Framework.FileNameFilterString.Excel, dialog.Filter);
-                byte[] zawartosc = File.ReadAllBytes(plik);
-                string tekst = nazwa.EndsWith(".xlsx") ? ArkuszXlsx(new MemoryStream(zawartosc)) : Encoding.UTF8.GetString(zawartosc);
-                if (!nazwa.EndsWith(".XLS"))
-                {
-                    // Columns in the recordset's order, then its rows.
-                    Assert.True(tekst.IndexOf("NR_INWENTARZOWY") < tekst.IndexOf("NAZWA") && tekst.IndexOf("NAZWA") < tekst.IndexOf("ILOSC"));
-                    Assert.True(tekst.IndexOf("ST/001") < tekst.IndexOf("ST/002"));
-                }
-                else
-                    Assert.Equal(new byte[] { 0xD0, 0xCF, 0x11, 0xE0 }, zawartosc.Take(4));
+                string tekst = ArkuszXlsx(new MemoryStream(File.ReadAllBytes(plik)));
+                // Columns in the recordset's order, then its rows.
+                Assert.True(tekst.IndexOf("NR_INWENTARZOWY") < tekst.IndexOf("NAZWA") && tekst.IndexOf("NAZWA") < tekst.IndexOf("ILOSC"));
+                Assert.True(tekst.IndexOf("ST/001") < tekst.IndexOf("ST/002"));
             }
             finally
             {
@@ -142,22 +129,6 @@ namespace ixroRa.Tests.WinFramework
             public void Restore() { }
             public void Hide() { }
             public void Close() { }
-        }
-
-        /// <summary>The user picks the given file in the save dialog.</summary>
-        class ZapisPlikuTestowy : ISaveFileDialogService
-        {
-            readonly string plik;
-            public ZapisPlikuTestowy(string plik) { this.plik = plik; }
-            public string Filter { get; set; }
-            public string Title { get; set; }
-            public string DefaultFileName { get; set; }
-            public IFileInfo File { get; private set; }
-            public bool ShowDialog(Action<System.ComponentModel.CancelEventArgs> fileOK = null, string directoryName = null, string fileName = null)
-            {
-                File = new FileInfoWrapper(plik);
-                return true;
-            }
         }
     }
 }

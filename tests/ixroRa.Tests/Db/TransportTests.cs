@@ -1,27 +1,14 @@
 using System;
-using System.Data;
 using System.Linq;
-using ixroRa.Common.FENTALIN;
+using ixroRa.WinApplication.DAL;
 using Xunit;
 using static ixroRa.Tests.Db.BazaTestowa;
 
 namespace ixroRa.Tests.Db
 {
-    /// <summary>Automatic tasks: clearing removes the finished tasks only. Fleet: kilometres of the month summed per account and cost centre.</summary>
-    public class ZadaniaTransportTests
+    /// <summary>Fleet (GospodarkaTransportowaDB): kilometres of the month summed per account and cost centre.</summary>
+    public class TransportTests
     {
-        [Fact]
-        public void AutoZadania_UsuwaneTylkoZakonczone()
-        {
-            Guid firma = Guid.NewGuid();
-            Wykonaj("INSERT INTO ZADANIA_AUTO (ID_FIRMY, ZA_POLECENIE, ZA_DANE, ZA_STATUS) VALUES (@p0, 1, 'a', 'W'), (@p0, 1, 'b', 'Z')", firma);
-            IAutoZadaniaDB zadania = new AutoZadaniaDB { ParametryST = Parametry(firma) };
-
-            zadania.UsunWykonaneZadania();
-
-            Assert.Equal(new[] { "W" }, zadania.WczytajAutoZadania().Select(z => z.Status).ToArray());
-        }
-
         [Fact]
         public void KilometryDlaDzialow_SumaWMiesiacuNaKontoIMpk()
         {
@@ -38,9 +25,8 @@ namespace ixroRa.Tests.Db
                       + " SELECT @p0, @p1, @p2, c.ID_CELU_PRZEJAZDU, 'K', @p3, 'trasa', @p4, @p5, @p1 FROM MGT_CELE_PRZEJAZDOW c WHERE c.ID_FIRMY = @p6",
                         pojazd, kierowca, dzial, dzien == 2 ? new DateTime(2026, 2, 2) : new DateTime(2026, 3, dzien), od, doo, firma);
 
-            var kilometry = new Dal(firma).StoredProc("MGT_KILOMETRY_DLA_DZIALOW", Par("@P_ID_FIRMY", firma, SqlDbType.UniqueIdentifier),
-                Par("@P_ROK", 2026, SqlDbType.Int), Par("@P_MIESIAC", 3, SqlDbType.Int), Par("@P_KONTO_MPK_CEL", true, SqlDbType.Bit))
-                .GetList(r => (string)r["Konto"] + "/" + (string)r["Mpk"] + "=" + (int)r["IloscKilometrow"]);
+            var kilometry = new GospodarkaTransportowaDB { ParametryST = Parametry(firma) }.KilometryDlaDzialow(2026, 3)
+                .Select(k => k.Konto + "/" + k.Mpk + "=" + k.IloscKilometrow);
             Assert.Equal(new[] { "535-01/MPK1=150" }, kilometry);
         }
     }
