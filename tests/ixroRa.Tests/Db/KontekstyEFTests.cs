@@ -8,7 +8,7 @@ using Xunit;
 
 namespace ixroRa.Tests.Db
 {
-    /// <summary>Every EF6 context of the build reads each of its tables through the SQL Server stand-in.</summary>
+    /// <summary>Every EF6 context of the build queries each of its tables (all mapped columns) through the SQL Server stand-in.</summary>
     public class KontekstyEFTests
     {
         private static IEnumerable<Type> Konteksty()
@@ -41,8 +41,9 @@ namespace ixroRa.Tests.Db
                     {
                         try
                         {
+                            // TOP (0): the query of every mapped column runs, and no row of another run is read
                             var zbior = (IQueryable<object>)wlasciwosc.GetValue(kontekst);
-                            zbior.Take(1).ToList();
+                            zbior.Take(0).ToList();
                             zbiory++;
                         }
                         catch (Exception ex)

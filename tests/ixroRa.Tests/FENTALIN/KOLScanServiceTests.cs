@@ -10,8 +10,7 @@ using Xunit;
 namespace ixroRa.Tests.FENTALIN
 {
     /// <summary>
-    /// Skany dokumentów z archiwum KOLScan (zastępcze archiwum stubs/KOLScan w katalogu tymczasowym) i aktualizacja znaczników
-    /// zeskanowania w bazie (okno aktualizacji skanów), przez zastępczy SQL Server (.ci/start-sql.sh).
+    /// Skany dokumentów z archiwum KOLScan (zastępcze archiwum stubs/KOLScan w katalogu tymczasowym) (aktualizacja: SkanyZadaniaEkranyTests).
     /// </summary>
     public class KOLScanServiceTests : IDisposable
     {
@@ -72,20 +71,6 @@ namespace ixroRa.Tests.FENTALIN
             Assert.Empty(skan);
             Assert.Equal(0, iloscStron);
             Assert.False(zeskanowany);
-        }
-
-        [Fact]
-        public void AktualizacjaZapisujeZeskanowaneDokumenty()
-        {
-            Assert.Equal(0, _Serwis.Aktualizuj((int)RodzajDokumentu.HSTPROT, DateTime.Today, DateTime.Today, out string bledy));
-            Assert.Equal(string.Empty, bledy);
-            using (var conn = new SqlConnection(SqlConnectionHelper.ConnectionString(_Parametry), SqlConnectionHelper.Credential(_Parametry)))
-            using (var cmd = new SqlCommand("SELECT COUNT(*) FROM DOKUMENTY_SKAN WHERE ID_FIRMY = @f AND RODZAJ_DOK = 6 AND NUMER_DOKUMENTU = '987654'", conn))
-            {
-                cmd.Parameters.AddWithValue("@f", _IdFirmy);
-                conn.Open();
-                Assert.Equal(1, Convert.ToInt32(cmd.ExecuteScalar()));
-            }
         }
     }
 }
