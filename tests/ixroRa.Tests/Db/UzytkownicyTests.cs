@@ -1,5 +1,4 @@
 using System;
-using System.Data;
 using System.Data.SqlClient;
 using ixroRa.Common.FENTALIN;
 using ixroRa.Common.Utils;
@@ -20,8 +19,7 @@ namespace ixroRa.Tests.Db
             IObslugaLogowaniaDB logowanie = new ObslugaLogowaniaDB(null) { ParametryST = Parametry(firma) };
 
             Assert.Throws<SqlException>(() => logowanie.LogowanieTestowe(null, firma, login, "abc", true)); // no right to the company yet
-            new Dal(firma).StoredProc("ws_AKTUALIZUJ_PRAWA_DO_FIRMY", Par("@P_ID_FIRMY", firma, SqlDbType.UniqueIdentifier),
-                Par("@P_ID_UZYTKOWNIKA", uzytkownik, SqlDbType.UniqueIdentifier), Par("@P_AKTYWNA", "T", SqlDbType.Char, 1)).ExecuteNonQuery();
+            new FirmyDB { ParametryST = Parametry(firma) }.AktualizujPrawa(firma, uzytkownik, true);
             logowanie.LogowanieTestowe(null, firma, login, "abc", true);
             Assert.Throws<SqlException>(() => logowanie.LogowanieTestowe(null, firma, login, "xyz", true));
             logowanie.LogowanieTestowe(null, firma, login, "xyz", false); // password not required
