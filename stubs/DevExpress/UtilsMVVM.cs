@@ -349,20 +349,36 @@ namespace DevExpress.Utils.MVVM
             return member.Member;
         }
 
-        /// <summary>The view-model property at the root of a selector (vm =&gt; vm.A or vm =&gt; vm.A.B gives A).</summary>
-        public static string RootName(LambdaExpression expression)
+        /// <summary>Calls the action when a property on the selector's path changes (vm =&gt; vm.A.B: A of the view model, B of the object A holds now).</summary>
+        public static Action WhenChanged(object viewModel, LambdaExpression selector, Action action)
         {
-            var body = expression.Body;
-            string name = null;
-            while (body != null)
+            var path = new List<MemberInfo>();
+            var body = selector.Body;
+            while (true)
             {
                 while (body is UnaryExpression) body = ((UnaryExpression)body).Operand;
                 var member = body as MemberExpression;
                 if (member == null) break;
-                name = member.Member.Name;
+                path.Insert(0, member.Member);
                 body = member.Expression;
             }
-            return name;
+            if (path.Count == 0 || body != selector.Parameters[0])
+                return WhenChanged(viewModel, path.Count == 0 ? null : path[0].Name, action);
+            return WhenChanged(viewModel, path, 0, action);
+        }
+
+        static Action WhenChanged(object owner, List<MemberInfo> path, int index, Action action)
+        {
+            Func<Action> watchInner = () =>
+            {
+                if (index + 1 >= path.Count) return () => { };
+                var property = path[index] as PropertyInfo;
+                var inner = property != null ? property.GetValue(owner) : ((FieldInfo)path[index]).GetValue(owner);
+                return inner == null ? () => { } : WhenChanged(inner, path, index + 1, action);
+            };
+            var unsubscribeInner = watchInner();
+            var unsubscribe = WhenChanged(owner, path[index].Name, () => { unsubscribeInner(); unsubscribeInner = watchInner(); action(); });
+            return () => { unsubscribe(); unsubscribeInner(); };
         }
 
         public static ICommand Command(object viewModel, LambdaExpression commandSelector)
@@ -516,7 +532,7 @@ namespace DevExpress.Utils.MVVM
             this.toTarget = toTarget;
             this.toSource = toSource;
 
-            unsubscribe.Add(BindingHelper.WhenChanged(viewModel, BindingHelper.RootName(sourceSelector), UpdateTarget));
+            unsubscribe.Add(BindingHelper.WhenChanged(viewModel, sourceSelector, UpdateTarget));
             var npc = target as INotifyPropertyChanged;
             if (npc != null)
             {
@@ -581,7 +597,7 @@ namespace DevExpress.Utils.MVVM
             this.objectType = objectType;
             this.bindingSource = bindingSource;
             this.updateCommand = updateCommand;
-            unsubscribe.Add(BindingHelper.WhenChanged(viewModel, BindingHelper.RootName(sourceSelector), UpdateTarget));
+            unsubscribe.Add(BindingHelper.WhenChanged(viewModel, sourceSelector, UpdateTarget));
             if (updateCommand != null)
             {
                 ListChangedEventHandler h = (s, e) =>
@@ -660,7 +676,7 @@ namespace DevExpress.Utils.MVVM
         {
             var compiled = selector.Compile();
             Action run = () => action(compiled.DynamicInvoke(viewModel));
-            unsubscribe = BindingHelper.WhenChanged(viewModel, BindingHelper.RootName(selector), run);
+            unsubscribe = BindingHelper.WhenChanged(viewModel, selector, run);
             run();
         }
 

@@ -217,17 +217,28 @@ namespace DevExpress.XtraEditors
         readonly ControlBindingsCollection bindings;
         internal EditBindings(ControlBindingsCollection bindings) { this.bindings = bindings; }
 
-        public void Add(Binding binding) { bindings.Add(binding); }
-        public Binding Add(string propertyName, object dataSource, string dataMember) { return bindings.Add(propertyName, dataSource, dataMember); }
-        public Binding Add(string propertyName, object dataSource, string dataMember, bool formattingEnabled) { return bindings.Add(propertyName, dataSource, dataMember, formattingEnabled); }
-        public Binding Add(string propertyName, object dataSource, string dataMember, bool formattingEnabled, DataSourceUpdateMode updateMode) { return bindings.Add(propertyName, dataSource, dataMember, formattingEnabled, updateMode); }
-        public void AddRange(Binding[] bindings) { foreach (var b in bindings) this.bindings.Add(b); }
-        public void Remove(Binding binding) { bindings.Remove(binding); }
-        public void Clear() { bindings.Clear(); }
-        public int Count { get { return bindings.Count; } }
-        public Binding this[int index] { get { return bindings[index]; } }
-        public Binding this[string propertyName] { get { return bindings[propertyName]; } }
+        /// <summary>A binding to a source still inside BeginInit is added at its EndInit.</summary>
+        public void Add(Binding binding)
+        {
+            binding.Parse += ParseNull;
+            var source = binding.DataSource as ISupportInitializeNotification;
+            if (source == null || source.IsInitialized) { bindings.Add(binding); return; }
+            EventHandler initialized = null;
+            initialized = (s, e) => { source.Initialized -= initialized; bindings.Add(binding); };
+            source.Initialized += initialized;
+        }
+
         public IEnumerator GetEnumerator() { return bindings.GetEnumerator(); }
+
+        /// <summary>An empty editor (null or DBNull) gives null to a nullable or reference property of an object.</summary>
+        static void ParseNull(object sender, ConvertEventArgs e)
+        {
+            var manager = ((Binding)sender).BindingManagerBase;
+            if ((e.Value == null || e.Value == DBNull.Value) && e.DesiredType != null
+                && (!e.DesiredType.IsValueType || Nullable.GetUnderlyingType(e.DesiredType) != null)
+                && !(manager != null && manager.Current is System.Data.DataRowView))
+                e.Value = null;
+        }
     }
 
     /// <summary>Base of the editors: a control hosting the matching WinForms control, with EditValue and Properties.</summary>
@@ -252,6 +263,7 @@ namespace DevExpress.XtraEditors
             Inner.Dock = DockStyle.Fill;
             Controls.Add(Inner);
             Inner.Leave += (s, e) => OnInnerLeave();
+            Inner.KeyDown += (s, e) => OnKeyDown(e);
             Size = new Size(100, 20);
         }
 
@@ -265,7 +277,7 @@ namespace DevExpress.XtraEditors
 
         EditBindings bindings;
 
-        /// <summary>The control's bindings (Control.DataBindings), with AddRange.</summary>
+        /// <summary>The control's bindings (Control.DataBindings).</summary>
         public new EditBindings DataBindings { get { return bindings ?? (bindings = new EditBindings(base.DataBindings)); } }
 
         public event EventHandler EditValueChanged;
@@ -349,8 +361,7 @@ namespace DevExpress.XtraEditors
             // Bindings to EditValue are written at once, as the editors do.
             foreach (Binding binding in DataBindings)
                 if (binding.PropertyName == "EditValue" && binding.DataSourceUpdateMode != DataSourceUpdateMode.Never)
-                    try { binding.WriteValue(); }
-                    catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is ArgumentException) { }
+                    binding.WriteValue();
             var h = EditValueChanged;
             if (h != null) h(this, EventArgs.Empty);
         }
@@ -588,7 +599,10 @@ namespace DevExpress.XtraEditors
         {
             Picker.ShowCheckBox = true;
             Picker.Format = DateTimePickerFormat.Short;
-            Picker.ValueChanged += (s, e) => InnerValueChanged(Picker.Checked ? (object)Picker.Value.Date : null);
+            Picker.ValueChanged += (s, e) => PickerChanged();
+            // Mono's picker raises no event for its tick box: the value is read again after a click or a key.
+            Picker.MouseUp += (s, e) => PickerChanged();
+            Picker.KeyUp += (s, e) => PickerChanged();
             ShowValue(null);
         }
 
@@ -597,6 +611,13 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemDateEdit Properties { get { return (RepositoryItemDateEdit)base.Properties; } }
 
         DateTimePicker Picker { get { return (DateTimePicker)Inner; } }
+
+        void PickerChanged()
+        {
+            InnerValueChanged(!Picker.ShowCheckBox || Picker.Checked ? (object)(ShowsTime ? Picker.Value : Picker.Value.Date) : null);
+        }
+
+        bool ShowsTime { get { return Picker.Format == DateTimePickerFormat.Custom && Picker.CustomFormat.IndexOfAny(new[] { 'H', 'h' }) >= 0; } }
 
         public DateTime DateTime
         {
@@ -633,11 +654,15 @@ namespace DevExpress.XtraEditors
         {
             base.ApplyProperties();
             var mask = Properties.MaskSettings.Get("mask") ?? Properties.Mask.EditMask;
-            if (!string.IsNullOrEmpty(mask) && mask != "d")
+            // A one-letter mask names a standard format of the culture ("g": short date and time).
+            if (mask != null && mask.Length == 1)
+                mask = CultureInfo.CurrentCulture.DateTimeFormat.GetAllDateTimePatterns(mask[0])[0];
+            if (!string.IsNullOrEmpty(mask))
             {
                 Picker.Format = DateTimePickerFormat.Custom;
                 Picker.CustomFormat = mask;
             }
+            Picker.ShowCheckBox = Properties.AllowNullInput != DefaultBoolean.False;
             Picker.ShowUpDown = Properties.VistaCalendarViewStyle == VistaCalendarViewStyle.YearView || Properties.VistaCalendarViewStyle == VistaCalendarViewStyle.YearsGroupView;
             Picker.Enabled = !Properties.ReadOnly;
         }
@@ -765,18 +790,28 @@ namespace DevExpress.XtraEditors
 
         int builtColumns = -1;
 
+        /// <summary>Columns set, or without them as many as the items need when one stands under another in the height there is.</summary>
+        int ColumnsShown()
+        {
+            if (Properties.Columns > 0) return Properties.Columns;
+            int rows = Math.Max(1, ClientSize.Height / (Font.Height + 4));
+            return Math.Max(1, (Properties.Items.Count + rows - 1) / rows);
+        }
+
         void BuildItems()
         {
-            builtColumns = Properties.Columns;
+            var items = Properties.Items;
+            int columns = builtColumns = ColumnsShown();
             Panel.SuspendLayout();
             Panel.Controls.Clear();
-            var items = Properties.Items;
-            int columns = Properties.Columns > 0 ? Properties.Columns : Math.Max(1, items.Count);
             Panel.ColumnCount = columns;
-            Panel.RowCount = (items.Count + columns - 1) / Math.Max(1, columns);
+            Panel.RowCount = Math.Max(1, (items.Count + columns - 1) / columns);
             Panel.ColumnStyles.Clear();
             for (int i = 0; i < columns; i++)
                 Panel.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100f / columns));
+            Panel.RowStyles.Clear();
+            for (int i = 0; i < Panel.RowCount; i++)
+                Panel.RowStyles.Add(new RowStyle(SizeType.Percent, 100f / Panel.RowCount));
             foreach (var item in items.Where(i => i != null))
             {
                 var rb = new RadioButton { Text = item.Description, Tag = item, AutoSize = true, Margin = new Padding(2, 0, 2, 0) };
@@ -803,8 +838,14 @@ namespace DevExpress.XtraEditors
         protected override void ApplyProperties()
         {
             base.ApplyProperties();
-            if (builtColumns != Properties.Columns) BuildItems();
+            if (builtColumns != ColumnsShown()) BuildItems();
             foreach (Control c in Panel.Controls) c.Enabled = !Properties.ReadOnly;
+        }
+
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            base.OnSizeChanged(e);
+            if (builtColumns != ColumnsShown()) BuildItems();
         }
     }
 

@@ -31,6 +31,7 @@ namespace DevExpress.XtraWaitForm
 
         public ProgressPanel()
         {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             Controls.Add(bar);
             Controls.Add(description);
             Controls.Add(caption);

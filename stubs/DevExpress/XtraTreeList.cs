@@ -293,6 +293,8 @@ namespace DevExpress.XtraTreeList
             if (updates > 0) { rebuildPending = true; return; }
             rebuildPending = false;
             var expanded = new HashSet<string>(AllNodes().Where(n => n.TreeNode.IsExpanded).Select(n => Convert.ToString(n.Key, CultureInfo.InvariantCulture)));
+            var notLoaded = new HashSet<string>(AllNodes().Where(n => n.HasPlaceholder).Select(n => Convert.ToString(n.Key, CultureInfo.InvariantCulture)));
+            var order = AllNodes().Select(n => n.Key).ToList();
             var focusedKey = focusedNode == null ? null : focusedNode.Key;
             var records = DevExpress.XtraEditors.LookUpEditBase.ListRows(dataSource).ToList();
             syncing = true;
@@ -315,12 +317,21 @@ namespace DevExpress.XtraTreeList
                 foreach (var n in AllNodes())
                     if (expanded.Contains(Convert.ToString(n.Key, CultureInfo.InvariantCulture)) && n.TreeNode.Nodes.Count > 0)
                         n.TreeNode.Expand();
+                    else if (notLoaded.Contains(Convert.ToString(n.Key, CultureInfo.InvariantCulture)) && n.TreeNode.Nodes.Count == 0)
+                        n.HasChildren = true;
                 view.EndUpdate();
             }
             finally { syncing = false; }
             var focused = focusedKey == null ? null : FindNodeByKeyID(focusedKey);
             if (focused == null && focusedKey == null && view.Nodes.Count > 0) focused = TreeListNode.Of(view.Nodes[0]);
-            focusedNode = null;
+            if (focused == null && focusedKey != null)
+            {
+                // The focused record is gone: the focus goes to the next node, else to the one before it.
+                int i = order.FindIndex(k => KeyEquals(k, focusedKey));
+                focused = order.Skip(i + 1).Concat(order.Take(Math.Max(0, i)).Reverse()).Select(FindNodeByKeyID).FirstOrDefault(n => n != null);
+            }
+            else
+                focusedNode = null;
             FocusedNode = focused;
         }
 
@@ -496,6 +507,8 @@ namespace DevExpress.XtraTreeList.Nodes
                     RemovePlaceholder();
             }
         }
+
+        internal bool HasPlaceholder { get { return TreeNode.Nodes.Cast<TreeNode>().Any(n => n.Tag == placeholderTag); } }
 
         internal void RemovePlaceholder()
         {
