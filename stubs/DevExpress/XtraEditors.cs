@@ -222,10 +222,33 @@ namespace DevExpress.XtraEditors
         {
             binding.Parse += ParseNull;
             var source = binding.DataSource as ISupportInitializeNotification;
-            if (source == null || source.IsInitialized) { bindings.Add(binding); return; }
+            if (source == null || source.IsInitialized) { AddNow(binding); return; }
             EventHandler initialized = null;
-            initialized = (s, e) => { source.Initialized -= initialized; bindings.Add(binding); };
+            initialized = (s, e) => { source.Initialized -= initialized; AddNow(binding); };
             source.Initialized += initialized;
+        }
+
+        void AddNow(Binding binding)
+        {
+            var member = binding.BindingMemberInfo.BindingMember;
+            int dot = member.IndexOf('.');
+            if (binding.DataSource is BindingSource && dot > 0)
+            {
+                // Mono's BindingSource reads the object of a nested member ("Kontrahent.Nazwa") once only:
+                // the editor is bound to the current object's Kontrahent and shows its Nazwa.
+                var rest = member.Substring(dot + 1).Split('.');
+                var shown = new Binding(binding.PropertyName, binding.DataSource, member.Substring(0, dot), binding.FormattingEnabled, DataSourceUpdateMode.Never);
+                shown.Format += (s, e) =>
+                {
+                    foreach (var name in rest)
+                    {
+                        var property = e.Value == null || e.Value == DBNull.Value ? null : TypeDescriptor.GetProperties(e.Value).Find(name, false);
+                        e.Value = property == null ? null : property.GetValue(e.Value);
+                    }
+                };
+                binding = shown;
+            }
+            bindings.Add(binding);
         }
 
         public IEnumerator GetEnumerator() { return bindings.GetEnumerator(); }
