@@ -171,7 +171,6 @@ namespace DevExpress.Mvvm
     public interface IFileInfo
     {
         string Name { get; }
-        string DirectoryName { get; }
         long Length { get; }
         bool Exists { get; }
         FileStream OpenRead();
@@ -193,7 +192,6 @@ namespace DevExpress.Mvvm
 
     public interface IOpenFileDialogService : IFileDialogServiceBase
     {
-        bool Multiselect { get; set; }
         IFileInfo File { get; }
         IEnumerable<IFileInfo> Files { get; }
         bool ShowDialog(Action<System.ComponentModel.CancelEventArgs> fileOK = null, string directoryName = null);
@@ -204,11 +202,6 @@ namespace DevExpress.Mvvm
         public static bool ShowDialog(this ISaveFileDialogService service, string directoryName, string fileName)
         {
             return service.ShowDialog(null, directoryName, fileName);
-        }
-
-        public static string GetFullFileName(this ISaveFileDialogService service)
-        {
-            return service.File == null ? string.Empty : service.File.GetFullName();
         }
     }
 
@@ -223,7 +216,6 @@ namespace DevExpress.Mvvm
         }
 
         public string Name { get { return info.Name; } }
-        public string DirectoryName { get { return info.DirectoryName; } }
         public long Length { get { info.Refresh(); return info.Length; } }
         public bool Exists { get { info.Refresh(); return info.Exists; } }
         public FileStream OpenRead() { return info.OpenRead(); }
@@ -236,8 +228,6 @@ namespace DevExpress.Mvvm.DataAnnotations
     [AttributeUsage(AttributeTargets.Class, Inherited = true)]
     public sealed class POCOViewModelAttribute : Attribute
     {
-        public bool ImplementIDataErrorInfo { get; set; }
-        public bool ImplementINotifyPropertyChanging { get; set; }
     }
 
     [AttributeUsage(AttributeTargets.Method, Inherited = true)]
@@ -256,7 +246,6 @@ namespace DevExpress.Mvvm.DataAnnotations
         public bool IsCommand { get; private set; }
         public string Name { get; set; }
         public string CanExecuteMethodName { get; set; }
-        public bool UseCommandManager { get; set; }
     }
 
     [AttributeUsage(AttributeTargets.Property, Inherited = true)]

@@ -25,8 +25,6 @@ namespace DevExpress.Utils
         public bool UseForeColor { get; set; }
         public bool UseFont { get; set; }
         public bool UseTextOptions { get; set; }
-        public bool UseBorderColor { get; set; }
-        public bool UseImage { get; set; }
     }
 
     public class TextOptions
@@ -48,9 +46,7 @@ namespace DevExpress.Utils
         public AppearanceOptions Options { get { return options; } }
         public TextOptions TextOptions { get { return textOptions; } }
         public Color BackColor { get { return backColor; } set { backColor = value; options.UseBackColor = true; OnChanged(); } }
-        public Color BackColor2 { get; set; }
         public Color ForeColor { get { return foreColor; } set { foreColor = value; options.UseForeColor = true; OnChanged(); } }
-        public Color BorderColor { get; set; }
         public Font Font { get { return font; } set { font = value; options.UseFont = true; OnChanged(); } }
 
         public Brush GetBackBrush(GraphicsCache cache)
@@ -120,7 +116,6 @@ namespace DevExpress.LookAndFeel
         public string SkinName { get; set; }
         public LookAndFeelStyle Style { get; set; }
         public bool UseDefaultLookAndFeel { get; set; }
-        public bool UseWindowsXPTheme { get; set; }
 
         public void Assign(UserLookAndFeel source)
         {
@@ -129,8 +124,6 @@ namespace DevExpress.LookAndFeel
             Style = source.Style;
             UseDefaultLookAndFeel = source.UseDefaultLookAndFeel;
         }
-
-        public void SetSkinStyle(string skinName) { SkinName = skinName; }
     }
 
     public static class DXSkinColors
@@ -138,7 +131,6 @@ namespace DevExpress.LookAndFeel
         public static class ForeColors
         {
             public static Color DisabledText { get { return SystemColors.GrayText; } }
-            public static Color ControlText { get { return SystemColors.ControlText; } }
         }
     }
 }

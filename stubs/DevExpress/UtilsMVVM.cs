@@ -67,8 +67,6 @@ namespace DevExpress.Utils.MVVM
             return control != null && contexts.TryGetValue(control, out context) ? context : null;
         }
 
-        public bool IsViewModelCreated { get { return viewModel != null; } }
-
         public object ViewModel { get { return GetViewModel(); } }
 
         public object GetViewModel()
@@ -814,7 +812,6 @@ namespace DevExpress.Utils.MVVM
 
         public string Filter { get; set; }
         public string Title { get; set; }
-        public bool Multiselect { get; set; }
         public IFileInfo File { get { return Files.FirstOrDefault(); } }
         public IEnumerable<IFileInfo> Files { get; private set; }
 
@@ -824,7 +821,6 @@ namespace DevExpress.Utils.MVVM
             {
                 dialog.Filter = Filter ?? string.Empty;
                 if (Title != null) dialog.Title = Title;
-                dialog.Multiselect = Multiselect;
                 if (directoryName != null) dialog.InitialDirectory = directoryName;
                 if (fileOK != null) dialog.FileOk += (s, e) => fileOK(e);
                 if (dialog.ShowDialog(context.FindForm()) != DialogResult.OK)

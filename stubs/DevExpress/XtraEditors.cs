@@ -167,7 +167,6 @@ namespace DevExpress.XtraEditors
         public string Text { get; set; }
         public Icon Icon { get; set; }
         public DialogResult[] Buttons { get; set; }
-        public int DefaultButtonIndex { get; set; }
         public IWin32Window Owner { get; set; }
     }
 
@@ -206,9 +205,7 @@ namespace DevExpress.XtraEditors
                 : args.Icon.Handle == SystemIcons.Error.Handle ? MessageBoxIcon.Error
                 : args.Icon.Handle == SystemIcons.Warning.Handle ? MessageBoxIcon.Warning
                 : args.Icon.Handle == SystemIcons.Question.Handle ? MessageBoxIcon.Question : MessageBoxIcon.Information;
-            var defaultButton = args.DefaultButtonIndex == 1 ? MessageBoxDefaultButton.Button2
-                : args.DefaultButtonIndex == 2 ? MessageBoxDefaultButton.Button3 : MessageBoxDefaultButton.Button1;
-            return Show(args.Owner, args.Text, args.Caption, buttons, icon, defaultButton);
+            return Show(args.Owner, args.Text, args.Caption, buttons, icon, MessageBoxDefaultButton.Button1);
         }
     }
 
@@ -305,7 +302,6 @@ namespace DevExpress.XtraEditors
 
         public event EventHandler EditValueChanged;
         public event ConvertEditValueEventHandler ParseEditValue;
-        public event ConvertEditValueEventHandler FormatEditValue;
 
         [Bindable(true)]
         public virtual object EditValue
@@ -370,14 +366,6 @@ namespace DevExpress.XtraEditors
         }
 
         protected virtual void OnInnerLeave() { }
-
-        protected string FormatValue(object value, string text)
-        {
-            if (FormatEditValue == null) return text;
-            var args = new ConvertEditValueEventArgs(value);
-            FormatEditValue(this, args);
-            return args.Handled ? Convert.ToString(args.Value, CultureInfo.CurrentCulture) : text;
-        }
 
         protected virtual void OnEditValueChanged()
         {
@@ -453,7 +441,7 @@ namespace DevExpress.XtraEditors
                 text = ((IFormattable)value).ToString(format.Trim('{', '}').Replace("0:", string.Empty), CultureInfo.CurrentCulture);
             else
                 text = Convert.ToString(value, CultureInfo.CurrentCulture) ?? string.Empty;
-            Inner.Text = FormatValue(value, text);
+            Inner.Text = text;
         }
 
         protected override void ApplyProperties()
@@ -512,7 +500,6 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemButtonEdit Properties { get { return (RepositoryItemButtonEdit)base.Properties; } }
 
         public event ButtonPressedEventHandler ButtonClick;
-        public event ButtonPressedEventHandler ButtonPressed;
 
         void BuildButtons()
         {
@@ -560,7 +547,6 @@ namespace DevExpress.XtraEditors
         {
             if (ReadOnly && button.Kind != ButtonPredefines.Combo) return;
             var args = new ButtonPressedEventArgs(button);
-            if (ButtonPressed != null) ButtonPressed(this, args);
             if (ButtonClick != null) ButtonClick(this, args);
             button.PerformClick();
         }
@@ -581,8 +567,6 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemPopupContainerEdit(); }
         public new RepositoryItemPopupContainerEdit Properties { get { return (RepositoryItemPopupContainerEdit)base.Properties; } }
 
-        public event EventHandler QueryPopUp;
-
         protected internal override void PressButton(EditorButton button)
         {
             base.PressButton(button);
@@ -594,7 +578,6 @@ namespace DevExpress.XtraEditors
         {
             var popup = Properties.PopupControl;
             if (popup == null) return;
-            if (QueryPopUp != null) QueryPopUp(this, EventArgs.Empty);
             popup.OwnerEdit = this;
             if (dropDown == null)
             {
@@ -766,12 +749,6 @@ namespace DevExpress.XtraEditors
             set { EditValue = value; }
         }
 
-        public CheckState CheckState
-        {
-            get { return CheckBox.CheckState; }
-            set { CheckBox.CheckState = value; }
-        }
-
         protected override void ShowValue(object value)
         {
             CheckBox.Checked = value is bool && (bool)value;
@@ -909,12 +886,6 @@ namespace DevExpress.XtraEditors
             return item == null ? null : item.Row;
         }
 
-        public object GetDataSourceRowByKeyValue(object keyValue)
-        {
-            var item = Combo.Items.Cast<LookUpItem>().FirstOrDefault(i => Equals(i.Value, keyValue));
-            return item == null ? null : item.Row;
-        }
-
         protected internal static object Field(object row, string member)
         {
             if (row == null || string.IsNullOrEmpty(member)) return row;
@@ -1014,14 +985,7 @@ namespace DevExpress.XtraEditors
             set { if (Inner == null) base.Text = value; else Combo.Text = value; }
         }
 
-        /// <summary>Refills the list after a change of the data source's rows.</summary>
-        public void RefreshEditValue()
-        {
-            FillItems();
-        }
-
         public void ClosePopup() { Combo.DroppedDown = false; }
-        public void ShowPopup() { Combo.DroppedDown = true; }
     }
 
     public class LookUpEdit : LookUpEditBase
@@ -1282,8 +1246,6 @@ namespace DevExpress.XtraEditors.Mask
         public MaskType MaskType { get; set; }
         public string EditMask { get; set; }
         public bool UseMaskAsDisplayFormat { get; set; }
-        public bool SaveLiteral { get; set; }
-        public bool ShowPlaceHolders { get; set; }
     }
 }
 
@@ -1301,8 +1263,6 @@ namespace DevExpress.XtraEditors.Repository
         {
             Appearance = new AppearanceObject();
             AppearanceReadOnly = new AppearanceObject();
-            AppearanceDisabled = new AppearanceObject();
-            AppearanceFocused = new AppearanceObject();
             Appearance.Changed += (s, e) => OnChanged();
             AppearanceReadOnly.Changed += (s, e) => OnChanged();
             AutoHeight = true;
@@ -1315,8 +1275,6 @@ namespace DevExpress.XtraEditors.Repository
         public bool AutoHeight { get; set; }
         public AppearanceObject Appearance { get; private set; }
         public AppearanceObject AppearanceReadOnly { get; private set; }
-        public AppearanceObject AppearanceDisabled { get; private set; }
-        public AppearanceObject AppearanceFocused { get; private set; }
         public bool ReadOnly { get { return readOnly; } set { readOnly = value; OnChanged(); } }
         public BorderStyles BorderStyle { get; set; }
 
@@ -1338,7 +1296,6 @@ namespace DevExpress.XtraEditors.Repository
         readonly Dictionary<string, object> values = new Dictionary<string, object>();
         public void Set(string name, object value) { values[name] = value; }
         public string Get(string name) { object v; return values.TryGetValue(name, out v) ? Convert.ToString(v, CultureInfo.InvariantCulture) : null; }
-        public string MaskExpression { get { return Get("mask"); } set { Set("mask", value); } }
     }
 
     public class RepositoryItemTextEdit : RepositoryItem
@@ -1349,11 +1306,9 @@ namespace DevExpress.XtraEditors.Repository
         public MaskProperties Mask { get; } = new MaskProperties();
         public MaskSettings MaskSettings { get; } = new MaskSettings();
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
-        public FormatInfo EditFormat { get; } = new FormatInfo();
         public int MaxLength { get { return maxLength; } set { maxLength = value; OnChanged(); } }
         public char PasswordChar { get { return passwordChar; } set { passwordChar = value; OnChanged(); } }
         public string NullValuePrompt { get; set; }
-        public bool NullValuePromptShowForEmptyValue { get; set; }
         public string NullText { get; set; }
         public bool UseMaskAsDisplayFormat { get { return Mask.UseMaskAsDisplayFormat; } set { Mask.UseMaskAsDisplayFormat = value; } }
     }
@@ -1383,8 +1338,6 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemPopupContainerEdit : RepositoryItemButtonEdit
     {
         public PopupContainerControl PopupControl { get; set; }
-        public bool ShowPopupCloseButton { get; set; }
-        public bool CloseOnOuterMouseClick { get; set; }
     }
 
     public class RepositoryItemDateEdit : RepositoryItemButtonEdit
@@ -1425,9 +1378,6 @@ namespace DevExpress.XtraEditors.Repository
         public string Caption { get { return caption; } set { caption = value; OnChanged(); } }
         public bool AutoWidth { get; set; }
         public CheckBoxOptions CheckBoxOptions { get; } = new CheckBoxOptions();
-        public CheckBoxStyle CheckStyle { get; set; }
-        public object ValueChecked { get; set; } = true;
-        public object ValueUnchecked { get; set; } = false;
     }
 
     public class RepositoryItemRadioGroup : RepositoryItem
@@ -1451,7 +1401,6 @@ namespace DevExpress.XtraEditors.Repository
         public int PopupWidth { get; set; }
         public bool ImmediatePopup { get; set; }
         public Size PopupFormSize { get; set; }
-        public Size PopupFormMinSize { get; set; }
 
         public void ForceInitialize() { OnChanged(); }
     }
@@ -1459,7 +1408,6 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemLookUpEdit : RepositoryItemLookUpEditBase
     {
         public LookUpColumnInfoCollection Columns { get; } = new LookUpColumnInfoCollection();
-        public DevExpress.XtraEditors.Controls.BestFitMode BestFitMode { get; set; }
         public bool ShowHeader { get; set; } = true;
         public bool ShowFooter { get; set; }
         public bool UseDropDownRowsAsMaxCount { get; set; }
@@ -1497,9 +1445,4 @@ namespace DevExpress.XtraEditors.Repository
         public EditValueTypeCollection EditValueType { get; set; }
         public char SeparatorChar { get; set; } = ',';
     }
-}
-
-namespace DevExpress.XtraEditors.Controls
-{
-    public enum BestFitMode { None, BestFit, BestFitResizePopup }
 }

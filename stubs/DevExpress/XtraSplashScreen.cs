@@ -97,8 +97,6 @@ namespace DevExpress.XtraSplashScreen
             CloseForm();
         }
 
-        public bool IsSplashFormVisible { get { return form != null && form.Visible; } }
-
         DevExpress.XtraWaitForm.WaitForm WaitForm { get { return form as DevExpress.XtraWaitForm.WaitForm; } }
 
         public void SetWaitFormCaption(string caption)

@@ -27,8 +27,6 @@ namespace DevExpress.XtraTab
 
     public class XtraTabPage : TabPage
     {
-        public bool PageVisible { get; set; } = true;
-        public bool PageEnabled { get { return Enabled; } set { Enabled = value; } }
         public Image Image { get; set; }
     }
 
@@ -57,12 +55,6 @@ namespace DevExpress.XtraTab
         {
             get { return SelectedTab as XtraTabPage; }
             set { SelectedTab = value; OnPageChanged(); }
-        }
-
-        public int SelectedTabPageIndex
-        {
-            get { return SelectedIndex; }
-            set { SelectedIndex = value; }
         }
 
         public event TabPageChangedEventHandler SelectedPageChanged;

@@ -42,7 +42,6 @@ namespace DevExpress.XtraTreeList
     public class TreeListOptionsView
     {
         public bool ShowIndicator { get; set; } = true;
-        public bool ShowColumns { get; set; } = true;
     }
 
     public class NodeEventArgs : EventArgs
@@ -63,8 +62,7 @@ namespace DevExpress.XtraTreeList
 
     public class FocusedNodeChangedEventArgs : NodeEventArgs
     {
-        public FocusedNodeChangedEventArgs(TreeListNode oldNode, TreeListNode node) : base(node) { OldNode = oldNode; }
-        public TreeListNode OldNode { get; private set; }
+        public FocusedNodeChangedEventArgs(TreeListNode node) : base(node) { }
     }
 
     public delegate void FocusedNodeChangedEventHandler(object sender, FocusedNodeChangedEventArgs e);
@@ -125,7 +123,7 @@ namespace DevExpress.XtraTreeList
             Controls.Add(view);
             Controls.Add(header);
             Columns = new TreeListColumnCollection(this);
-            Nodes = new TreeListNodes(this, null, view.Nodes);
+            Nodes = new TreeListNodes(view.Nodes);
             view.AfterSelect += (s, e) => { if (!syncing) SetFocused(TreeListNode.Of(e.Node)); };
             view.BeforeExpand += OnBeforeExpand;
             view.AfterExpand += (s, e) => { if (!syncing && AfterExpand != null) AfterExpand(this, new NodeEventArgs(TreeListNode.Of(e.Node))); };
@@ -147,7 +145,6 @@ namespace DevExpress.XtraTreeList
         public string ParentFieldName { get; set; } = "ParentID";
         public object RootValue { get; set; } = 0;
         public object SelectImageList { get { return view.ImageList; } set { view.ImageList = value as ImageList; } }
-        public object StateImageList { get; set; }
         public int AllNodesCount { get { return AllNodes().Count(); } }
 
         public event NodeEventHandler AfterExpand;
@@ -202,11 +199,6 @@ namespace DevExpress.XtraTreeList
             return AllNodes().FirstOrDefault(n => KeyEquals(n.Key, keyID));
         }
 
-        public TreeListNode FindNodeByFieldValue(string fieldName, object value)
-        {
-            return AllNodes().FirstOrDefault(n => KeyEquals(Field(n.Record, fieldName), value));
-        }
-
         internal IEnumerable<TreeListNode> AllNodes()
         {
             var stack = new Stack<TreeNode>(view.Nodes.Cast<TreeNode>().Reverse());
@@ -241,13 +233,9 @@ namespace DevExpress.XtraTreeList
         void SetFocused(TreeListNode node)
         {
             if (node == focusedNode) return;
-            var old = focusedNode;
             focusedNode = node;
-            if (FocusedNodeChanged != null) FocusedNodeChanged(this, new FocusedNodeChangedEventArgs(old, node));
+            if (FocusedNodeChanged != null) FocusedNodeChanged(this, new FocusedNodeChangedEventArgs(node));
         }
-
-        public void ExpandAll() { view.ExpandAll(); }
-        public void CollapseAll() { view.CollapseAll(); }
 
         void OnBeforeExpand(object sender, TreeViewCancelEventArgs e)
         {
@@ -403,9 +391,7 @@ namespace DevExpress.XtraTreeList.Columns
     public class TreeListOptionsColumn
     {
         public bool FixedWidth { get; set; }
-        public bool AllowEdit { get; set; } = true;
         public bool ReadOnly { get; set; }
-        public bool AllowSort { get; set; } = true;
     }
 
     public class TreeListColumn
@@ -470,7 +456,7 @@ namespace DevExpress.XtraTreeList.Nodes
             Key = key;
             Level = level;
             TreeNode = new TreeNode { Tag = this };
-            Nodes = new TreeListNodes(treeList, this, TreeNode.Nodes);
+            Nodes = new TreeListNodes(TreeNode.Nodes);
         }
 
         internal static TreeListNode Of(TreeNode node) { return node == null ? null : node.Tag as TreeListNode; }
@@ -482,7 +468,6 @@ namespace DevExpress.XtraTreeList.Nodes
         public TreeList TreeList { get; private set; }
         public TreeListNodes Nodes { get; private set; }
         public int Level { get; private set; }
-        public TreeListNode ParentNode { get { return Of(TreeNode.Parent); } }
         public int Id { get { return TreeNode.Index; } }
         public object Tag { get; set; }
 
@@ -518,27 +503,22 @@ namespace DevExpress.XtraTreeList.Nodes
 
         public int ImageIndex { get { return TreeNode.ImageIndex; } set { TreeNode.ImageIndex = value; } }
         public int SelectImageIndex { get { return TreeNode.SelectedImageIndex; } set { TreeNode.SelectedImageIndex = value; } }
-        public int StateImageIndex { get; set; }
     }
 
     public class TreeListNodes : IEnumerable
     {
-        readonly TreeList owner;
-        readonly TreeListNode parent;
         readonly TreeNodeCollection nodes;
 
-        internal TreeListNodes(TreeList owner, TreeListNode parent, TreeNodeCollection nodes)
+        internal TreeListNodes(TreeNodeCollection nodes)
         {
-            this.owner = owner; this.parent = parent; this.nodes = nodes;
+            this.nodes = nodes;
         }
 
         IEnumerable<TreeListNode> Items() { return nodes.Cast<TreeNode>().Select(TreeListNode.Of).Where(n => n != null); }
 
         public int Count { get { return Items().Count(); } }
         public TreeListNode FirstNode { get { return Items().FirstOrDefault(); } }
-        public TreeListNode LastNode { get { return Items().LastOrDefault(); } }
         public TreeListNode this[int index] { get { return Items().ElementAt(index); } }
-        public TreeListNode ParentNode { get { return parent; } }
         public IEnumerator GetEnumerator() { return Items().ToList().GetEnumerator(); }
     }
 }
