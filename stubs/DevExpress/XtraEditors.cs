@@ -167,7 +167,6 @@ namespace DevExpress.XtraEditors
         public string Text { get; set; }
         public Icon Icon { get; set; }
         public DialogResult[] Buttons { get; set; }
-        public int DefaultButtonIndex { get; set; }
         public IWin32Window Owner { get; set; }
     }
 
@@ -206,9 +205,7 @@ namespace DevExpress.XtraEditors
                 : args.Icon.Handle == SystemIcons.Error.Handle ? MessageBoxIcon.Error
                 : args.Icon.Handle == SystemIcons.Warning.Handle ? MessageBoxIcon.Warning
                 : args.Icon.Handle == SystemIcons.Question.Handle ? MessageBoxIcon.Question : MessageBoxIcon.Information;
-            var defaultButton = args.DefaultButtonIndex == 1 ? MessageBoxDefaultButton.Button2
-                : args.DefaultButtonIndex == 2 ? MessageBoxDefaultButton.Button3 : MessageBoxDefaultButton.Button1;
-            return Show(args.Owner, args.Text, args.Caption, buttons, icon, defaultButton);
+            return Show(args.Owner, args.Text, args.Caption, buttons, icon, MessageBoxDefaultButton.Button1);
         }
     }
 
@@ -217,17 +214,51 @@ namespace DevExpress.XtraEditors
         readonly ControlBindingsCollection bindings;
         internal EditBindings(ControlBindingsCollection bindings) { this.bindings = bindings; }
 
-        public void Add(Binding binding) { bindings.Add(binding); }
-        public Binding Add(string propertyName, object dataSource, string dataMember) { return bindings.Add(propertyName, dataSource, dataMember); }
-        public Binding Add(string propertyName, object dataSource, string dataMember, bool formattingEnabled) { return bindings.Add(propertyName, dataSource, dataMember, formattingEnabled); }
-        public Binding Add(string propertyName, object dataSource, string dataMember, bool formattingEnabled, DataSourceUpdateMode updateMode) { return bindings.Add(propertyName, dataSource, dataMember, formattingEnabled, updateMode); }
-        public void AddRange(Binding[] bindings) { foreach (var b in bindings) this.bindings.Add(b); }
-        public void Remove(Binding binding) { bindings.Remove(binding); }
-        public void Clear() { bindings.Clear(); }
-        public int Count { get { return bindings.Count; } }
-        public Binding this[int index] { get { return bindings[index]; } }
-        public Binding this[string propertyName] { get { return bindings[propertyName]; } }
+        /// <summary>A binding to a source still inside BeginInit is added at its EndInit.</summary>
+        public void Add(Binding binding)
+        {
+            binding.Parse += ParseNull;
+            var source = binding.DataSource as ISupportInitializeNotification;
+            if (source == null || source.IsInitialized) { AddNow(binding); return; }
+            EventHandler initialized = null;
+            initialized = (s, e) => { source.Initialized -= initialized; AddNow(binding); };
+            source.Initialized += initialized;
+        }
+
+        void AddNow(Binding binding)
+        {
+            var member = binding.BindingMemberInfo.BindingMember;
+            int dot = member.IndexOf('.');
+            if (binding.DataSource is BindingSource && dot > 0)
+            {
+                // Mono's BindingSource reads the object of a nested member ("Kontrahent.Nazwa") once only:
+                // the editor is bound to the current object's Kontrahent and shows its Nazwa.
+                var rest = member.Substring(dot + 1).Split('.');
+                var shown = new Binding(binding.PropertyName, binding.DataSource, member.Substring(0, dot), binding.FormattingEnabled, DataSourceUpdateMode.Never);
+                shown.Format += (s, e) =>
+                {
+                    foreach (var name in rest)
+                    {
+                        var property = e.Value == null || e.Value == DBNull.Value ? null : TypeDescriptor.GetProperties(e.Value).Find(name, false);
+                        e.Value = property == null ? null : property.GetValue(e.Value);
+                    }
+                };
+                binding = shown;
+            }
+            bindings.Add(binding);
+        }
+
         public IEnumerator GetEnumerator() { return bindings.GetEnumerator(); }
+
+        /// <summary>An empty editor (null or DBNull) gives null to a nullable or reference property of an object.</summary>
+        static void ParseNull(object sender, ConvertEventArgs e)
+        {
+            var manager = ((Binding)sender).BindingManagerBase;
+            if ((e.Value == null || e.Value == DBNull.Value) && e.DesiredType != null
+                && (!e.DesiredType.IsValueType || Nullable.GetUnderlyingType(e.DesiredType) != null)
+                && !(manager != null && manager.Current is System.Data.DataRowView))
+                e.Value = null;
+        }
     }
 
     /// <summary>Base of the editors: a control hosting the matching WinForms control, with EditValue and Properties.</summary>
@@ -252,6 +283,7 @@ namespace DevExpress.XtraEditors
             Inner.Dock = DockStyle.Fill;
             Controls.Add(Inner);
             Inner.Leave += (s, e) => OnInnerLeave();
+            Inner.KeyDown += (s, e) => OnKeyDown(e);
             Size = new Size(100, 20);
         }
 
@@ -265,12 +297,11 @@ namespace DevExpress.XtraEditors
 
         EditBindings bindings;
 
-        /// <summary>The control's bindings (Control.DataBindings), with AddRange.</summary>
+        /// <summary>The control's bindings (Control.DataBindings).</summary>
         public new EditBindings DataBindings { get { return bindings ?? (bindings = new EditBindings(base.DataBindings)); } }
 
         public event EventHandler EditValueChanged;
         public event ConvertEditValueEventHandler ParseEditValue;
-        public event ConvertEditValueEventHandler FormatEditValue;
 
         [Bindable(true)]
         public virtual object EditValue
@@ -336,21 +367,12 @@ namespace DevExpress.XtraEditors
 
         protected virtual void OnInnerLeave() { }
 
-        protected string FormatValue(object value, string text)
-        {
-            if (FormatEditValue == null) return text;
-            var args = new ConvertEditValueEventArgs(value);
-            FormatEditValue(this, args);
-            return args.Handled ? Convert.ToString(args.Value, CultureInfo.CurrentCulture) : text;
-        }
-
         protected virtual void OnEditValueChanged()
         {
             // Bindings to EditValue are written at once, as the editors do.
             foreach (Binding binding in DataBindings)
                 if (binding.PropertyName == "EditValue" && binding.DataSourceUpdateMode != DataSourceUpdateMode.Never)
-                    try { binding.WriteValue(); }
-                    catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is ArgumentException) { }
+                    binding.WriteValue();
             var h = EditValueChanged;
             if (h != null) h(this, EventArgs.Empty);
         }
@@ -419,7 +441,7 @@ namespace DevExpress.XtraEditors
                 text = ((IFormattable)value).ToString(format.Trim('{', '}').Replace("0:", string.Empty), CultureInfo.CurrentCulture);
             else
                 text = Convert.ToString(value, CultureInfo.CurrentCulture) ?? string.Empty;
-            Inner.Text = FormatValue(value, text);
+            Inner.Text = text;
         }
 
         protected override void ApplyProperties()
@@ -478,7 +500,6 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemButtonEdit Properties { get { return (RepositoryItemButtonEdit)base.Properties; } }
 
         public event ButtonPressedEventHandler ButtonClick;
-        public event ButtonPressedEventHandler ButtonPressed;
 
         void BuildButtons()
         {
@@ -526,7 +547,6 @@ namespace DevExpress.XtraEditors
         {
             if (ReadOnly && button.Kind != ButtonPredefines.Combo) return;
             var args = new ButtonPressedEventArgs(button);
-            if (ButtonPressed != null) ButtonPressed(this, args);
             if (ButtonClick != null) ButtonClick(this, args);
             button.PerformClick();
         }
@@ -547,8 +567,6 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemPopupContainerEdit(); }
         public new RepositoryItemPopupContainerEdit Properties { get { return (RepositoryItemPopupContainerEdit)base.Properties; } }
 
-        public event EventHandler QueryPopUp;
-
         protected internal override void PressButton(EditorButton button)
         {
             base.PressButton(button);
@@ -560,7 +578,6 @@ namespace DevExpress.XtraEditors
         {
             var popup = Properties.PopupControl;
             if (popup == null) return;
-            if (QueryPopUp != null) QueryPopUp(this, EventArgs.Empty);
             popup.OwnerEdit = this;
             if (dropDown == null)
             {
@@ -588,7 +605,10 @@ namespace DevExpress.XtraEditors
         {
             Picker.ShowCheckBox = true;
             Picker.Format = DateTimePickerFormat.Short;
-            Picker.ValueChanged += (s, e) => InnerValueChanged(Picker.Checked ? (object)Picker.Value.Date : null);
+            Picker.ValueChanged += (s, e) => PickerChanged();
+            // Mono's picker raises no event for its tick box: the value is read again after a click or a key.
+            Picker.MouseUp += (s, e) => PickerChanged();
+            Picker.KeyUp += (s, e) => PickerChanged();
             ShowValue(null);
         }
 
@@ -597,6 +617,13 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemDateEdit Properties { get { return (RepositoryItemDateEdit)base.Properties; } }
 
         DateTimePicker Picker { get { return (DateTimePicker)Inner; } }
+
+        void PickerChanged()
+        {
+            InnerValueChanged(!Picker.ShowCheckBox || Picker.Checked ? (object)(ShowsTime ? Picker.Value : Picker.Value.Date) : null);
+        }
+
+        bool ShowsTime { get { return Picker.Format == DateTimePickerFormat.Custom && Picker.CustomFormat.IndexOfAny(new[] { 'H', 'h' }) >= 0; } }
 
         public DateTime DateTime
         {
@@ -633,11 +660,15 @@ namespace DevExpress.XtraEditors
         {
             base.ApplyProperties();
             var mask = Properties.MaskSettings.Get("mask") ?? Properties.Mask.EditMask;
-            if (!string.IsNullOrEmpty(mask) && mask != "d")
+            // A one-letter mask names a standard format of the culture ("g": short date and time).
+            if (mask != null && mask.Length == 1)
+                mask = CultureInfo.CurrentCulture.DateTimeFormat.GetAllDateTimePatterns(mask[0])[0];
+            if (!string.IsNullOrEmpty(mask))
             {
                 Picker.Format = DateTimePickerFormat.Custom;
                 Picker.CustomFormat = mask;
             }
+            Picker.ShowCheckBox = Properties.AllowNullInput != DefaultBoolean.False;
             Picker.ShowUpDown = Properties.VistaCalendarViewStyle == VistaCalendarViewStyle.YearView || Properties.VistaCalendarViewStyle == VistaCalendarViewStyle.YearsGroupView;
             Picker.Enabled = !Properties.ReadOnly;
         }
@@ -718,12 +749,6 @@ namespace DevExpress.XtraEditors
             set { EditValue = value; }
         }
 
-        public CheckState CheckState
-        {
-            get { return CheckBox.CheckState; }
-            set { CheckBox.CheckState = value; }
-        }
-
         protected override void ShowValue(object value)
         {
             CheckBox.Checked = value is bool && (bool)value;
@@ -765,18 +790,28 @@ namespace DevExpress.XtraEditors
 
         int builtColumns = -1;
 
+        /// <summary>Columns set, or without them as many as the items need when one stands under another in the height there is.</summary>
+        int ColumnsShown()
+        {
+            if (Properties.Columns > 0) return Properties.Columns;
+            int rows = Math.Max(1, ClientSize.Height / (Font.Height + 4));
+            return Math.Max(1, (Properties.Items.Count + rows - 1) / rows);
+        }
+
         void BuildItems()
         {
-            builtColumns = Properties.Columns;
+            var items = Properties.Items;
+            int columns = builtColumns = ColumnsShown();
             Panel.SuspendLayout();
             Panel.Controls.Clear();
-            var items = Properties.Items;
-            int columns = Properties.Columns > 0 ? Properties.Columns : Math.Max(1, items.Count);
             Panel.ColumnCount = columns;
-            Panel.RowCount = (items.Count + columns - 1) / Math.Max(1, columns);
+            Panel.RowCount = Math.Max(1, (items.Count + columns - 1) / columns);
             Panel.ColumnStyles.Clear();
             for (int i = 0; i < columns; i++)
                 Panel.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100f / columns));
+            Panel.RowStyles.Clear();
+            for (int i = 0; i < Panel.RowCount; i++)
+                Panel.RowStyles.Add(new RowStyle(SizeType.Percent, 100f / Panel.RowCount));
             foreach (var item in items.Where(i => i != null))
             {
                 var rb = new RadioButton { Text = item.Description, Tag = item, AutoSize = true, Margin = new Padding(2, 0, 2, 0) };
@@ -803,8 +838,14 @@ namespace DevExpress.XtraEditors
         protected override void ApplyProperties()
         {
             base.ApplyProperties();
-            if (builtColumns != Properties.Columns) BuildItems();
+            if (builtColumns != ColumnsShown()) BuildItems();
             foreach (Control c in Panel.Controls) c.Enabled = !Properties.ReadOnly;
+        }
+
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            base.OnSizeChanged(e);
+            if (builtColumns != ColumnsShown()) BuildItems();
         }
     }
 
@@ -842,12 +883,6 @@ namespace DevExpress.XtraEditors
         public object GetSelectedDataRow()
         {
             var item = Combo.Items.Cast<LookUpItem>().FirstOrDefault(i => Equals(i.Value, EditValue));
-            return item == null ? null : item.Row;
-        }
-
-        public object GetDataSourceRowByKeyValue(object keyValue)
-        {
-            var item = Combo.Items.Cast<LookUpItem>().FirstOrDefault(i => Equals(i.Value, keyValue));
             return item == null ? null : item.Row;
         }
 
@@ -950,14 +985,7 @@ namespace DevExpress.XtraEditors
             set { if (Inner == null) base.Text = value; else Combo.Text = value; }
         }
 
-        /// <summary>Refills the list after a change of the data source's rows.</summary>
-        public void RefreshEditValue()
-        {
-            FillItems();
-        }
-
         public void ClosePopup() { Combo.DroppedDown = false; }
-        public void ShowPopup() { Combo.DroppedDown = true; }
     }
 
     public class LookUpEdit : LookUpEditBase
@@ -1218,8 +1246,6 @@ namespace DevExpress.XtraEditors.Mask
         public MaskType MaskType { get; set; }
         public string EditMask { get; set; }
         public bool UseMaskAsDisplayFormat { get; set; }
-        public bool SaveLiteral { get; set; }
-        public bool ShowPlaceHolders { get; set; }
     }
 }
 
@@ -1237,8 +1263,6 @@ namespace DevExpress.XtraEditors.Repository
         {
             Appearance = new AppearanceObject();
             AppearanceReadOnly = new AppearanceObject();
-            AppearanceDisabled = new AppearanceObject();
-            AppearanceFocused = new AppearanceObject();
             Appearance.Changed += (s, e) => OnChanged();
             AppearanceReadOnly.Changed += (s, e) => OnChanged();
             AutoHeight = true;
@@ -1251,8 +1275,6 @@ namespace DevExpress.XtraEditors.Repository
         public bool AutoHeight { get; set; }
         public AppearanceObject Appearance { get; private set; }
         public AppearanceObject AppearanceReadOnly { get; private set; }
-        public AppearanceObject AppearanceDisabled { get; private set; }
-        public AppearanceObject AppearanceFocused { get; private set; }
         public bool ReadOnly { get { return readOnly; } set { readOnly = value; OnChanged(); } }
         public BorderStyles BorderStyle { get; set; }
 
@@ -1274,7 +1296,6 @@ namespace DevExpress.XtraEditors.Repository
         readonly Dictionary<string, object> values = new Dictionary<string, object>();
         public void Set(string name, object value) { values[name] = value; }
         public string Get(string name) { object v; return values.TryGetValue(name, out v) ? Convert.ToString(v, CultureInfo.InvariantCulture) : null; }
-        public string MaskExpression { get { return Get("mask"); } set { Set("mask", value); } }
     }
 
     public class RepositoryItemTextEdit : RepositoryItem
@@ -1285,11 +1306,9 @@ namespace DevExpress.XtraEditors.Repository
         public MaskProperties Mask { get; } = new MaskProperties();
         public MaskSettings MaskSettings { get; } = new MaskSettings();
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
-        public FormatInfo EditFormat { get; } = new FormatInfo();
         public int MaxLength { get { return maxLength; } set { maxLength = value; OnChanged(); } }
         public char PasswordChar { get { return passwordChar; } set { passwordChar = value; OnChanged(); } }
         public string NullValuePrompt { get; set; }
-        public bool NullValuePromptShowForEmptyValue { get; set; }
         public string NullText { get; set; }
         public bool UseMaskAsDisplayFormat { get { return Mask.UseMaskAsDisplayFormat; } set { Mask.UseMaskAsDisplayFormat = value; } }
     }
@@ -1319,8 +1338,6 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemPopupContainerEdit : RepositoryItemButtonEdit
     {
         public PopupContainerControl PopupControl { get; set; }
-        public bool ShowPopupCloseButton { get; set; }
-        public bool CloseOnOuterMouseClick { get; set; }
     }
 
     public class RepositoryItemDateEdit : RepositoryItemButtonEdit
@@ -1361,9 +1378,6 @@ namespace DevExpress.XtraEditors.Repository
         public string Caption { get { return caption; } set { caption = value; OnChanged(); } }
         public bool AutoWidth { get; set; }
         public CheckBoxOptions CheckBoxOptions { get; } = new CheckBoxOptions();
-        public CheckBoxStyle CheckStyle { get; set; }
-        public object ValueChecked { get; set; } = true;
-        public object ValueUnchecked { get; set; } = false;
     }
 
     public class RepositoryItemRadioGroup : RepositoryItem
@@ -1387,7 +1401,6 @@ namespace DevExpress.XtraEditors.Repository
         public int PopupWidth { get; set; }
         public bool ImmediatePopup { get; set; }
         public Size PopupFormSize { get; set; }
-        public Size PopupFormMinSize { get; set; }
 
         public void ForceInitialize() { OnChanged(); }
     }
@@ -1395,7 +1408,6 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemLookUpEdit : RepositoryItemLookUpEditBase
     {
         public LookUpColumnInfoCollection Columns { get; } = new LookUpColumnInfoCollection();
-        public DevExpress.XtraEditors.Controls.BestFitMode BestFitMode { get; set; }
         public bool ShowHeader { get; set; } = true;
         public bool ShowFooter { get; set; }
         public bool UseDropDownRowsAsMaxCount { get; set; }
@@ -1433,9 +1445,4 @@ namespace DevExpress.XtraEditors.Repository
         public EditValueTypeCollection EditValueType { get; set; }
         public char SeparatorChar { get; set; } = ',';
     }
-}
-
-namespace DevExpress.XtraEditors.Controls
-{
-    public enum BestFitMode { None, BestFit, BestFitResizePopup }
 }

@@ -31,6 +31,7 @@ namespace DevExpress.XtraWaitForm
 
         public ProgressPanel()
         {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             Controls.Add(bar);
             Controls.Add(description);
             Controls.Add(caption);
@@ -95,8 +96,6 @@ namespace DevExpress.XtraSplashScreen
         {
             CloseForm();
         }
-
-        public bool IsSplashFormVisible { get { return form != null && form.Visible; } }
 
         DevExpress.XtraWaitForm.WaitForm WaitForm { get { return form as DevExpress.XtraWaitForm.WaitForm; } }
 
