@@ -115,6 +115,85 @@ namespace ixroRa.Tests.WinApplication
             Assert.Equal(new[] { "ST/P/1 WP 1111 " + symbol + " POL/1 2026-03-31" }, wiersze);
         }
 
+        static string Fk(string metoda, string zapytanie, string xml = null)
+        {
+            string url = "http://127.0.0.1:" + (Environment.GetEnvironmentVariable("FK_PORT") ?? "8791") + "/fk/" + metoda + "?login=ixrora" + zapytanie;
+            using (var klient = new WebClient { Encoding = Encoding.UTF8 })
+            {
+                if (xml == null)
+                    return klient.DownloadString(url);
+                klient.Headers[HttpRequestHeader.ContentType] = "text/xml; charset=utf-8";
+                return klient.UploadString(url, xml);
+            }
+        }
+
+        [Fact]
+        public void PrzeksiegowanieKosztowTransportu_RozksiegowujeKosztyWgKilometrowDzialow()
+        {
+            Guid firma = Guid.NewGuid(), oddzial = Guid.NewGuid(), kierowca = Guid.NewGuid(), stanowisko = Guid.NewGuid();
+            int firmaFK = new Random().Next(1000000, int.MaxValue);
+            // The firm's FK number is its symbol in the organisation dictionary; the branch gives the document's MPZ.
+            Wykonaj("INSERT INTO ORGANIZACJE (ID_ORGANIZACJI, ID_FIRMY, Nazwa, NAZWA_TREE, Symbol) VALUES (@p0, @p0, 'Firma', 'Firma', @p1)", firma, firmaFK.ToString());
+            Wykonaj("INSERT INTO ORGANIZACJE (ID_ORGANIZACJI, ID_ORGANIZACJI_PRZODKA, ID_FIRMY, Nazwa, NAZWA_TREE, Kod) VALUES (@p0, @p1, @p1, 'Oddział', 'Firma/Oddział', 'ODD1')", oddzial, firma);
+            // March: 300.00 of transport costs on 535-01, and 100 + 50 km driven for two cost centres.
+            Fk("DokumentProsty", "", new XElement("FKDokumentProsty",
+                new XElement("IdDokumentuAlt", Guid.NewGuid()), new XElement("IdFirmy", firmaFK), new XElement("SymbolDokumentu", "FZ"),
+                new XElement("DataWystawieniaDokumentu", "2026-03-10T00:00:00"), new XElement("RokEwidencji", 2026), new XElement("MiesiacEwidencji", 3),
+                new XElement("Ksiegowania",
+                    new XElement("Ksiegowanie", new XElement("Konto", "535-01"), new XElement("KwotaWn", "300.00"), new XElement("KwotaMa", "0")),
+                    new XElement("Ksiegowanie", new XElement("Konto", "202-01"), new XElement("KwotaWn", "0"), new XElement("KwotaMa", "300.00")))).ToString());
+            Wykonaj("INSERT INTO STANOWISKA (ID_STANOWISKA, NAZWA) VALUES (@p0, 'Kierowca')", stanowisko);
+            Wykonaj("INSERT INTO UZYTKOWNICY_ST (ID_UZYTKOWNIKA_ST, ID_UZYTKOWNIKA_ST_PRZODKA, ID_KTH_ALT, ID_STANOWISKA, ID_FIRMY) VALUES (@p0, @p0, @p1, @p2, @p3)",
+                    kierowca, Guid.NewGuid(), stanowisko, firma);
+            Guid pojazd = Pojazd(firma, "ST/K/1", "Osobowy", "WK 1111");
+            foreach (var (mpk, od, doo) in new[] { ("MPK1", 1000, 1100), ("MPK2", 1100, 1150) })
+            {
+                Wykonaj("INSERT INTO MGT_CELE_PRZEJAZDOW (ID_FIRMY, MGTC_OPIS_CELU, MGTC_KONTO_KSIEGOWE, MGTC_KOD_MPK, ID_UTWORZYL) VALUES (@p0, @p1, '501000001', @p1, @p2)",
+                        firma, mpk, Guid.NewGuid());
+                Wykonaj("INSERT INTO MGT_KARTY_DROGOWE (ID_SRODKA_TRANSPORTU, ID_UZYTKOWNIKA_ST, ID_ORGANIZACJI_MPK, ID_CELU_PRZEJAZDU, MGTD_NUMER_KARTY,"
+                      + " MGTD_DATA_PRZEJAZDU, MGTD_OPIS_TRASY, MGTD_STAN_LICZNIKA_NA_POCZATEK, MGTD_STAN_LICZNIKA_NA_KONIEC, ID_UTWORZYL)"
+                      + " SELECT @p0, @p1, @p2, c.ID_CELU_PRZEJAZDU, 'K', '2026-03-05', 'trasa', @p3, @p4, @p1 FROM MGT_CELE_PRZEJAZDOW c WHERE c.ID_FIRMY = @p5 AND c.MGTC_KOD_MPK = @p6",
+                        pojazd, kierowca, oddzial, od, doo, firma, mpk);
+            }
+
+            var komunikaty = Ekran.Otworz(firma, Guid.NewGuid(), "Form_PrzeksiegowanieKosztowTransportu", null, okno =>
+            {
+                // The host passes the user's branch (ID_ORGANIZACJI_ODDZIALU) among its parameters.
+                ServiceContainer.Default.GetService<IParametryAplikacjiService>().GetParametry().SetStr(Stale.ID_ORGANIZACJI_ODDZIALU, oddzial.ToString());
+                var vm = Ekran.ModelWidoku<PrzeksiegowanieKosztowTransportuViewModel>(okno);
+                var okna = new KomunikatyTestowe();
+                ((ISupportServices)vm).ServiceContainer.RegisterService(okna);
+                vm.Rok = 2026;
+                vm.Miesiac = 3;
+                vm.Wykonaj();
+                return okna.Teksty;
+            });
+
+            Assert.Equal(new[] { "Dodano dokument prosty w iFK." }, komunikaty);
+            // The 535 costs are moved out and posted on the mask's account per cost centre, in proportion to the kilometres.
+            var obroty = XElement.Parse(Fk("Obroty", "&idFirmy=" + firmaFK + "&rok=2026&miesiac=3&konto=%25")).Elements("Pozycja")
+                .Select(p => (string)p.Element("Konto") + "/" + (string)p.Element("Mpk") + " Wn " + (string)p.Element("McWn") + " Ma " + (string)p.Element("McMa")).ToArray();
+            Assert.Equal(new[] { "202-01/ Wn 0.00 Ma 300.00", "501000001-53500-000000/MPK1 Wn 200.00 Ma 0.00", "501000001-53500-000000/MPK2 Wn 100.00 Ma 0.00",
+                                 "535-01/ Wn 300.00 Ma 300.00" }, obroty);
+            using (var conn = Polaczenie())
+            using (var cmd = new System.Data.SqlClient.SqlCommand("SELECT COUNT(*) FROM MGT_ROZLICZENIE_KOSZTOW_DOK WHERE ID_FIRMY = @p0 AND ROK_MIESIAC = 202603", conn))
+            {
+                cmd.Parameters.AddWithValue("@p0", firma);
+                Assert.Equal(1, Convert.ToInt32(cmd.ExecuteScalar()));
+            }
+        }
+
+        /// <summary>The messages the screen shows the user (each answered OK).</summary>
+        class KomunikatyTestowe : IMessageBoxService
+        {
+            public readonly List<string> Teksty = new List<string>();
+            public MessageResult ShowMessage(string messageBoxText, string caption, MessageButton button, MessageIcon icon, MessageResult defaultResult)
+            {
+                Teksty.Add(messageBoxText);
+                return MessageResult.OK;
+            }
+        }
+
         /// <summary>Records what the view model opens in the modal window service.</summary>
         class OknoTestowe : IWindowService
         {
