@@ -11,16 +11,19 @@ namespace ixroRa.Tests.WinApplication
 {
     /// <summary>
     /// Opens a screen as the Delphi host does (BramkaNET: parameters, InicjujCOM, WyswietlOkno, ZamknijCOM). A timer waits for
-    /// the screen's window, runs the test's reading on it, then closes every window left open (also those the reading opened).
-    /// A window of no ixroRa type shown before the screen (an error message) is closed and its text reported.
+    /// the screen's window, runs the test's reading on it, then closes it; so for each window the reading opens. Any other
+    /// window (an error message) is closed and its text reported when a window expected was not opened.
     /// </summary>
     internal static class Ekran
     {
-        internal static T Otworz<T>(Guid idFirmy, Guid idUzytkownika, string documentType, object parameter, Func<Form, T> odczyt)
+        /// <param name="nastepne">readings of the windows that the reading opens (one each, in order), e.g. Framework.Form_Eksport</param>
+        internal static T Otworz<T>(Guid idFirmy, Guid idUzytkownika, string documentType, object parameter, Func<Form, T> odczyt,
+                                    params Action<Form>[] nastepne)
         {
             T wynik = default(T);
             ExceptionDispatchInfo blad = null;
-            bool odczytano = false;
+            int odczytane = 0;
+            var przeczytane = new HashSet<Form>();
             var komunikaty = new List<string>();
             var zegar = new Timer { Interval = 300 };
             zegar.Tick += (s, e) =>
@@ -28,13 +31,18 @@ namespace ixroRa.Tests.WinApplication
                 if (Application.OpenForms.Count == 0)
                     return;
                 Form okno = Application.OpenForms[Application.OpenForms.Count - 1];
-                if (!odczytano && okno.GetType().Namespace.StartsWith("ixroRa"))
+                if (odczytane <= nastepne.Length && okno.GetType().Namespace.StartsWith("ixroRa") && przeczytane.Add(okno))
                 {
-                    odczytano = true;
-                    try { wynik = odczyt(okno); }
-                    catch (Exception ex) { blad = ExceptionDispatchInfo.Capture(ex); }
+                    // a reading may open a modal window: this handler then runs again inside it
+                    int ktory = odczytane++;
+                    try
+                    {
+                        if (ktory == 0) wynik = odczyt(okno);
+                        else nastepne[ktory - 1](okno);
+                    }
+                    catch (Exception ex) { blad = blad ?? ExceptionDispatchInfo.Capture(ex); }
                 }
-                else if (!odczytano)
+                else if (!przeczytane.Contains(okno))
                     komunikaty.Add(okno.Text + ": " + Tekst(okno));
                 okno.Close();
             };
@@ -48,6 +56,7 @@ namespace ixroRa.Tests.WinApplication
                 bramka.PrzypiszParametrStr(Stale.HASLO_DB, "ixrora");
                 bramka.PrzypiszParametrStr(Stale.ID_FIRMY, idFirmy.ToString());
                 bramka.PrzypiszParametrStr(Stale.ID_UZYTKOWNIKA, idUzytkownika.ToString());
+                bramka.PrzypiszParametrStr(Stale.ID_KTH_ALT_UZYTKOWNIKA, idUzytkownika.ToString()); // the user's SYNORIX contractor
                 bramka.PrzypiszParametrStr(Stale.UZY_LOGIN, "test");
                 bramka.PrzypiszParametrInt(Stale.ROK, DateTime.Today.Year);
                 bramka.PrzypiszParametrInt(Stale.MIESIAC, DateTime.Today.Month);
@@ -60,8 +69,8 @@ namespace ixroRa.Tests.WinApplication
                 bramka.ZamknijCOM();
             }
             blad?.Throw();
-            if (!odczytano)
-                throw new InvalidOperationException(documentType + " nie otworzył okna. " + string.Join(" | ", komunikaty));
+            if (odczytane <= nastepne.Length)
+                throw new InvalidOperationException(documentType + ": otwarto okien " + odczytane + " z " + (nastepne.Length + 1) + ". " + string.Join(" | ", komunikaty));
             return wynik;
         }
 
