@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
+using DevExpress.Mvvm;
 using DevExpress.Utils.MVVM;
 using ixroRa.Common.Framework;
 using ixroRa.NET;
@@ -25,28 +26,39 @@ namespace ixroRa.Tests.WinApplication
             int odczytane = 0;
             var przeczytane = new HashSet<Form>();
             var komunikaty = new List<string>();
-            var zegar = new Timer { Interval = 300 };
-            zegar.Tick += (s, e) =>
+            var zegary = new List<Timer>();
+            EventHandler tick = null;
+            Func<Timer> zegar = () =>
+            {
+                var z = new Timer { Interval = 300 };
+                z.Tick += tick;
+                z.Start();
+                zegary.Add(z);
+                return z;
+            };
+            tick = (s, e) =>
             {
                 if (Application.OpenForms.Count == 0)
                     return;
                 Form okno = Application.OpenForms[Application.OpenForms.Count - 1];
                 if (odczytane <= nastepne.Length && okno.GetType().Namespace.StartsWith("ixroRa") && przeczytane.Add(okno))
                 {
-                    // a reading may open a modal window: this handler then runs again inside it
+                    // A reading may open a modal window; Mono ticks no timer whose Tick still runs, so a new one serves it.
                     int ktory = odczytane++;
+                    var zagniezdzony = zegar();
                     try
                     {
                         if (ktory == 0) wynik = odczyt(okno);
                         else nastepne[ktory - 1](okno);
                     }
                     catch (Exception ex) { blad = blad ?? ExceptionDispatchInfo.Capture(ex); }
+                    finally { zagniezdzony.Stop(); }
                 }
                 else if (!przeczytane.Contains(okno))
                     komunikaty.Add(okno.Text + ": " + Tekst(okno));
                 okno.Close();
             };
-            zegar.Start();
+            zegar();
             IBramkaNET bramka = new BramkaNET();
             try
             {
@@ -65,7 +77,7 @@ namespace ixroRa.Tests.WinApplication
             }
             finally
             {
-                zegar.Dispose();
+                zegary.ForEach(z => z.Dispose());
                 bramka.ZamknijCOM();
             }
             blad?.Throw();
@@ -81,6 +93,22 @@ namespace ixroRa.Tests.WinApplication
             foreach (Control c in okno.Controls)
                 vm = vm ?? ModelWidoku<TViewModel>(c);
             return vm;
+        }
+
+        /// <summary>The user picks the given file in the save dialog.</summary>
+        internal sealed class ZapisPliku : ISaveFileDialogService
+        {
+            private readonly string plik;
+            internal ZapisPliku(string plik) { this.plik = plik; }
+            public string Filter { get; set; }
+            public string Title { get; set; }
+            public string DefaultFileName { get; set; }
+            public IFileInfo File { get; private set; }
+            public bool ShowDialog(Action<System.ComponentModel.CancelEventArgs> fileOK = null, string directoryName = null, string fileName = null)
+            {
+                File = new FileInfoWrapper(plik);
+                return true;
+            }
         }
 
         private static string Tekst(Control c)
