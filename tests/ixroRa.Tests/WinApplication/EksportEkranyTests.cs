@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -37,7 +36,7 @@ namespace ixroRa.Tests.WinApplication
             string plik = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".csv");
             try
             {
-                ((ISupportServices)vm).ServiceContainer.RegisterService(new ZapisPlikuTestowy(plik));
+                ((ISupportServices)vm).ServiceContainer.RegisterService(new Ekran.ZapisPliku(plik));
                 vm.Zapisz();
                 return File.ReadAllText(plik);
             }
@@ -78,7 +77,7 @@ namespace ixroRa.Tests.WinApplication
             {
                 widoczne = Ekran.Otworz(Guid.NewGuid(), Guid.NewGuid(), "Framework.Form_EksportXls", rs, okno => okno.Visible);
             }
-            catch (InvalidOperationException ex) when (ex.Message.StartsWith("Framework.Form_EksportXls nie otworzył okna"))
+            catch (InvalidOperationException ex) when (ex.Message.StartsWith("Framework.Form_EksportXls: otwarto okien 0 "))
             {
                 // The screen did its work and closed without being shown, as it means to.
             }
@@ -194,22 +193,6 @@ namespace ixroRa.Tests.WinApplication
                 yield return d;
                 foreach (var e in Wszystkie(d))
                     yield return e;
-            }
-        }
-
-        /// <summary>The user picks the given file in the save dialog.</summary>
-        class ZapisPlikuTestowy : ISaveFileDialogService
-        {
-            readonly string plik;
-            public ZapisPlikuTestowy(string plik) { this.plik = plik; }
-            public string Filter { get; set; }
-            public string Title { get; set; }
-            public string DefaultFileName { get; set; }
-            public IFileInfo File { get; private set; }
-            public bool ShowDialog(Action<CancelEventArgs> fileOK = null, string directoryName = null, string fileName = null)
-            {
-                File = new FileInfoWrapper(plik);
-                return true;
             }
         }
     }

@@ -34,16 +34,6 @@ namespace ixroRa.Tests.WinApplication
             return id;
         }
 
-        /// <summary>The report's Zapisz: the rows it hands to the export window (Framework.Form_Eksport).</summary>
-        static object Eksport(RaportParametryViewModel vm)
-        {
-            var okno = new OknoTestowe();
-            ((ISupportServices)vm).ServiceContainer.RegisterService(ServiceKey.MODAL_WINDOW_SERVICE, okno);
-            vm.Zapisz();
-            Assert.Equal("Framework.Form_Eksport", okno.DocumentType);
-            return okno.Parameter;
-        }
-
         [Fact]
         public void SrodkiTransportu_ListaPojazdowFirmy()
         {
@@ -70,15 +60,19 @@ namespace ixroRa.Tests.WinApplication
                       + " SELECT @p0, r.ID_RODZAJU_BADANIA, @p1, @p2, @p3 FROM MGT_RODZAJE_BADAN r WHERE r.MGTB_NAZWA_RODZAJU_BADANIA = @p4",
                         pojazd, wazneDo.AddYears(-1), wazneDo, Guid.NewGuid(), rodzaj);
 
-            var wiersze = Ekran.Otworz(firma, Guid.NewGuid(), "Form_RaportBadaniaTechniczne", null, okno =>
+            object dane = null;
+            Ekran.Otworz(firma, Guid.NewGuid(), "Form_RaportBadaniaTechniczne", null, okno =>
             {
+                // The user gives the range and saves: the rows go to the export window.
                 var vm = Ekran.ModelWidoku<RaportBadaniaTechniczneViewModel>(okno);
                 vm.DataWaznosciOd = new DateTime(2026, 1, 1);
                 vm.DataWaznosciDo = new DateTime(2026, 12, 31);
-                return ((IEnumerable)Eksport(vm)).Cast<BadanieTechniczneDaneRaportu>()
-                    .Select(b => b.NumerInwentarzowy + " " + b.NumerRejestracyjnyKod.Numer + " " + b.NazwaRodzajuBadania + " " + b.BadanieTechniczne.WazneDoDnia.ToString("yyyy-MM-dd")).ToList();
-            });
+                vm.Zapisz();
+                return true;
+            }, eksport => dane = Ekran.ModelWidoku<EksportViewModel>(eksport).Dane);
 
+            var wiersze = ((IEnumerable)dane).Cast<BadanieTechniczneDaneRaportu>()
+                .Select(b => b.NumerInwentarzowy + " " + b.NumerRejestracyjnyKod.Numer + " " + b.NazwaRodzajuBadania + " " + b.BadanieTechniczne.WazneDoDnia.ToString("yyyy-MM-dd"));
             Assert.Equal(new[] { "ST/B/1 WB 1111 " + rodzaj + " 2026-05-31" }, wiersze);
         }
 
@@ -103,15 +97,19 @@ namespace ixroRa.Tests.WinApplication
                         pojazd, Guid.NewGuid(), firma, numer);
             }
 
-            var wiersze = Ekran.Otworz(firma, Guid.NewGuid(), "Form_RaportPolisyUbezpieczeniowe", null, okno =>
+            object dane = null;
+            Ekran.Otworz(firma, Guid.NewGuid(), "Form_RaportPolisyUbezpieczeniowe", null, okno =>
             {
+                // The user gives the range and saves: the rows go to the export window.
                 var vm = Ekran.ModelWidoku<RaportPolisyUbezpieczenioweViewModel>(okno);
                 vm.WygasaOd = new DateTime(2026, 1, 1);
                 vm.WygasaDo = new DateTime(2026, 12, 31);
-                return ((IEnumerable)Eksport(vm)).Cast<ElementPolisyDaneRaportu>()
-                    .Select(p => p.NumerInwentarzowy + " " + p.NumerRejestracyjnyKod.Numer + " " + p.SymbolRodzajuPolisy + " " + p.Polisa.Numer + " " + p.Polisa.DoDnia.ToString("yyyy-MM-dd")).ToList();
-            });
+                vm.Zapisz();
+                return true;
+            }, eksport => dane = Ekran.ModelWidoku<EksportViewModel>(eksport).Dane);
 
+            var wiersze = ((IEnumerable)dane).Cast<ElementPolisyDaneRaportu>()
+                .Select(p => p.NumerInwentarzowy + " " + p.NumerRejestracyjnyKod.Numer + " " + p.SymbolRodzajuPolisy + " " + p.Polisa.Numer + " " + p.Polisa.DoDnia.ToString("yyyy-MM-dd"));
             Assert.Equal(new[] { "ST/P/1 WP 1111 " + symbol + " POL/1 2026-03-31" }, wiersze);
         }
 
@@ -192,27 +190,6 @@ namespace ixroRa.Tests.WinApplication
                 Teksty.Add(messageBoxText);
                 return MessageResult.OK;
             }
-        }
-
-        /// <summary>Records what the view model opens in the modal window service.</summary>
-        class OknoTestowe : IWindowService
-        {
-            public string DocumentType;
-            public object Parameter;
-
-            public void Show(string documentType, object viewModel, object parameter, object parentViewModel)
-            {
-                DocumentType = documentType;
-                Parameter = parameter;
-            }
-
-            public string Title { get; set; }
-            public bool IsWindowAlive { get { return false; } }
-            public DXWindowState WindowState { get; set; }
-            public void Activate() { }
-            public void Restore() { }
-            public void Hide() { }
-            public void Close() { }
         }
     }
 }
