@@ -17,7 +17,8 @@ namespace ixroRa.Tests.WinApplication
     [Collection("Okna")] // one at a time: libgdiplus does not measure text from two threads at once
     public class EksportEkranyTests
     {
-        /// <summary>A recordset as the host builds it (examples/Host -r): text fields and, after '#', an integer one.</summary>
+        /// <summary>A recordset as the Delphi host hands it: text fields, a name ending in '#' an int field, in "##" a long one,
+        /// an ID_ field a GUID one.</summary>
         static ADODB.Recordset Recordset(string[] pola, params object[][] wiersze)
         {
             var rs = new ADODB.Recordset();
