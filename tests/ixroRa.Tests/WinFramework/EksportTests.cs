@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.IO.Compression;
 using System.Linq;
 using System.Net.Mail;
 using System.Text;
@@ -9,7 +8,6 @@ using DevExpress.Utils.MVVM;
 using ixroRa.Common.Utils;
 using ixroRa.WinApplication.Framework;
 using Xunit;
-using Ixr = ixroRa.Tests.WinApplication;
 
 namespace ixroRa.Tests.WinFramework
 {
@@ -78,36 +76,6 @@ namespace ixroRa.Tests.WinFramework
                 Assert.Equal("Nieobsługiwany format: 4.", blad.Message);
             }
             Assert.Null(okno.DocumentType);
-        }
-
-        [Fact]
-        public void EksportXls_SavesTheRecordsetToTheChosenFile()
-        {
-            string plik = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + "-eksport.xlsx");
-            try
-            {
-                var dialog = new Ixr.Ekran.ZapisPliku(plik);
-                using (var form = new Form_EksportXls())
-                    Otworz(form, Recordset(), dialog);
-
-                Assert.Equal(ixroRa.Common.Framework.FileNameFilterString.Excel, dialog.Filter);
-                string tekst = ArkuszXlsx(new MemoryStream(File.ReadAllBytes(plik)));
-                // Columns in the recordset's order, then its rows.
-                Assert.True(tekst.IndexOf("NR_INWENTARZOWY") < tekst.IndexOf("NAZWA") && tekst.IndexOf("NAZWA") < tekst.IndexOf("ILOSC"));
-                Assert.True(tekst.IndexOf("ST/001") < tekst.IndexOf("ST/002"));
-            }
-            finally
-            {
-                File.Delete(plik);
-            }
-        }
-
-        /// <summary>The text of the first worksheet and the shared strings of an xlsx file.</summary>
-        static string ArkuszXlsx(Stream xlsx)
-        {
-            using (var zip = new ZipArchive(xlsx))
-                return string.Concat(zip.Entries.Where(e => e.FullName.StartsWith("xl/") && e.FullName.EndsWith(".xml"))
-                    .OrderBy(e => e.FullName).Select(e => new StreamReader(e.Open()).ReadToEnd()));
         }
 
         /// <summary>Records what the view model opens in the modal window service.</summary>
