@@ -72,8 +72,24 @@ namespace ixroRa.WinApplication.Framework
         /// </summary>
         public virtual DialogResult ShowDialogWithOwner(IWin32Window owner)
         {
-            return this.ShowDialog(owner);
+            // Asked again from OnLoad when the form is already shown modally: it stays open.
+            return this.Modal ? DialogResult.OK : this.ShowDialog(owner);
         }
+
+        /// <summary>
+        /// The view model is configured before the form's own Load handlers, which expect it
+        /// ready. A form whose ShowDialogWithOwner answers None has done its work while configured
+        /// and is not to be seen: it closes, as when the window service shows it itself.
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            this.initViewModel?.Invoke();
+            base.OnLoad(e);
+            if (this.Modal && this.ShowDialogWithOwner(this.Owner) == DialogResult.None)
+                this.Close();
+        }
+
+        private Action initViewModel;
 
         /// <summary>
         /// Overridable, so a form can react to the busy state in another way.
@@ -110,8 +126,8 @@ namespace ixroRa.WinApplication.Framework
             var fluentAPI = this.mvvmContext.OfType<TViewModel>();
 
             fluentAPI.SetTrigger(vm => vm.IsBusy, this.IsBusyChanged);
-            // The view model is configured once the form is loaded, when its parameter is set.
-            fluentAPI.WithEvent<EventArgs>(this, nameof(this.Load)).EventToCommand(vm => vm.InitViewModel());
+            // The view model is configured once the form is loaded, when its parameter is set (OnLoad).
+            this.initViewModel = () => fluentAPI.ViewModel.InitViewModel();
 
             // Passes this form's child view models on to its nested user controls.
             DXUserControl.InitializeBindings(this, fluentAPI.ViewModel);
