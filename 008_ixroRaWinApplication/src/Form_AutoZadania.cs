@@ -51,6 +51,7 @@ namespace ixroRa.WinApplication
 
         protected override void InitializeServices()
         {
+            RegisterService( new AutoZadaniaDB() );
             RegisterService( new ProtokolyDB() );
         }
 
