@@ -21,8 +21,8 @@ namespace ixroRa.WinApplication.ViewModels
 
         protected override void ZapiszRekord()
         {
-            // In duplicate mode the DAL is told to save the record as a new copy.
-            JpkDAL.ZapiszJpkST(_Entity, Mode == DetailViewMode.Duplicate);
+            // An edit updates the file; a new or duplicated one is inserted.
+            JpkDAL.ZapiszJpkST(_Entity, Mode == DetailViewMode.Edit);
         }
 
         [Command]
