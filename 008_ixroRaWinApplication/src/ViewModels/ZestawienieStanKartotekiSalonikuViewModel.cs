@@ -31,7 +31,7 @@ namespace ixroRa.WinApplication.ViewModels {
 
         protected override void Konfiguruj()
         {
-            base.TabelaRaportu = "RAPORTY_XLSX_STAN_KARTOTEKI_SW";
+            this.TabelaRaportu = "RAPORTY_XLSX_STAN_KARTOTEKI_SW";
             // Preselects the most recent confirmation so the report can run without a manual pick.
             this.PotwierdzeniaStanuSWWyborVM.WczytajOstatniePotwierdzenieStanuSW();
         }
