@@ -46,9 +46,10 @@ namespace ixroRa.WinApplication.ViewModels
             if (IdSrodka != idSrodka)
             {
                 // Cleared first so a failed load leaves no id; the next call with the same id then
-                // retries.
+                // retries. The previous vehicle's description goes with its list.
                 IdSrodka = null;
                 OpisSTLista.Clear();
+                OpisST = null;
 
                 if (idSrodka != null)
                 {
