@@ -201,7 +201,7 @@ namespace ixroRa.WinApplication.Framework
             this.pnlBtns.Size = new System.Drawing.Size(95, 424);
             this.pnlBtns.TabIndex = 0;
 
-            this.btnWybierz.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnWybierz.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.btnWybierz.Location = new System.Drawing.Point(8, 399);
             this.btnWybierz.Name = "btnWybierz";
             this.btnWybierz.Size = new System.Drawing.Size(87, 25);
