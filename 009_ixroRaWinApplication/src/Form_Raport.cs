@@ -20,16 +20,24 @@ namespace ixroRa.WinApplication
             base.Initialize(parameter);
         }
 
+        private XtraReport _Raport;
+
+        protected override void Form_Bazowa_Load(object sender, EventArgs e)
+        {
+            base.Form_Bazowa_Load(sender, e);
+            // Podgląd zastępuje okno widoku, które zamyka się po zamknięciu podglądu; bez raportu
+            // (błąd jego tworzenia zgłosiła już obsługa widoku) zamyka się od razu.
+            BeginInvoke(new Action(() =>
+            {
+                _Raport?.ShowPreviewDialog();
+                Close();
+            }));
+        }
+
         protected override void OnFormLoad()
         {
             base.OnFormLoad();
-            XtraReport raport = _OnUtworzRaport();
-            // Podgląd zastępuje okno widoku, które zamyka się po zamknięciu podglądu.
-            BeginInvoke(new Action(() =>
-            {
-                raport.ShowPreviewDialog();
-                Close();
-            }));
+            _Raport = _OnUtworzRaport();
         }
 
         private event Func<XtraReport> _OnUtworzRaport;
