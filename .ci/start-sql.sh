@@ -45,7 +45,7 @@ if ! mariadb-admin --socket="$SOCK" -uroot ping >/dev/null 2>&1; then
     mariadb-install-db --no-defaults --lower-case-table-names=1 --datadir="$DANE" --user=root --auth-root-authentication-method=normal >"$DATA/install.log" 2>&1
     "$MARIADBD" --no-defaults --datadir="$DANE" --socket="$SOCK" --port="$MPORT" --bind-address=127.0.0.1 \
       --user=root --pid-file="$DATA/mariadbd.pid" --log-error="$DATA/error.log" \
-      --character-set-server=utf8mb4 --collation-server=utf8mb4_polish_ci --lower-case-table-names=1 >>"$DATA/mariadbd.out" 2>&1 &
+      --character-set-server=utf8mb4 --collation-server=utf8mb4_polish_ci --lower-case-table-names=1 --max-connections=2000 >>"$DATA/mariadbd.out" 2>&1 &
     mkdir -p "$ROOT/.ci/bin" && echo $! > "$ROOT/.ci/bin/mariadbd.pid"
     czekaj "MariaDB" mariadb-admin --socket="$SOCK" -uroot ping
   fi
