@@ -360,7 +360,8 @@ namespace DevExpress.XtraGrid.Columns
         public ColumnSortOrder SortOrder { get; set; }
         public int SortIndex { get; set; } = -1;
         public ColumnView View { get; internal set; }
-        public string GetCaption() { return string.IsNullOrEmpty(Caption) ? FieldName : Caption; }
+        // With no caption the header is the field name with a space between its words ("DataZamkniecia": "Data Zamkniecia").
+        public string GetCaption() { return string.IsNullOrEmpty(Caption) ? System.Text.RegularExpressions.Regex.Replace(FieldName, @"(?<=\p{Ll})(?=\p{Lu})|(?<=\p{Lu})(?=\p{Lu}\p{Ll})", " ") : Caption; }
 
         public bool Visible
         {
@@ -398,7 +399,7 @@ namespace DevExpress.XtraGrid.Columns
 
         public GridColumn AddVisible(string fieldName, string caption = null)
         {
-            var c = new GridColumn { FieldName = fieldName, Caption = caption ?? fieldName };
+            var c = new GridColumn { FieldName = fieldName, Caption = caption };
             Add(c);
             c.Visible = true;
             return c;
@@ -846,13 +847,13 @@ namespace DevExpress.XtraGrid.Views.Base
             foreach (PropertyDescriptor p in props)
             {
                 if (!p.IsBrowsable) continue;
-                if (table) { Columns.AddVisible(p.Name, p.DisplayName); continue; }
+                if (table) { Columns.AddVisible(p.Name); continue; }
                 var t = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
                 if (!(t.IsPrimitive || t.IsEnum || t == typeof(string) || t == typeof(decimal) || t == typeof(DateTime) || t == typeof(Guid))) continue;
                 // [Display(Name)], [Display(AutoGenerateField = false)] and [DisplayFormat] of the property.
                 var display = p.Attributes[typeof(System.ComponentModel.DataAnnotations.DisplayAttribute)] as System.ComponentModel.DataAnnotations.DisplayAttribute;
                 if (display != null && display.GetAutoGenerateField() == false) continue;
-                var column = Columns.AddVisible(p.Name, display != null && display.GetName() != null ? display.GetName() : p.DisplayName);
+                var column = Columns.AddVisible(p.Name, display != null && display.GetName() != null ? display.GetName() : null);
                 var format = p.Attributes[typeof(System.ComponentModel.DataAnnotations.DisplayFormatAttribute)] as System.ComponentModel.DataAnnotations.DisplayFormatAttribute;
                 if (format != null) column.DisplayFormat.FormatString = format.DataFormatString;
             }
@@ -1360,7 +1361,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void BestFitColumns()
         {
             if (Grid != null && Grid.ColumnCount > 0)
+            {
                 Grid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells);
+                // The fitted widths become the columns' own, so a later refill (a column hidden, cells merged) keeps them.
+                foreach (DataGridViewColumn c in Grid.Columns)
+                    if (c.Tag is GridColumn column) column.Width = c.Width;
+            }
         }
 
         public object GetViewInfo()
