@@ -22,12 +22,7 @@ namespace ixroRa.WinApplication
             mvvm.SetBinding(edbDataBadania, edb => edb.EditValue, vm => vm.DataBadania);
             mvvm.SetBinding(edbWazneDoDnia, edb => edb.EditValue, vm => vm.WazneDoDnia);
             mvvm.SetBinding(edbKomentarz, edb => edb.EditValue, vm => vm.Komentarz);
-
-            // The selector takes the nested view model owned by this form's view model, so this
-            // can only run after the base call above has created it. The selector's own bindings
-            // are initialized only after SetViewModel has given it that view model.
-            ucRodzajeBadanWybor.SetViewModel<RodzajeBadanWyborViewModel>(mvvm.ViewModel.RodzajeBadanWyborVM);
-            ucRodzajeBadanWybor.InitializeBindings();
+            // The selector gets its nested view model through DXForm (DXUserControl.InitializeBindings).
         }
 
 
