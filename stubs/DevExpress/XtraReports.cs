@@ -655,6 +655,7 @@ namespace DevExpress.XtraReports.UI
         /// <summary>The line of a group header: the texts of its labels and cells for the current row (none when all are empty).</summary>
         List<TableCell> GroupRow(GroupHeaderBand group)
         {
+            if (!Shown(group)) return null;
             group.RaiseBeforePrint();
             var texts = new List<string>();
             foreach (var label in group.Descendants().OfType<XRLabel>().Where(l => !(l is XRPageInfo) && !captionCells.Contains(l)))
@@ -666,6 +667,17 @@ namespace DevExpress.XtraReports.UI
                 if (!string.IsNullOrWhiteSpace(text)) texts.Add(text);
             }
             return texts.Count == 0 ? null : new List<TableCell> { new TableCell(null, string.Join("  ", texts)) };
+        }
+
+        /// <summary>False when a Visible binding of the band, a parameter ("?Kody") or a parameter compared with a number ("?Porzadek == 1"), is false.</summary>
+        bool Shown(Band band)
+        {
+            foreach (var m in band.ExpressionBindings.Where(b => b.PropertyName == "Visible").Select(b => Regex.Match(b.Expression ?? string.Empty, @"^\?(\w+)(?:\s*==\s*(-?\d+))?$")).Where(m => m.Success))
+            {
+                var value = Parameters[m.Groups[1].Value].Value;
+                if (!(m.Groups[2].Success ? Convert.ToDecimal(value, CultureInfo.CurrentCulture) == decimal.Parse(m.Groups[2].Value, CultureInfo.InvariantCulture) : Convert.ToBoolean(value, CultureInfo.CurrentCulture))) return false;
+            }
+            return true;
         }
 
         IEnumerable<XRControl> AllControls()
@@ -760,7 +772,6 @@ namespace DevExpress.XtraReports.UI
                 try { return string.Format(CultureInfo.CurrentCulture, format, value); }
                 catch (FormatException) { }
             if (value is DateTime) return ((DateTime)value).TimeOfDay == TimeSpan.Zero ? ((DateTime)value).ToShortDateString() : ((DateTime)value).ToString("g", CultureInfo.CurrentCulture);
-            if (value is decimal || value is double || value is float) return string.Format(CultureInfo.CurrentCulture, "{0:N2}", value);
             if (value is bool) return (bool)value ? "Tak" : "Nie";
             return Convert.ToString(value, CultureInfo.CurrentCulture);
         }
