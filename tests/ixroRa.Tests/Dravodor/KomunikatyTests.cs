@@ -34,12 +34,12 @@ namespace ixroRa.Tests.Dravodor
             string poprzedni = Environment.GetEnvironmentVariable("KOLEX2_KOMUNIKATY");
             Environment.SetEnvironmentVariable("KOLEX2_KOMUNIKATY", plik);
             // Okna są na dwóch wątkach (FormKomunikaty na wątku testu, okno UCKomunikaty na wątku MDI): zamyka je zegar wątku
-            // puli, każde na jego własnym wątku.
+            // puli, każde na jego własnym wątku. Okno oczekiwania na odczyt komunikatów zostaje (zamyka je usługa).
             var okna = new List<string>();
             var oknoHosta = new Form();
             var zegar = new System.Threading.Timer(_ =>
             {
-                foreach (Form okno in Application.OpenForms.Cast<Form>().Where(o => o != oknoHosta).ToArray())
+                foreach (Form okno in Application.OpenForms.Cast<Form>().Where(o => o != oknoHosta && !(o is DevExpress.XtraWaitForm.WaitForm)).ToArray())
                     okno.BeginInvoke((Action)(() =>
                     {
                         var lista = okno.Controls.OfType<UserControl>().SelectMany(uc => uc.Controls.OfType<ListView>()).FirstOrDefault();
