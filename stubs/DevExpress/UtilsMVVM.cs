@@ -909,7 +909,7 @@ namespace DevExpress.Utils.MVVM.Services
                 var x = Math.Max(area.Left, Math.Min(form.Left, area.Right - form.Width));
                 var y = Math.Max(area.Top, Math.Min(form.Top, area.Bottom - form.Height));
                 if (x != form.Left || y != form.Top)
-                    form.Location = new System.Drawing.Point(Math.Max(area.Left, x), Math.Max(area.Top, y));
+                    form.Location = new System.Drawing.Point(x, y);
             };
             switch (WindowState)
             {
