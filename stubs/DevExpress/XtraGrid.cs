@@ -895,7 +895,7 @@ namespace DevExpress.XtraGrid.Views.Base
             rows.AddRange(list);
         }
 
-        static int CompareValues(object a, object b)
+        internal static int CompareValues(object a, object b)
         {
             if (a == null || a == DBNull.Value) return b == null || b == DBNull.Value ? 0 : -1;
             if (b == null || b == DBNull.Value) return 1;

@@ -634,10 +634,7 @@ namespace DevExpress.XtraReports.UI
         List<object> SortByGroups(List<object> rows, List<GroupHeaderBand> groups)
         {
             IOrderedEnumerable<object> ordered = null;
-            var comparer = Comparer<object>.Create((a, b) =>
-                a == null || a == DBNull.Value ? (b == null || b == DBNull.Value ? 0 : -1) : b == null || b == DBNull.Value ? 1
-                : a is IComparable && a.GetType() == b.GetType() ? ((IComparable)a).CompareTo(b)
-                : string.CompareOrdinal(Convert.ToString(a, CultureInfo.CurrentCulture), Convert.ToString(b, CultureInfo.CurrentCulture)));
+            var comparer = Comparer<object>.Create(DevExpress.XtraGrid.Views.Base.ColumnView.CompareValues);
             foreach (var f in groups.SelectMany(g => g.GroupFields).Where(f => f.SortOrder != XRColumnSortOrder.None))
             {
                 var field = f.FieldName;
