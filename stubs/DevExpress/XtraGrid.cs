@@ -1543,7 +1543,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 Expand(CanExpandMasterRow(handle) ? handle : GridControl.InvalidRowHandle, 0);
         }
 
-        /// <summary>The detail view that shows a relation: the level's template, or columns made from the child rows.</summary>
+        /// <summary>The detail view that shows a relation: the level's template for it, or null when the level tree has none.</summary>
         BaseView DetailTemplate(int rowHandle, int relationIndex)
         {
             var name = GetRelationName(rowHandle, relationIndex);
