@@ -812,7 +812,7 @@ namespace DevExpress.XtraEditors
             Panel.RowStyles.Clear();
             for (int i = 0; i < Panel.RowCount; i++)
                 Panel.RowStyles.Add(new RowStyle(SizeType.Percent, 100f / Panel.RowCount));
-            foreach (var item in items.Where(i => i != null))
+            foreach (var item in items)
             {
                 var rb = new RadioButton { Text = item.Description, Tag = item, AutoSize = true, Margin = new Padding(2, 0, 2, 0) };
                 rb.CheckedChanged += (s, e) => { var b = (RadioButton)s; if (b.Checked) InnerValueChanged(((RadioGroupItem)b.Tag).Value); };
