@@ -41,7 +41,7 @@ namespace Host
             }
             if (rest.Count == 0)
             {
-                Console.Error.WriteLine("Host [-s NAME=TEXT] [-i NAME=NUMBER] okno|wykonaj|rua|licencje|komunikaty [ARG] [-d K=V,...|-x XML|-f FILE|-r CSV [-a N]]");
+                Console.Error.WriteLine("Host [-s NAME=TEXT] [-i NAME=NUMBER] okno|wykonaj|rua|licencje|komunikaty|ad [ARG] [-d K=V,...|-x XML|-f FILE|-r CSV [-a N [-k K=CSV,...]]]");
                 return 2;
             }
             if (rest[0] == "ad")
