@@ -233,16 +233,9 @@ namespace DevExpress.XtraEditors
             {
                 // Mono's BindingSource reads the object of a nested member ("Kontrahent.Nazwa") once only:
                 // the editor is bound to the current object's Kontrahent and shows its Nazwa.
-                var rest = member.Substring(dot + 1).Split('.');
+                var rest = member.Substring(dot + 1);
                 var shown = new Binding(binding.PropertyName, binding.DataSource, member.Substring(0, dot), binding.FormattingEnabled, DataSourceUpdateMode.Never);
-                shown.Format += (s, e) =>
-                {
-                    foreach (var name in rest)
-                    {
-                        var property = e.Value == null || e.Value == DBNull.Value ? null : TypeDescriptor.GetProperties(e.Value).Find(name, false);
-                        e.Value = property == null ? null : property.GetValue(e.Value);
-                    }
-                };
+                shown.Format += (s, e) => e.Value = DevExpress.XtraGrid.Views.Base.ColumnView.Field(e.Value, rest);
                 binding = shown;
             }
             bindings.Add(binding);
