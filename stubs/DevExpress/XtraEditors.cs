@@ -233,16 +233,9 @@ namespace DevExpress.XtraEditors
             {
                 // Mono's BindingSource reads the object of a nested member ("Kontrahent.Nazwa") once only:
                 // the editor is bound to the current object's Kontrahent and shows its Nazwa.
-                var rest = member.Substring(dot + 1).Split('.');
+                var rest = member.Substring(dot + 1);
                 var shown = new Binding(binding.PropertyName, binding.DataSource, member.Substring(0, dot), binding.FormattingEnabled, DataSourceUpdateMode.Never);
-                shown.Format += (s, e) =>
-                {
-                    foreach (var name in rest)
-                    {
-                        var property = e.Value == null || e.Value == DBNull.Value ? null : TypeDescriptor.GetProperties(e.Value).Find(name, false);
-                        e.Value = property == null ? null : property.GetValue(e.Value);
-                    }
-                };
+                shown.Format += (s, e) => e.Value = DevExpress.XtraGrid.Views.Base.ColumnView.Field(e.Value, rest);
                 binding = shown;
             }
             bindings.Add(binding);
@@ -812,7 +805,7 @@ namespace DevExpress.XtraEditors
             Panel.RowStyles.Clear();
             for (int i = 0; i < Panel.RowCount; i++)
                 Panel.RowStyles.Add(new RowStyle(SizeType.Percent, 100f / Panel.RowCount));
-            foreach (var item in items.Where(i => i != null))
+            foreach (var item in items)
             {
                 var rb = new RadioButton { Text = item.Description, Tag = item, AutoSize = true, Margin = new Padding(2, 0, 2, 0) };
                 rb.CheckedChanged += (s, e) => { var b = (RadioButton)s; if (b.Checked) InnerValueChanged(((RadioGroupItem)b.Tag).Value); };
