@@ -832,11 +832,6 @@ namespace DevExpress.XtraGrid.Views.Base
             if (DataSourceChanged != null) DataSourceChanged(this, EventArgs.Empty);
         }
 
-        public void PopulateColumns()
-        {
-            if (sourceRows.Count > 0) PopulateColumns(sourceRows[0]);
-        }
-
         /// <summary>A column for each field of the data source's rows (known also from an empty list or table).</summary>
         void PopulateColumns(object source)
         {
