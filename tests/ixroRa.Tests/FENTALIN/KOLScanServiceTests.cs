@@ -1,10 +1,8 @@
 using System;
-using System.Data.SqlClient;
 using System.IO;
 using ixroRa.Common.FENTALIN;
 using ixroRa.Common.Framework;
-using ixroRa.Common.Utils;
-using ixroRa.Common.Utils.DB;
+using ixroRa.Tests.Db;
 using Xunit;
 
 namespace ixroRa.Tests.FENTALIN
@@ -14,9 +12,7 @@ namespace ixroRa.Tests.FENTALIN
     /// </summary>
     public class KOLScanServiceTests : IDisposable
     {
-        private readonly Guid _IdFirmy = Guid.NewGuid();
         private readonly string _Archiwum = Path.Combine(Path.GetTempPath(), "kolscan-" + Guid.NewGuid().ToString("N"));
-        private readonly ParametryAplikacji _Parametry = new ParametryAplikacji();
         private readonly IKOLScanService _Serwis;
 
         public KOLScanServiceTests()
@@ -27,16 +23,11 @@ namespace ixroRa.Tests.FENTALIN
             File.WriteAllBytes(Path.Combine(dokument, "2.jpg"), new byte[] { 0xFF, 0xD8, 0x81, 0x90, 0x02, 0xFF, 0xD9 });
             Environment.SetEnvironmentVariable("KOLSCAN_ARCHIWUM", _Archiwum);
 
-            _Parametry.SetStr(Stale.SERWER, "127.0.0.1,14330");
-            _Parametry.SetStr(Stale.BAZA, "IXRORA");
-            _Parametry.SetStr(Stale.LOGIN_DB, "ixrora");
-            _Parametry.SetStr(Stale.HASLO_DB, "ixrora");
-            _Parametry.SetStr(Stale.ID_FIRMY, _IdFirmy.ToString());
+            var parametry = BazaTestowa.Parametry(Guid.NewGuid());
             _Serwis = new KOLScanService
             {
-                KonfigDB = new KonfigDB { ParametryST = _Parametry },
-                _SkanyDokumentowDB = new SkanyDokumentowDB { ParametryST = _Parametry },
-                ParametryST = _Parametry
+                KonfigDB = new KonfigDB { ParametryST = parametry },
+                ParametryST = parametry
             };
         }
 
@@ -44,13 +35,6 @@ namespace ixroRa.Tests.FENTALIN
         {
             Environment.SetEnvironmentVariable("KOLSCAN_ARCHIWUM", null);
             Directory.Delete(_Archiwum, true);
-            using (var conn = new SqlConnection(SqlConnectionHelper.ConnectionString(_Parametry), SqlConnectionHelper.Credential(_Parametry)))
-            using (var cmd = new SqlCommand("DELETE FROM DOKUMENTY_SKAN WHERE ID_FIRMY = @f", conn))
-            {
-                cmd.Parameters.AddWithValue("@f", _IdFirmy);
-                conn.Open();
-                cmd.ExecuteNonQuery();
-            }
         }
 
         [Fact]
