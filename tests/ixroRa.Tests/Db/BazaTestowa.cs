@@ -1,8 +1,5 @@
 using System;
-using System.Collections.Generic;
-using System.Data;
 using System.Data.SqlClient;
-using Microsoft.SqlServer.Server;
 using ixroRa.Common.Framework;
 using ixroRa.Common.Utils;
 using ixroRa.Common.Utils.DB;
@@ -36,39 +33,6 @@ namespace ixroRa.Tests.Db
             var conn = new SqlConnection(SqlConnectionHelper.ConnectionString(Serwer, Baza, "ixrora", "ixrora", "U:test"));
             conn.Open();
             return conn;
-        }
-
-        /// <summary>The program's DAL base (007 BaseDAL) for a firm: StoredProc builds the wrapper the DAL classes use.</summary>
-        internal sealed class Dal : BaseDAL
-        {
-            internal Dal(Guid idFirmy) : base(Parametry(idFirmy)) { }
-        }
-
-        internal static SqlParameter Par(string nazwa, object wartosc, SqlDbType typ, int rozmiar = 0)
-        {
-            var p = new SqlParameter(nazwa, wartosc ?? DBNull.Value) { SqlDbType = typ };
-            if (rozmiar != 0) p.Size = rozmiar;
-            return p;
-        }
-
-        internal static SqlParameter Wyj(string nazwa, SqlDbType typ, int rozmiar = 0)
-        {
-            var p = Par(nazwa, null, typ, rozmiar);
-            p.Direction = ParameterDirection.InputOutput;
-            return p;
-        }
-
-        /// <summary>A table-valued parameter of one uniqueidentifier column (e.g. ORGANIZACJE_LISTA_UDT); none: NULL.</summary>
-        internal static SqlParameter Lista(string nazwa, string typ, string kolumna, params Guid[] id)
-        {
-            var rekordy = new List<SqlDataRecord>();
-            foreach (var g in id)
-            {
-                var r = new SqlDataRecord(new SqlMetaData(kolumna, SqlDbType.UniqueIdentifier));
-                r.SetGuid(0, g);
-                rekordy.Add(r);
-            }
-            return new SqlParameter(nazwa, SqlDbType.Structured) { TypeName = typ, Value = rekordy.Count == 0 ? null : rekordy };
         }
 
         /// <summary>Runs a statement with its values as parameters (@p0, @p1, ...).</summary>
