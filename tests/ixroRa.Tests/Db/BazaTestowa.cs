@@ -3,6 +3,7 @@ using System.Data.SqlClient;
 using ixroRa.Common.Framework;
 using ixroRa.Common.Utils;
 using ixroRa.Common.Utils.DB;
+using ixroRa.NET;
 
 namespace ixroRa.Tests.Db
 {
@@ -26,6 +27,17 @@ namespace ixroRa.Tests.Db
             parametry[Stale.ID_FIRMY] = idFirmy;
             parametry[Stale.ID_UZYTKOWNIKA] = Guid.NewGuid();
             return parametry;
+        }
+
+        /// <summary>BramkaNET with the database assigned as the host assigns it (SERWER, BAZA, LOGIN_DB, HASLO_DB).</summary>
+        internal static IBramkaNET Bramka()
+        {
+            IBramkaNET bramka = new BramkaNET();
+            bramka.PrzypiszParametrStr(Stale.SERWER, Serwer);
+            bramka.PrzypiszParametrStr(Stale.BAZA, Baza);
+            bramka.PrzypiszParametrStr(Stale.LOGIN_DB, "ixrora");
+            bramka.PrzypiszParametrStr(Stale.HASLO_DB, "ixrora");
+            return bramka;
         }
 
         internal static SqlConnection Polaczenie()

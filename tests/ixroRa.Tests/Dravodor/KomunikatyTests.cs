@@ -52,11 +52,7 @@ namespace ixroRa.Tests.Dravodor
             {
                 {
                     oknoHosta.CreateControl();
-                    IBramkaNET bramka = new BramkaNET();
-                    bramka.PrzypiszParametrStr(Stale.SERWER, BazaTestowa.Serwer);
-                    bramka.PrzypiszParametrStr(Stale.BAZA, BazaTestowa.Baza);
-                    bramka.PrzypiszParametrStr(Stale.LOGIN_DB, "ixrora");
-                    bramka.PrzypiszParametrStr(Stale.HASLO_DB, "ixrora");
+                    IBramkaNET bramka = BazaTestowa.Bramka();
                     bramka.PrzypiszParametrInt(Stale.MAIN_FORM_CLIENT_HANDLE, oknoHosta.Handle.ToInt32());
                     IntPtr hWndChild = IntPtr.Zero;
                     bramka.WyswietlKomunikaty(idInstalacji.ToString(), ref hWndChild);

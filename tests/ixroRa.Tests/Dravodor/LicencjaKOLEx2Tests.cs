@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using ixroRa.Common.Framework;
 using ixroRa.NET;
 using ixroRa.Tests.Db;
 using Xunit;
@@ -30,11 +29,7 @@ namespace ixroRa.Tests.Dravodor
             zegar.Start();
             try
             {
-                IBramkaNET bramka = new BramkaNET();
-                bramka.PrzypiszParametrStr(Stale.SERWER, BazaTestowa.Serwer);
-                bramka.PrzypiszParametrStr(Stale.BAZA, BazaTestowa.Baza);
-                bramka.PrzypiszParametrStr(Stale.LOGIN_DB, "ixrora");
-                bramka.PrzypiszParametrStr(Stale.HASLO_DB, "ixrora");
+                IBramkaNET bramka = BazaTestowa.Bramka();
                 var blad = Assert.Throws<ApplicationException>(() => bramka.WyswietlLicencje());
                 Assert.Equal("Brak licencji KOLEx2 na aplikację. (serwer 127.0.0.1, baza " + BazaTestowa.Baza + ")", blad.Message);
                 Assert.Equal("KOLEx2 - licencja: " + blad.Message, tresc);

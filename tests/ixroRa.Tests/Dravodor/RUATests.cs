@@ -43,11 +43,7 @@ namespace ixroRa.Tests.Dravodor
             konfig.ZapiszParametr("RUA_HASLO", Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("ixrora")));
             konfig.ZapiszParametr("KOLST_WERSJA", "1.0");
             konfig.ZapiszParametr("RUA_DATA_WYSLANIA", DateTime.Now.AddDays(-1).DateToStr());
-            IBramkaNET bramka = new BramkaNET();
-            bramka.PrzypiszParametrStr(Stale.SERWER, BazaTestowa.Serwer);
-            bramka.PrzypiszParametrStr(Stale.BAZA, BazaTestowa.Baza);
-            bramka.PrzypiszParametrStr(Stale.LOGIN_DB, "ixrora");
-            bramka.PrzypiszParametrStr(Stale.HASLO_DB, "ixrora");
+            IBramkaNET bramka = BazaTestowa.Bramka();
             string nip = DateTime.Now.Ticks.ToString();
             string xml = "<RUAServiceParameters><WersjaEXE>2.0.1</WersjaEXE><WersjaSQL>10.11</WersjaSQL><Baza>IXRORA</Baza><NIP>" + nip + "</NIP></RUAServiceParameters>";
             Directory.CreateDirectory(Katalog);

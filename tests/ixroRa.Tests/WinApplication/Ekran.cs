@@ -59,13 +59,9 @@ namespace ixroRa.Tests.WinApplication
                 okno.Close();
             };
             zegar();
-            IBramkaNET bramka = new BramkaNET();
+            IBramkaNET bramka = BazaTestowa.Bramka();
             try
             {
-                bramka.PrzypiszParametrStr(Stale.SERWER, BazaTestowa.Serwer);
-                bramka.PrzypiszParametrStr(Stale.BAZA, BazaTestowa.Baza);
-                bramka.PrzypiszParametrStr(Stale.LOGIN_DB, "ixrora");
-                bramka.PrzypiszParametrStr(Stale.HASLO_DB, "ixrora");
                 bramka.PrzypiszParametrStr(Stale.ID_FIRMY, idFirmy.ToString());
                 bramka.PrzypiszParametrStr(Stale.ID_UZYTKOWNIKA, idUzytkownika.ToString());
                 bramka.PrzypiszParametrStr(Stale.ID_KTH_ALT_UZYTKOWNIKA, idUzytkownika.ToString()); // the user's SYNORIX contractor

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using ixroRa.Common.FENTALIN;
 using ixroRa.Common.Framework;
 using ixroRa.NET;
-using ixroRa.Tests.Db;
 using ixroRa.WinApplication;
 using Xunit;
 using static ixroRa.Tests.Db.BazaTestowa;
@@ -122,13 +121,9 @@ namespace ixroRa.Tests.WinApplication
             using (var hostForm = new Form { Text = "Host", ShowInTaskbar = false })
             {
                 hostForm.CreateControl();
-                IBramkaNET bramka = new BramkaNET();
+                IBramkaNET bramka = Bramka();
                 bramka.PrzypiszParametrInt("MAIN_FORM_HANDLE", hostForm.Handle.ToInt32());
                 bramka.PrzypiszParametrInt("MAIN_FORM_CLIENT_HANDLE", hostForm.Handle.ToInt32());
-                bramka.PrzypiszParametrStr(Stale.SERWER, BazaTestowa.Serwer);
-                bramka.PrzypiszParametrStr(Stale.BAZA, BazaTestowa.Baza);
-                bramka.PrzypiszParametrStr(Stale.LOGIN_DB, "ixrora");
-                bramka.PrzypiszParametrStr(Stale.HASLO_DB, "ixrora");
                 bramka.PrzypiszParametrStr(Stale.UZY_LOGIN, "test");
                 bramka.PrzypiszParametrStr(Stale.NAZWA_FIRMY, "Firma testowa");
                 bramka.PrzypiszParametrStr(Stale.ADRES_FIRMY, "ul. Testowa 1");
