@@ -9,9 +9,7 @@ namespace ixroRa.Tests.Common
 {
     public class ParametryAplikacjiTests
     {
-        private static readonly Guid IdFirmy = new Guid("3f2504e0-4f89-11d3-9a0c-0305e82c3301");
-
-        // As the host assigns them through BramkaNET.PrzypiszParametrStr/Int.
+        // As the host assigns them through BramkaNET.PrzypiszParametrStr.
         private static ParametryAplikacji Parametry(string haslo)
         {
             var p = new ParametryAplikacji();
@@ -20,9 +18,6 @@ namespace ixroRa.Tests.Common
             p.SetStr(Stale.LOGIN_DB, "sa");
             p.SetStr(Stale.HASLO_DB, haslo);
             p.SetStr(Stale.UZY_LOGIN, "jkowalski");
-            p.SetStr(Stale.ID_FIRMY, IdFirmy.ToString());
-            p.SetInt(Stale.ROK, 2024);
-            p.SetInt(Stale.MAIN_FORM_HANDLE, 1234);
             return p;
         }
 
