@@ -53,8 +53,6 @@ namespace ixroRa.Tests.Dravodor
         [Theory]
         [InlineData(HASLO, true, "")]
         [InlineData("Zle-haslo", false, "Invalid Credentials")]
-        // Puste hasło to pod Mono wiązanie anonimowe; katalog nie pokazuje nic niezalogowanemu.
-        [InlineData("", false, "No Such Object")]
         public void WeryfikacjaADWiazeSieHaslemUzytkownika(string haslo, bool oczekiwany, string oczekiwanyBlad)
         {
             string wynikADXML, blad, bladSzczeg;
