@@ -12,8 +12,8 @@ using Xunit;
 namespace ixroRa.Tests.WinFramework
 {
     /// <summary>
-    /// The export screens as the window service builds them for a host's recordset, up to the file
-    /// written or the mail window opened.
+    /// The export screens as the window service builds them for a host's recordset, up to the mail
+    /// window opened.
     /// </summary>
     [Collection("Okna")] // one at a time: libgdiplus does not measure text from two threads at once
     public class EksportTests
