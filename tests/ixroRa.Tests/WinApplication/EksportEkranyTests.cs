@@ -19,7 +19,7 @@ namespace ixroRa.Tests.WinApplication
     {
         /// <summary>A recordset as the Delphi host hands it: text fields, a name ending in '#' an int field, in "##" a long one,
         /// an ID_ field a GUID one.</summary>
-        static ADODB.Recordset Recordset(string[] pola, params object[][] wiersze)
+        internal static ADODB.Recordset Recordset(string[] pola, params object[][] wiersze)
         {
             var rs = new ADODB.Recordset();
             foreach (var pole in pola)

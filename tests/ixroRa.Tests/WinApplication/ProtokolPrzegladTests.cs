@@ -82,11 +82,7 @@ namespace ixroRa.Tests.WinApplication
         /// </summary>
         private static string WcisnijPrzycisk(Guid firma, Guid protokol, string przycisk, Func<Form, bool> obsluz)
         {
-            var rs = new ADODB.Recordset();
-            rs.Fields.Append("LpST", ADODB.DataTypeEnum.adBigInt);
-            rs.Fields.Append("ID_PROTOKOLU", ADODB.DataTypeEnum.adGUID);
-            rs.Open();
-            rs.AddNew(new object[] { "LpST", "ID_PROTOKOLU" }, new object[] { 1L, protokol });
+            var rs = EksportEkranyTests.Recordset(new[] { "LpST##", "ID_PROTOKOLU" }, new object[] { 1L, protokol });
 
             string inneOkna = string.Empty;
             bool wcisniety = false, obsluzony = false;
