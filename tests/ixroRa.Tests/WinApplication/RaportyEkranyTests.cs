@@ -44,8 +44,8 @@ namespace ixroRa.Tests.WinApplication
             return rodzaj;
         }
 
-        /// <summary>The user picks the depreciation kind and saves; the rows the report hands to the export window.</summary>
-        static List<string> Raport(Guid firma, Guid oddzial, string documentType, Guid rodzaj)
+        /// <summary>The user picks the depreciation kind (and makes the choices of wybor) and saves; the rows the report hands to the export window.</summary>
+        static List<string> Raport(Guid firma, Guid oddzial, string documentType, Guid rodzaj, Action<Form> wybor = null)
         {
             object dane = null;
             Ekran.Otworz(firma, Guid.NewGuid(), documentType, null, okno =>
@@ -54,6 +54,7 @@ namespace ixroRa.Tests.WinApplication
                 ServiceContainer.Default.GetService<IParametryAplikacjiService>().GetParametry().SetStr(Stale.ID_ORGANIZACJI_ODDZIALU, oddzial.ToString());
                 var rodzaje = Ekran.ModelWidoku<RodzajeAmortyzacjiWyborViewModel>(okno);
                 rodzaje.RodzajAmortyzacji = rodzaje.RodzajAmortyzacjiLista.Single(r => r.Id_Rodzaju_Amort == rodzaj);
+                wybor?.Invoke(okno);
                 Ekran.ModelWidoku<RaportParametryViewModel>(okno).Zapisz();
                 return true;
             }, eksport => dane = Ekran.ModelWidoku<EksportViewModel>(eksport).Dane);
@@ -76,12 +77,22 @@ namespace ixroRa.Tests.WinApplication
         [Fact]
         public void RaportWykonanieAmortyzacji_TylkoWykonaneMiesiaceSrodkaWRodzaju()
         {
-            Guid firma = Guid.NewGuid(), oddzial = Guid.NewGuid();
+            Guid firma = Guid.NewGuid(), oddzial = Guid.NewGuid(), zerowy = Guid.NewGuid();
             Guid rodzaj = Amortyzacja(firma, oddzial);
+            // A second asset in the kind with nothing depreciated nor written off in its done months.
+            Wykonaj("INSERT INTO SRODKI_TRWALE (ID_SRODKA, ID_FIRMY, ID_ELEMENTU_DOK_ALT, NumerInwentarzowy, Nazwa, IdGrupySr, ID_ORGANIZACJI, ID_ORGANIZACJI_MPZ)"
+                  + " VALUES (@p0, @p1, @p2, 'ST/A/2', 'Szafa', @p3, @p4, @p4)", zerowy, firma, Guid.NewGuid(), Guid.NewGuid(), oddzial);
+            for (int miesiac = 1; miesiac <= 2; miesiac++)
+                Wykonaj("INSERT INTO PLAN_AMORTYZACJI (ID_SRODKA, ID_RODZAJU_AMORT, ROK, MIESIAC, WARTOSC_POCZATKOWA, WARTOSC_BIEZACA, WARTOSC_AMORT, WARTOSC_UMORZ, WYKONANA)"
+                      + " VALUES (@p0, @p1, @p2, @p3, 0, 0, 0, 0, 'T')", zerowy, rodzaj, DateTime.Today.Year, miesiac);
 
             var wiersze = Raport(firma, oddzial, "Form_RaportWykonanieAmortyzacji", rodzaj);
+            // The user picks "wszystkie środki".
+            var wszystkie = Raport(firma, oddzial, "Form_RaportWykonanieAmortyzacji", rodzaj,
+                okno => ((DevExpress.XtraEditors.RadioGroup)okno.Controls.Find("rgrUwzgledniajStAmortUmorz", true).Single()).SelectedIndex = 1);
 
             Assert.Equal(new[] { "ST/A/1 Biurko " + DateTime.Today.Year + ": 100.00 100.00 - -" }, wiersze);
+            Assert.Equal(new[] { "ST/A/1 Biurko " + DateTime.Today.Year + ": 100.00 100.00 - -", "ST/A/2 Szafa " + DateTime.Today.Year + ": 0.00 0.00 - -" }, wszystkie);
         }
 
         [Fact]
