@@ -932,7 +932,8 @@ namespace DevExpress.XtraEditors
             filling = true;
             try
             {
-                var item = Combo.Items.Cast<LookUpItem>().FirstOrDefault(i => Equals(i.Value, value) || Equals(Convert.ToString(i.Value), Convert.ToString(value)) && value != null);
+                var keys = string.IsNullOrEmpty(Properties.KeyMember) ? null : Properties.KeyMember.Split(';');
+                var item = Combo.Items.Cast<LookUpItem>().FirstOrDefault(i => Equals(i.Value, value) || value != null && (keys != null ? keys.All(k => Equals(Field(i.Row, k), Field(value, k))) : Equals(Convert.ToString(i.Value), Convert.ToString(value))));
                 Combo.SelectedItem = item;
                 if (item == null)
                 {
