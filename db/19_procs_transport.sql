@@ -6,7 +6,7 @@ CREATE PROCEDURE MGT_SRODKI_TRANSPORTU_LISTA(IN P_ID_FIRMY UUID, IN P_ID_SRODKA 
 BEGIN
   SELECT t.ID_SRODKA_TRANSPORTU AS IdSrodkaTransportu, t.MGTS_UWAGI AS Uwagi, t.ID_DOK_ARCHIWUM AS IdDokArchiwum,
          t.ID_UTWORZYL AS IdUtworzyl, t.DATA_UTWORZENIA AS DataUtworzenia, s.Nazwa, s.NumerInwentarzowy, s.Charakterystyka,
-         t.MGTS_NUMER_REJESTRACYJNY AS NumerRejestracyjny, s.DATA_LIKWIDACJI AS DataLikwidacji
+         s.NumerRejestracyjny, s.DATA_LIKWIDACJI AS DataLikwidacji
     FROM MGT_SRODKI_TRANSPORTU t
     JOIN SRODKI_TRWALE s ON s.ID_SRODKA = t.ID_SRODKA_TRANSPORTU
    WHERE s.ID_FIRMY = P_ID_FIRMY

@@ -23,14 +23,22 @@ namespace ixroRa.Tests.WinApplication
     [Collection("Okna")] // one at a time: libgdiplus does not measure text from two threads at once
     public class TransportTests
     {
+        /// <summary>A fixed asset of the firm with its registration number, on the document element that gives its inventory number; its id.</summary>
+        static Guid Srodek(Guid firma, string numer, string nazwa, string rejestracja)
+        {
+            Guid id = Guid.NewGuid(), element = Guid.NewGuid(), grupa = Guid.NewGuid();
+            Wykonaj("INSERT INTO SRODKI_TRWALE (ID_SRODKA, ID_FIRMY, ID_ELEMENTU_DOK_ALT, NumerInwentarzowy, Nazwa, NumerRejestracyjny, IdGrupySr) VALUES (@p0, @p1, @p2, @p3, @p4, @p5, @p6)",
+                    id, firma, element, numer, nazwa, rejestracja, grupa);
+            Wykonaj("INSERT INTO ELEMENTY_DOK (ID_DOKUMENTU, ID_SRODKA, ID_ELEMENTU_DOK_ALT, ID_GRUPY_SR, ID_TYPU_WLASNOSCI, NUMER_EWIDENCYJNY) VALUES (@p0, @p1, @p2, @p3, @p4, @p5)",
+                    Guid.NewGuid(), id, element, grupa, Guid.NewGuid(), numer);
+            return id;
+        }
+
         /// <summary>A fixed asset of the firm kept as a vehicle; its id.</summary>
         static Guid Pojazd(Guid firma, string numer, string nazwa, string rejestracja)
         {
-            Guid id = Guid.NewGuid();
-            Wykonaj("INSERT INTO SRODKI_TRWALE (ID_SRODKA, ID_FIRMY, ID_ELEMENTU_DOK_ALT, NumerInwentarzowy, Nazwa, IdGrupySr) VALUES (@p0, @p1, @p2, @p3, @p4, @p5)",
-                    id, firma, Guid.NewGuid(), numer, nazwa, Guid.NewGuid());
-            Wykonaj("INSERT INTO MGT_SRODKI_TRANSPORTU (ID_SRODKA_TRANSPORTU, ID_UTWORZYL, ID_FIRMY, ID_SRODKA, MGTS_NUMER_REJESTRACYJNY) VALUES (@p0, @p1, @p2, @p0, @p3)",
-                    id, Guid.NewGuid(), firma, rejestracja);
+            Guid id = Srodek(firma, numer, nazwa, rejestracja);
+            Wykonaj("INSERT INTO MGT_SRODKI_TRANSPORTU (ID_SRODKA_TRANSPORTU, ID_UTWORZYL) VALUES (@p0, @p1)", id, Guid.NewGuid());
             return id;
         }
 
@@ -40,12 +48,21 @@ namespace ixroRa.Tests.WinApplication
             Guid firma = Guid.NewGuid();
             Pojazd(firma, "ST/T/2", "Ciężarówka", "WX 2222");
             Pojazd(firma, "ST/T/1", "Osobowy", "WX 1111");
+            Srodek(firma, "ST/T/3", "Dostawczy", "WX 3333");
 
-            var lista = Ekran.Otworz(firma, Guid.NewGuid(), "Form_SrodkiTransportu", null,
-                okno => Ekran.ModelWidoku<SrodkiTransportuViewModel>(okno).SrodkiVM.EntityList
-                            .Select(s => s.NumerInwentarzowy + " " + s.Nazwa + " " + s.NumerRejestracyjny).ToList());
+            var lista = Ekran.Otworz(firma, Guid.NewGuid(), "Form_SrodkiTransportu", null, okno =>
+            {
+                // The user adds the third asset with Dodaj, giving its inventory number.
+                var vm = Ekran.ModelWidoku<SrodkiTransportuViewModel>(okno).SrodkiVM;
+                vm.Dodaj();
+                return vm.EntityList.Select(s => s.NumerInwentarzowy + " " + s.Nazwa + " " + s.NumerRejestracyjny).ToList();
+            }, pytanie =>
+            {
+                pytanie.Controls["edbTekst"].Text = "ST/T/3";
+                ((DevExpress.XtraEditors.SimpleButton)pytanie.Controls["btnOK"]).PerformClick();
+            });
 
-            Assert.Equal(new[] { "ST/T/1 Osobowy WX 1111", "ST/T/2 Ciężarówka WX 2222" }, lista);
+            Assert.Equal(new[] { "ST/T/1 Osobowy WX 1111", "ST/T/2 Ciężarówka WX 2222", "ST/T/3 Dostawczy WX 3333" }, lista);
         }
 
         [Fact]
