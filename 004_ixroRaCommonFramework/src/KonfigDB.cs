@@ -26,9 +26,8 @@ namespace ixroRa.Common.Framework
                 Parameter("@P_WARTOSC", null, SqlDbType.VarChar, 2000, out ot)
                 ).ExecuteNonQuery();
 
-            // A database NULL comes back as DBNull, and the string cast then throws an
-            // InvalidCastException.
-            return (string)ot.Value;
+            // A database NULL comes back as DBNull and is returned as null.
+            return ot.Value as string;
         }
 
         /// <summary>
@@ -66,7 +65,7 @@ namespace ixroRa.Common.Framework
                 Parameter("@P_WARTOSC", null, SqlDbType.Int, out ot)
                 ).ExecuteNonQuery();
 
-            return (int)ot.Value;
+            return ot.Value == null || ot.Value == DBNull.Value ? default(int) : (int)ot.Value;
         }
 
 
