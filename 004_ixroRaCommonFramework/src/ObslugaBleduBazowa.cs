@@ -101,9 +101,9 @@ namespace ixroRa.Common.Framework
 
             if (Stos != null && Stos.Length > 0)
             {
-                // The last frame is the deepest one in the stack trace, where the exception was
+                // The first frame is the deepest one in the stack trace, where the exception was
                 // first thrown.
-                metoda = Stos[Stos.Length - 1].GetMethod();
+                metoda = Stos[0].GetMethod();
             }
 
             return metoda == null ? string.Empty : metoda.Name;
