@@ -27,7 +27,7 @@ namespace ixroRa.Common.Models {
                             this.Parameter("@P_ID_KODU_ST", StaleST.ID_BRAK_LOOKUP, SqlDbType.UniqueIdentifier),
                             this.Parameter("@P_ID_KODU_ZT", e.Kod?.IdKodu ?? StaleST.ID_BRAK_LOOKUP, SqlDbType.UniqueIdentifier),
                             this.Parameter("@P_KOD", e.NumerKodu, SqlDbType.VarChar, 40),
-                            this.Parameter("@P_FILTRUJ_KODY", WyroznikTN.ToChar(!string.IsNullOrEmpty(e.NumerKodu) || e.NumeryKodow.Length > 0), SqlDbType.Char, 1),
+                            this.Parameter("@P_FILTRUJ_KODY", WyroznikTN.ToChar(!string.IsNullOrEmpty(e.NumerKodu) || e.NumeryKodow?.Length > 0), SqlDbType.Char, 1),
                             this.Parameter("@P_LOK_PODRZEDNE", WyroznikTN.ToChar(e.UwzgledniajPodrzedneLok), SqlDbType.Char, 1),
                             this.Parameter("@P_POKAZ_ZLIKWIDOWANE", WyroznikTN.ToChar(e.PokazZlikwidowane), SqlDbType.Char, 1),
                             this.Parameter("@P_NAZWA_WYPOSAZENIA", e.NazwaWyposazenia, SqlDbType.VarChar, 70),
