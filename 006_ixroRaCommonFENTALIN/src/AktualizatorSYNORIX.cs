@@ -402,7 +402,7 @@ namespace ixroRa.Common.FENTALIN
                             // Cities and post offices are saved before the address that refers to
                             // them by id. If this order is changed, the address may point at rows
                             // that do not exist yet.
-                            if (kontrahent.Adresy[i].Miasto.IuMiasta != string.Empty)
+                            if (!string.IsNullOrEmpty(kontrahent.Adresy[i].Miasto.IuMiasta))
                             {
                                 sqlCommandSYNORIXMiasta.Parameters["@P_IU_MIASTA"].Value = new Guid(kontrahent.Adresy[i].Miasto.IuMiasta);
                                 sqlCommandSYNORIXMiasta.Parameters["@P_NAZWA"].Value = kontrahent.Adresy[i].Miasto.Nazwa;
@@ -422,7 +422,7 @@ namespace ixroRa.Common.FENTALIN
                         // ws_KTH_SYNORIX_POCZTY_BATCH
                         try
                         {
-                            if (kontrahent.Adresy[i].Poczta.IuPoczty != string.Empty)
+                            if (!string.IsNullOrEmpty(kontrahent.Adresy[i].Poczta.IuPoczty))
                             {
                                 sqlCommandSYNORIXPoczty.Parameters["@P_IU_POCZTY"].Value = new Guid(kontrahent.Adresy[i].Poczta.IuPoczty);
                                 sqlCommandSYNORIXPoczty.Parameters["@P_KOD_POCZTOWY"].Value = kontrahent.Adresy[i].Poczta.KodPocztowy;
