@@ -144,8 +144,8 @@ namespace ixroRa.Common.FENTALIN
             { return false; }
 
             // Rejected when the receiver is another user, or when a handover has started with no
-            // receiver. If a receiver is set while IdUzytkownikaST is null, .Value throws.
-            if ((IdUzytkownikaStPrzyj.HasValue && IdUzytkownikaStPrzyj.Value != IdUzytkownikaST.Value) ||
+            // receiver. A receiver set while IdUzytkownikaST is null counts as another user.
+            if ((IdUzytkownikaStPrzyj.HasValue && IdUzytkownikaStPrzyj.Value != IdUzytkownikaST) ||
                 (IdUzytkownikaStPrzek.HasValue && !IdUzytkownikaStPrzyj.HasValue))
             { return false; }
 
