@@ -38,7 +38,7 @@ namespace ixroRa.Common.FENTALIN
             Organizacja org = new Organizacja();
 
             org.IdOrganizacji = (Guid)rekord["ID_ORGANIZACJI"];
-            org.IdOrganizacjiPrzodka = (Guid)rekord["ID_ORGANIZACJI_PRZODKA"];
+            org.IdOrganizacjiPrzodka = ObiektDB.AsNullable<Guid>(rekord["ID_ORGANIZACJI_PRZODKA"]) ?? Guid.Empty;
             org.IdOrganizacjiOddzialu = ObiektDB.AsNullable<Guid>(rekord["ID_ORGANIZACJI_ODDZIALU"]);
             org.IdKontrahenta = ObiektDB.AsString(rekord["ID_KONTRAHENTA"]);
             org.Nazwa = (string)rekord["ORG_NAZWA"];
