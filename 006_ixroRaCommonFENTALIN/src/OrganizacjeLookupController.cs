@@ -77,7 +77,8 @@ namespace ixroRa.Common.FENTALIN
 
         private void PresenterOrganizacjeWybor_OnWybranoOrganizacje(OrganizacjeTreeEventArgs e)
         {
-            if (_OnWybranoOrganizacje != null) _OnWybranoOrganizacje(e.IdOrganizacji);
+            if (_OnWybranoOrganizacje != null)
+                _OnWybranoOrganizacje(e.IdOrganizacji == Guid.Empty ? (Guid?)null : e.IdOrganizacji);
         }
 
         private void PresenterOrganizacjeWybor_AfterUsunWyborOrganizacji()
