@@ -84,7 +84,7 @@ namespace ixroRa.Common.FENTALIN
                                     Parametr("@P_NAZWA", nazwa))
                         .ExecuteScalar();
 
-            return ((string)xml);
+            return (xml == DBNull.Value ? null : (string)xml);
         }
 
         /// <summary>
