@@ -33,7 +33,8 @@ namespace ixroRa.Common.FENTALIN
             using (var context = this.Context<StanKartotekiSWElementyDbContext>())
             {
                 var query = from psse in context.Elementy.AsNoTracking()
-                            join sesw in context.SElementySW.AsNoTracking() on psse.IdSElementuSW equals sesw.IdSElementuSW
+                            join seswJoin in context.SElementySW.AsNoTracking() on psse.IdSElementuSW equals seswJoin.IdSElementuSW into seswGroup
+                            from sesw in seswGroup.DefaultIfEmpty()
                             where psse.IdOrganizacji == idOrganizacji && psse.IdPotwierdzeniaStanuSW == idPotwierdzeniaStanuSW
                             select new { psse, sesw };
 
@@ -47,10 +48,10 @@ namespace ixroRa.Common.FENTALIN
                     else
                         query = query.Where(tmp => tmp.psse.IdSElementuSW <= 0);
 
-                // The inner join with SElementySW drops confirmation rows whose IdSElementuSW has
+                // The left join with SElementySW keeps confirmation rows whose IdSElementuSW has
                 // no matching SW element, including rows with 0. NazwaSW is filled from the full
                 // name of the SW element.
-                potwierdzenieStanuSWElementy.AddRange(query.AsEnumerable().Select(tmp => { tmp.psse.NazwaSW = tmp.sesw.NazwaPelna; return tmp.psse as PotwierdzenieStanuSWElement; }));
+                potwierdzenieStanuSWElementy.AddRange(query.AsEnumerable().Select(tmp => { tmp.psse.NazwaSW = tmp.sesw?.NazwaPelna; return tmp.psse as PotwierdzenieStanuSWElement; }));
             }
             return potwierdzenieStanuSWElementy;
         }
