@@ -13,7 +13,7 @@ namespace ixroRa.Common.FENTALIN
         {
             // These symbols, and any starting with "MEB_", keep their SW element id and name;
             // every other symbol is marked as not taking part.
-            if( symbol == "BU_P" || symbol == "UT_AGD" || symbol == "UT_B" || symbol == "UT_I" || symbol == "UT_W" || symbol == "WY_POZ" || symbol == "WYP _P" )
+            if( symbol == "BU_P" || symbol == "UT_AGD" || symbol == "UT_B" || symbol == "UT_I" || symbol == "UT_W" || symbol == "WY_POZ" || symbol == "WYP_P" )
             {
                 return;
             }
