@@ -88,7 +88,12 @@ namespace ixroRa.Common.FENTALIN
         /// <returns>Iloœæ wyœwietlanych u¿ytkowników stanowisk terminalowych.</returns>
         private int Widok_OnWyswietlUzytkownikowSTCount()
         {
-            UzytkownicySTFiltrEventArgs e = (UzytkownicySTFiltrEventArgs)_Widok.StanWidoku[base.Id];
+            UzytkownicySTFiltrEventArgs e = _Widok.StanWidoku.Istnieje(base.Id) ? (UzytkownicySTFiltrEventArgs)_Widok.StanWidoku[base.Id] : null;
+
+            if (e == null)
+            {
+                return 0;
+            }
 
             // The count is cached on the filter object, so a new search, which stores a new
             // object, is counted again.
