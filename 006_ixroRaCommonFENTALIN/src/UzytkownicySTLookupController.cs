@@ -108,7 +108,10 @@ namespace ixroRa.Common.FENTALIN
                 {
                     UzytkownikST uzytkownikST = _UzytkownicyStDB.WczytajUzytkownikaStKth(value.Value);
 
-                    WyswietlWybranegoUzytkownikaST(uzytkownikST);
+                    if (uzytkownikST != null)
+                        WyswietlWybranegoUzytkownikaST(uzytkownikST);
+                    else
+                        UsunWyborUST();
                 }
                 else if (value == null)
                 {
@@ -149,8 +152,8 @@ namespace ixroRa.Common.FENTALIN
         /// <returns>true - sukces; false - pora¿ka</returns>
         bool IUzytkownicySTLookupController.WybierzAktywnegoParneraLokalizacji(Guid idOrganizacji)
         {
-            // The organization comes from the session, not from the idOrganizacji parameter.
-            Partner partner = _PartnerzyDB.AktywnyPartner((Guid)_Sesja.Parametry[Stale.ID_ORGANIZACJI]);
+            // The organization comes from the idOrganizacji parameter.
+            Partner partner = _PartnerzyDB.AktywnyPartner(idOrganizacji);
 
             if (partner == null)
             {
