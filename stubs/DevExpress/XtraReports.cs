@@ -253,6 +253,7 @@ namespace DevExpress.XtraReports.UI
     {
         public double Weight { get; set; } = 1;
         public int RowSpan { get; set; } = 1;
+        public XRTableRow Row { get { return Parent as XRTableRow; } }
     }
 
     public class XRTableCellCollection : List<XRTableCell>

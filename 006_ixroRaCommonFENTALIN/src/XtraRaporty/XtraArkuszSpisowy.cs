@@ -3,6 +3,7 @@ namespace ixroRa.Common.FENTALIN.XtraRaporty
     using DevExpress.XtraReports.UI;
     using ixroRa.Common.Utils;
     using System;
+    using System.Collections.Generic;
     using System.ComponentModel;
     using System.Data;
     using DevExpress.XtraPrinting.BarCode;
@@ -18,7 +19,19 @@ namespace ixroRa.Common.FENTALIN.XtraRaporty
         {
             InitializeComponent();
             GroupHeaderArkusz.GroupFields.Add(new GroupField(ArkuszSpisowyStale.XR_GROUP));
+            _KomorkiNadwyzki = new[] { cellImieUzytkElemSTOpis, cellNazwUzytkElemSTOpis, cellImieUzytkElemST, cellNazwUzytkElemST,
+                cellSkanOpis1L, cellSkanOpis2L, cellSkanOpis3L, cellSkan1L, cellSkan2L, cellSkan3L,
+                cellKodOpis1, cellKodOpis2, cellKodOpis3, cellKod1, cellKod2, cellKod3,
+                cellZtOkOpis1, cellZtOkOpis2, cellZtOkOpis3, cellZtOK1, cellZtOK2, cellZtOK3,
+                cellZtDelOpis1, cellZtDelOpis2, cellZtDelOpis3, cellZtDEL1, cellZtDEL2, cellZtDEL3,
+                cellSkan1P, cellSkan2P, cellSkan3P, cellSkanOpis1P, cellSkanOpis2P, cellSkanOpis3P };
+            _RamkiNadwyzki = Array.ConvertAll(_KomorkiNadwyzki, k => k.Borders);
         }
+
+        private XRTableCell[] _KomorkiNadwyzki;
+        private DevExpress.XtraPrinting.BorderSide[] _RamkiNadwyzki;
+        private List<Tuple<XRTableCell, float>> _SzerokosciNadwyzki;
+        private bool _ZmienionoNadwyzke;
 
         /// <summary>
         /// Set this once per report: each false adds the date columns' widths to the codes columns
@@ -136,8 +149,18 @@ namespace ixroRa.Common.FENTALIN.XtraRaporty
         /// </summary>
         private void cellOpis1_BeforePrint(object sender, CancelEventArgs e)
         {
+            if (_SzerokosciNadwyzki == null)
+            {
+                _SzerokosciNadwyzki = new List<Tuple<XRTableCell, float>>();
+                foreach (var k in _KomorkiNadwyzki)
+                    foreach (XRTableCell c in k.Row.Cells)
+                        if (!_SzerokosciNadwyzki.Exists(s => s.Item1 == c))
+                            _SzerokosciNadwyzki.Add(Tuple.Create(c, c.WidthF));
+            }
+
             if(GetCurrentStatusInwent() == StatusInwent.ZTNEW && !WydrukKodGlownyDlaNadwyzek)
             {
+                _ZmienionoNadwyzke = true;
                 // przesuń wizualnie dane pod imię w miejsce nazwiska
                 cellImieUzytkElemSTOpis.Borders = DevExpress.XtraPrinting.BorderSide.Top;
                 cellNazwUzytkElemSTOpis.Borders = DevExpress.XtraPrinting.BorderSide.Top;
@@ -176,6 +199,14 @@ namespace ixroRa.Common.FENTALIN.XtraRaporty
                 cellSkan1P.Borders = DevExpress.XtraPrinting.BorderSide.Top | DevExpress.XtraPrinting.BorderSide.Right;
                 cellSkan2P.Borders = DevExpress.XtraPrinting.BorderSide.Right;
                 cellSkan3P.Borders = DevExpress.XtraPrinting.BorderSide.Right | DevExpress.XtraPrinting.BorderSide.Bottom;
+            }
+            else if (_ZmienionoNadwyzke)
+            {
+                foreach (var s in _SzerokosciNadwyzki)
+                    s.Item1.WidthF = s.Item2;
+                for (int i = 0; i < _KomorkiNadwyzki.Length; i++)
+                    _KomorkiNadwyzki[i].Borders = _RamkiNadwyzki[i];
+                _ZmienionoNadwyzke = false;
             }
         }
 
