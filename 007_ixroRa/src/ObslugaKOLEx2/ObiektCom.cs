@@ -50,7 +50,7 @@ namespace ObslugaKOLEx2
 
             // Marks by-reference positions, so the call writes their new values back into
             // tabParamInOut.
-            ParameterModifier paramMods = new ParameterModifier(parametry.Length);
+            ParameterModifier paramMods = parametry.Length > 0 ? new ParameterModifier(parametry.Length) : new ParameterModifier();
             for (int i = 0; i < parametry.Length; i++)
             {
                 if (parametry[i] is ParametrBazowyCom)
@@ -58,7 +58,7 @@ namespace ObslugaKOLEx2
                 else
                     paramMods[i] = false;
             }
-            ParameterModifier[] paramModifiers = new ParameterModifier[] { paramMods };
+            ParameterModifier[] paramModifiers = parametry.Length > 0 ? new ParameterModifier[] { paramMods } : null;
 
             Type type;
             // With no server name the class is activated on this machine, otherwise on the named
