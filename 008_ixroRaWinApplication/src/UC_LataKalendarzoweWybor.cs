@@ -18,7 +18,7 @@ namespace ixroRa.WinApplication {
       // Rok is an int but the editor holds a DateTime. So 2024 shows as 1 Jan 2024, and only Year
       // is read back.
       fluent.SetBinding(edbRok, edb => edb.EditValue, vm => vm.Rok,
-                         rok => new DateTime(rok, 1, 1), obj => ((DateTime)obj).Year);
+                         rok => rok > 0 ? (object)new DateTime(rok, 1, 1) : null, obj => obj is DateTime ? ((DateTime)obj).Year : 0);
 
       fluent.SetBinding(cmbMiesiac.Properties, p => p.DataSource, vm => vm.MiesiacLista);
       fluent.SetBinding(cmbMiesiac, cmb => cmb.EditValue, vm => vm.Miesiac);
