@@ -87,6 +87,7 @@ namespace ixroRa.WinApplication.ViewModels
             this.WaitFormService.ShowWaitForm();
             try
             {
+                this._Entity.opisDok = this.OpisDok;
                 // Only a document without an id is sent to the service; an existing one is just
                 // passed to the parent.
                 if (this._Entity.idDok == Guid.Empty)
