@@ -23,8 +23,8 @@ namespace ixroRa.WinApplication.ViewModels {
         [Command]
         public override void Zapisz()
         {
-            // Trim throws if Nazwa is null; the entity stores the trimmed name.
-            this.Nazwa = this.Nazwa.Trim();
+            // Trim is skipped if Nazwa is null; the entity stores the trimmed name.
+            this.Nazwa = this.Nazwa?.Trim();
             this._Entity.Nazwa = this.Nazwa;
             this._Entity.Aktywne = this.Aktywne;
             base.Zapisz();
