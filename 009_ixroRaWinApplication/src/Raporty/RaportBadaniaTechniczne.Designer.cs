@@ -18,6 +18,7 @@ namespace ixroRa.WinApplication.Raporty {
 
         public RaportBadaniaTechniczne() {
             InitializeComponent();
+            this.BeforePrint += (sender, e) => _GroupCount = 0;
         }
 
         void xrTableCellLp_PrintOnPage(object sender, DevExpress.XtraReports.UI.PrintOnPageEventArgs e) {
