@@ -27,9 +27,9 @@ namespace ixroRa.WinApplication
         event Func<Guid, KodyIKP>? IStanKartotekiSrodkowListaView.OnWyswietlKodyElementuST { add { } remove { } }
 
         /// <summary>
-        /// Returns the ticked rows of the master asset view as ElementStIKP.
+        /// Returns the ticked rows of the expanded component detail views as ElementStIKP.
         /// </summary>
-        IEnumerable<ElementStIKP> IStanKartotekiSrodkowListaView.WybraneElementyST => gridViewSrodkiTrwale.DravodorExtension_GetSelectedRows<ElementStIKP>();
+        IEnumerable<ElementStIKP> IStanKartotekiSrodkowListaView.WybraneElementyST => gridViewSrodkiTrwale.DravodorExtension_GetSelectedRows<ElementStIKP>(0);
 
         string IStanKartotekiSrodkowListaView.InfoBrakSrodkowNaStanie { set { } }
 
