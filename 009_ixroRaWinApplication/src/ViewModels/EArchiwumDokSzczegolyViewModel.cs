@@ -64,6 +64,8 @@ namespace ixroRa.WinApplication.ViewModels
 			this.IsBusy = true;
 			try
 			{
+				_Entity.opisDok = OpisDok;
+
 				// Only a new document (idDok empty) is sent to the archive; an existing one is
 				// just passed to the parent.
 				if (this._Entity.idDok == Guid.Empty)
