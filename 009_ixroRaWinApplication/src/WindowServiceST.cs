@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
+using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
@@ -117,32 +118,41 @@ namespace ixroRa.WinApplication
                 if (boMDI) {
                     if (type.IsSubclassOf(typeof(Form_Bazowa))) {
                         ManualResetEvent mre = new ManualResetEvent(false);
+                        WindowWrapper hostWindow = new WindowWrapper(_Handle);
+                        ExceptionDispatchInfo threadException = null;
                         // Runs the embedded form on its own STA thread with its own message loop
                         // (Application.Run), so the calling thread returns as soon as the form is
                         // shown, not when it closes.
                         Thread thread = new Thread((obj) => {
-                            MDIThreadParameter mdiThreadParameter = (MDIThreadParameter)obj;
-                            // UserLookAndFeel.Default is per thread here, so the caller's look and
-                            // feel is passed in and assigned before any control is created,
-                            // keeping the same visual theme.
-                            UserLookAndFeel.Default.Assign(mdiThreadParameter.LookAndFeel);
+                            try {
+                                MDIThreadParameter mdiThreadParameter = (MDIThreadParameter)obj;
+                                // UserLookAndFeel.Default is per thread here, so the caller's look and
+                                // feel is passed in and assigned before any control is created,
+                                // keeping the same visual theme.
+                                UserLookAndFeel.Default.Assign(mdiThreadParameter.LookAndFeel);
 
-                            Form_Bazowa frm = (Form_Bazowa)CreateForm(constructorInfo, constructorParameters);
-                            frm.Initialize(parameter);
-                            frm.FormBorderStyle = FormBorderStyle.None;
-                            frm.TopLevel = false;
+                                Form_Bazowa frm = (Form_Bazowa)CreateForm(constructorInfo, constructorParameters);
+                                frm.Initialize(parameter);
+                                frm.FormBorderStyle = FormBorderStyle.None;
+                                frm.TopLevel = false;
 
-                            // Reparents the borderless child-style form into the host window
-                            // handle; delphiMainForm is null once any form is on the stack, which
-                            // makes this line throw.
-                            NativeMethods.SetParent(frm.Handle, delphiMainForm.Handle);
-                            NativeMethods.SetWindowText(delphiMainForm.Handle, frm.Text);
+                                // Reparents the borderless child-style form into the host window
+                                // handle.
+                                NativeMethods.SetParent(frm.Handle, hostWindow.Handle);
+                                NativeMethods.SetWindowText(hostWindow.Handle, frm.Text);
 
-                            // Ends this thread's message loop when the form closes; without it the
-                            // thread keeps running after the form is gone.
-                            frm.FormClosing += (sender, e) => { Application.ExitThread(); };
-                            frm.Show();
-                            mre.Set();
+                                // Ends this thread's message loop when the form closes; without it the
+                                // thread keeps running after the form is gone.
+                                frm.FormClosing += (sender, e) => { Application.ExitThread(); };
+                                frm.Show();
+                            }
+                            catch (Exception ex) {
+                                threadException = ExceptionDispatchInfo.Capture(ex);
+                                return;
+                            }
+                            finally {
+                                mre.Set();
+                            }
 
                             Application.Run();
                         });
@@ -153,6 +163,10 @@ namespace ixroRa.WinApplication
                         // Blocks until the new thread has created, parented and shown the form;
                         // without this wait, Show could return before the form exists.
                         mre.WaitOne();
+
+                        if (threadException != null) {
+                            threadException.Throw();
+                        }
                     }
                     else {
                         MessageBox.Show("Brak obsługi MDI dla typu " + fullTypeName + " w tej wersji programu.");
