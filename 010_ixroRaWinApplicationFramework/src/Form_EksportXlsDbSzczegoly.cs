@@ -262,7 +262,7 @@ namespace ixroRa.WinApplication.Framework
         {
             // Trimming the bound property also updates the edit box, so the user sees exactly the
             // text that is stored on the entity.
-            this.OpisRaportu = this.OpisRaportu.Trim();
+            this.OpisRaportu = this.OpisRaportu?.Trim();
             _Entity.OpisRaportu = this.OpisRaportu;
 
             base.Zapisz();
