@@ -43,7 +43,7 @@ namespace ixroRa.Common.FENTALIN
                                                   Parameter("@P_ID_KODU_ST", StaleST.ID_BRAK_LOOKUP, System.Data.SqlDbType.UniqueIdentifier),
                                                   Parameter("@P_ID_KODU_ZT", e.Kod?.IdKodu ?? StaleST.ID_BRAK_LOOKUP, System.Data.SqlDbType.UniqueIdentifier),
                                                   Parameter("@P_KOD", e.NumerKodu, System.Data.SqlDbType.VarChar, 40),
-                                                  Parameter("@P_FILTRUJ_KODY", WyroznikTN.ToChar(!string.IsNullOrEmpty(e.NumerKodu) || e.NumeryKodow.Length > 0), System.Data.SqlDbType.Char, 1),
+                                                  Parameter("@P_FILTRUJ_KODY", WyroznikTN.ToChar(!string.IsNullOrEmpty(e.NumerKodu) || e.NumeryKodow?.Length > 0), System.Data.SqlDbType.Char, 1),
                                                   Parameter("@P_LOK_PODRZEDNE", WyroznikTN.ToChar(e.UwzgledniajPodrzedneLok), System.Data.SqlDbType.Char, 1),
                                                   Parameter("@P_POKAZ_ZLIKWIDOWANE", WyroznikTN.ToChar(e.PokazZlikwidowane), System.Data.SqlDbType.Char, 1),
                                                   Parameter("@P_NAZWA_WYPOSAZENIA", e.NazwaWyposazenia, System.Data.SqlDbType.VarChar, 70),

@@ -3,7 +3,7 @@ using System;
 namespace ixroRa.Common.FENTALIN
 {
     /// <summary>
-    /// Filter for the equipment list. NumeryKodow is read for its Length, so callers must set it.
+    /// Filter for the equipment list.
     /// </summary>
     [Serializable]
     public class WyposazenieFiltrEventArgs : EventArgs
