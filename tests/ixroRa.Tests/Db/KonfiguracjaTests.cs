@@ -23,5 +23,15 @@ namespace ixroRa.Tests.Db
             var inna = new KonfigDB { ParametryST = BazaTestowa.Parametry(Guid.NewGuid()) };
             Assert.Equal("127.0.0.1", inna.Odczytaj("SMTP_HOST"));
         }
+
+        [Fact]
+        public void OpcjaFirmyPusta_BezKontaPocztyAutomatu()
+        {
+            var konfig = new KonfigDB { ParametryST = BazaTestowa.Parametry(Guid.NewGuid()) };
+
+            // the firm's own row holds no mailbox address (NULL), so no mail goes out
+            konfig.Zapisz(Stale.AUTOMAT_ADRES_EMAIL, null);
+            Assert.Null(konfig.AutomatPocztyAdres());
+        }
     }
 }
