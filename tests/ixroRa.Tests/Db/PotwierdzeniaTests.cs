@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using ixroRa.Common.FENTALIN;
 using ixroRa.Common.Framework;
 using SortowanePoleEventArgs = ixroRa.Common.Utils.SortowanePoleEventArgs;
@@ -8,7 +9,7 @@ using static ixroRa.Tests.Db.BazaTestowa;
 
 namespace ixroRa.Tests.Db
 {
-    /// <summary>PSD stock confirmations (StanKartotekiPsdDB): a point moves from "not generated" to "not confirmed" when its confirmation is made.</summary>
+    /// <summary>Stock confirmations: a PSD point (StanKartotekiPsdDB) moves from "not generated" to "not confirmed" when its confirmation is made; an SW point's items (StanKartotekiSWElementyDB) keep what was saved.</summary>
     public class PotwierdzeniaTests
     {
         /// <summary>The confirmations the caretaker (the logged user's SYNORIX contractor) sees; the user manages PSD points.</summary>
@@ -42,6 +43,30 @@ namespace ixroRa.Tests.Db
 
             Assert.Equal(0, Ile(dal, StanKartotekiPsdStatus.Niewygenerowane));
             Assert.Equal(1, Ile(dal, StanKartotekiPsdStatus.Niepotwierdzone));
+        }
+
+        /// <summary>An SW point's item saved as not present with no SW element keeps its status and comment when read again.</summary>
+        [Fact]
+        public void PotwierdzenieSW_ElementNieNaStanieBezRodzajuPoPonownymWczytaniu()
+        {
+            Guid firma = Guid.NewGuid(), punkt = Guid.NewGuid(), sElement = Guid.NewGuid();
+            Wykonaj("INSERT INTO S_ELEMENTOW (ID_S_ELEMENTU, ID_FIRMY, SE_SYMBOL) VALUES (@p0, @p1, 'BU_P')", sElement, firma);
+            Wykonaj("INSERT INTO ZAKUPY_TRWALE (ID_ZAKUPU, ID_FIRMY, ID_SRODKA, ID_S_ELEMENTU, ID_ORGANIZACJI, ZT_NAZWA) VALUES (@p0, @p1, @p2, @p3, @p4, 'Biurko')",
+                    Guid.NewGuid(), firma, Guid.NewGuid(), sElement, punkt);
+            var parametry = Parametry(firma);
+            var dal = new StanKartotekiSWElementyDB(null) { ParametryST = parametry, _StanKartotekiSWDB = new StanKartotekiSWDB { ParametryST = parametry },
+                _ElementySTDB = new ElementySTDB(null) { ParametryST = parametry, _KodyZakupuDB = new KodyZakupuDB(null) { ParametryST = parametry } } };
+            var filtr = new StanKartotekiSalonikuFiltrEventArgs { IdOrganizacji = punkt,
+                PotwierdzenieStanuSW = new PotwierdzenieStanuSW { IdPotwierdzeniaStanuSW = 1, Aktywne = true },
+                PotwierdzenieStanuSWLokalizacja = new PotwierdzenieStanuSWLokalizacja { Aktywne = true } };
+            var elementy = dal.WczytajElementyST(filtr);
+            elementy[0].Status = false;
+            elementy[0].KomentarzPartnera = "Brak w punkcie";
+            dal.ZapiszElementy(elementy, true, true, false);
+
+            var ponownie = dal.WczytajElementyST(filtr).Single();
+            Assert.Equal(false, ponownie.Status);
+            Assert.Equal("Brak w punkcie", ponownie.KomentarzPartnera);
         }
     }
 }
