@@ -56,14 +56,14 @@ namespace ixroRa.Common.Models
 
         /// <summary>
         /// Returns the whole list as one XML string from a scalar result, or null when the
-        /// procedure returns no row.
+        /// procedure returns no row or a NULL.
         /// </summary>
         String ISElementowDB.WczytajSlownikElementowXML(String symbol, String nazwa)
         {
-            return (String)this.StoredProc("ws_S_ELEMENTOW_LISTA",
+            return this.StoredProc("ws_S_ELEMENTOW_LISTA",
                                     this.Parameter("@P_ID_FIRMY", this.ParametryST.IdFirmy, SqlDbType.UniqueIdentifier),
                                     this.Parameter("@P_SYMBOL", symbol, SqlDbType.VarChar, 10),
-                                    this.Parameter("@P_NAZWA", nazwa, SqlDbType.VarChar, 70)).ExecuteScalar();
+                                    this.Parameter("@P_NAZWA", nazwa, SqlDbType.VarChar, 70)).ExecuteScalar() as String;
         }
 
         
