@@ -70,7 +70,7 @@ namespace ixroRa.Common.FENTALIN
         /// <returns>Wczytane dane.</returns>
         private UzytkownicyST Widok_OnWyswietlUzytkownikowST(int startRowIndex, int maximumRows)
         {
-            UzytkownicySTFiltrEventArgs e = (UzytkownicySTFiltrEventArgs)_Widok.StanWidoku[base.Id];
+            UzytkownicySTFiltrEventArgs e = _Widok.StanWidoku.Istnieje(base.Id) ? (UzytkownicySTFiltrEventArgs)_Widok.StanWidoku[base.Id] : null;
 
             if (e == null)
             {
