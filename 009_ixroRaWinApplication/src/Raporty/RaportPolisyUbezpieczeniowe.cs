@@ -66,6 +66,7 @@ namespace ixroRa.WinApplication.Raporty
         public RaportPolisyUbezpieczeniowe()
         {
             InitializeComponent();
+            this.BeforePrint += (sender, e) => _GroupCount = 0;
         }
 
         /// <summary>
