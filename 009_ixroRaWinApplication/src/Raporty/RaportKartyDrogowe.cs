@@ -23,6 +23,7 @@ namespace ixroRa.WinApplication.Raporty
 
         private void RaportKartyDrogowe_BeforePrint(object sender, CancelEventArgs e)
         {
+            _GroupCount = 0;
             // Runs only when both flags are true; the casts rely on both parameters being bool
             // with a False default.
             if ((bool)this.UwzgledniajCele.Value && (bool)this.GrupujCele.Value)
