@@ -615,10 +615,11 @@ namespace DevExpress.XtraReports.UI
             return rows.ToList();
         }
 
-        /// <summary>Builds the document: the detail rows in the fields of the detail band, under the captions of the header above them.</summary>
+        /// <summary>Builds the document (the report's own BeforePrint first): the detail rows in the fields of the detail band, under the captions of the header above them.</summary>
         public void CreateDocument()
         {
             Pages.Clear();
+            RaiseBeforePrint();
             Pages.Add(new Page(BuildTable()));
             // The controls of the group headers are printed with each group (in BuildTable).
             var grouped = new HashSet<XRControl>(GroupHeaders().SelectMany(g => new XRControl[] { g }.Concat(g.Descendants())));
