@@ -43,11 +43,9 @@ namespace ixroRa.Common.FENTALIN
 			// The end flag is 1 only on the last page. The length argument is 4 for QR codes and 9
 			// for other kinds.
 			kod.NumerASCII = _ServiceKodyDokumentow.NumerASCII(_RodzajDokumentu, nrStrony == iloscStron ? 1 : 0,
-				_NumerSystemowy, nrStrony, (kod.RodzajKodu == EnumKody.Kwadracikowy ? 4: 9), out var shexa, out var szalone);
-			// The value from the last out argument becomes the printed code number and the one
-			// from the previous out argument becomes its check value.
-			kod.NumerKodu = szalone;
-			kod.NumerCRC = shexa;
+				_NumerSystemowy, nrStrony, (kod.RodzajKodu == EnumKody.Kwadracikowy ? 4: 9), out var numerCRC, out var numer);
+			kod.NumerKodu = numer;
+			kod.NumerCRC = numerCRC;
 			return kod;
 		}
 
