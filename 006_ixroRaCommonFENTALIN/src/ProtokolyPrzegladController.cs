@@ -70,7 +70,7 @@ namespace ixroRa.Common.FENTALIN
                     ViewManager.Load<ISkanDokumentuView>(new SkanDokumentuParametry
                     {
                         IdDokumentu = protokol.IdProtokolu.ToString(),
-                        RodzajDokumentu = 6,
+                        RodzajDokumentu = RodzajDokumentuSkan.PROTOKOL,
                         Numer = protokol.NumerSystemowy,
                     });
             }; 

@@ -77,7 +77,7 @@ namespace ixroRa.Common.FENTALIN
 			{
 				// Document kind 8 must match the kind given to DokumentySkanAktualizuj, which uses
 				// 8 to pick its longer timeout.
-				_ServiceKodyRaportow.RodzajDokumentu = 8;
+				_ServiceKodyRaportow.RodzajDokumentu = RodzajDokumentuSkan.ARKUSZ_SPISOWY;
 				_ServiceKodyRaportow.NumerSystemowy = KodKreskowyNrArkusza();
 				generator = _ServiceKodyRaportow;
 			}

@@ -57,7 +57,7 @@ namespace ixroRa.Common.FENTALIN {
                 _ProtokolyHistDB.WczytajProtokol(_Protokol.IdProtokolu, _LpOdblokowania.Value).PrzypiszDaneHistoryczne(_Protokol);
                 _Protokol.NazwaGrupy = string.Format("{0} (HISTORIA)", _Protokol.NazwaGrupy);
             }
-            _ServiceKodyRaportow.RodzajDokumentu = 6;
+            _ServiceKodyRaportow.RodzajDokumentu = RodzajDokumentuSkan.PROTOKOL;
             _ServiceKodyRaportow.NumerSystemowy = _Protokol.NumerSystemowy;
             // The contractor is loaded only for an organisation marked as an external PSD; for
             // other organisations the contractor fields stay null.

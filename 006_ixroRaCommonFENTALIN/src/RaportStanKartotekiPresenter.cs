@@ -140,7 +140,7 @@ namespace ixroRa.Common.FENTALIN
 
             // These values drive the barcodes the report generator prints; the system number is 0
             // when no confirmation exists.
-            _ServiceKodyRaportow.RodzajDokumentu = 7;
+            _ServiceKodyRaportow.RodzajDokumentu = RodzajDokumentuSkan.POTWIERDZENIE_STANU_KARTOTEKI;
             _ServiceKodyRaportow.NumerSystemowy = potwierdzenie?.IdPotwierdzeniaStanu ?? 0;
 
             var r = new XtraStanKartoteki

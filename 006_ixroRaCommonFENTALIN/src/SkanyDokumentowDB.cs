@@ -23,7 +23,7 @@ namespace ixroRa.Common.FENTALIN
 				Parameter("@P_DANE_XML", daneXML, SqlDbType.Xml));
 			// Kind 8, which is also the kind given to sheet barcodes, gets 5400 s (90 min); all
 			// others get 300 s (5 min).
-			cmd.CommandTimeout = rodzajDokumentu == 8 ? 5400 : 300; //90 min lub 5 minut
+			cmd.CommandTimeout = rodzajDokumentu == RodzajDokumentuSkan.ARKUSZ_SPISOWY ? 5400 : 300; //90 min lub 5 minut
 			// Runs on the command from StoredProc; a timeout or SQL error comes back as an
 			// exception.
 			cmd.ExecuteNonQuery();

@@ -47,7 +47,7 @@ namespace ixroRa.WinApplication.ViewModels {
             this.DataOd = DateTime.Now.Date;
             this.DataDo = this.DataOd;
             // Default document kind passed to the scan service.
-            this.RodzajDokumentu = 6;
+            this.RodzajDokumentu = (int)ST_RodzajeDokumentowDoSkanowania.DOW_PROTOKOL;
             this.Bledy = string.Empty;
         }
 
