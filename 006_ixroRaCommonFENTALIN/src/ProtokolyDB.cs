@@ -399,7 +399,7 @@ namespace ixroRa.Common.FENTALIN
             Wykonaj(transakcja, zmienStatus);
             // The procedure returns the protocol number, which may be newly assigned on approval.
             // It is handed back through ref so the caller can store it.
-            nrProtokolu = (String)(Object)numerProtokoluOut.Value;
+            nrProtokolu = (String)numerProtokoluOut.Value;
 
             // Only approval triggers an alert here. Other status changes stay silent.
             if (alert && status == StaleST.STATUS_DOKUMENTU_ZATW)

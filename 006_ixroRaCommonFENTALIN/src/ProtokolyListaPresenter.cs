@@ -437,7 +437,7 @@ namespace ixroRa.Common.FENTALIN
                 Guid? idWirtualnegoMagazynu = ObiektDB.AsNullable<Guid>(_Sesja.Parametry[Stale.ID_WIRTUALNEGO_MAGAZYNU]);              // jeśli jesteśmy na WM, to chcemy wykonywać działania powiązane tylko z protokołami na tym WM
                 Guid idKthAltUzytkownika = (Guid)_Sesja.Parametry[Stale.ID_KTH_ALT_UZYTKOWNIKA];
 
-                Protokol protokol = wybranoProtokol ? _Widok.ProtokolWybrany : (Protokol)null;
+                Protokol protokol = wybranoProtokol ? _Widok.ProtokolWybrany : null;
                 _OnUstawDostepnoscPolecen("029", wybranoProtokol, protokolyNiePuste);   // przeglądaj
                 _OnUstawDostepnoscPolecen("031", wybranoProtokol && protokol.DostepnaEdycja(idKthAltUzytkownika), protokolyNiePuste); // edytuj
 

@@ -82,7 +82,7 @@ namespace ixroRa.WinApplication
                 // The designer title is "{0} środków trwałych", so this gives "Wybór środków
                 // trwałych". After one call the placeholder is gone, so a second Initialize keeps
                 // the first title.
-                Text = string.Format(Text,(string)"Wybór") ;
+                Text = string.Format(Text,"Wybór") ;
                 btnWybierz.Visible = true ;
                 // btnZamknij keeps DialogResult.Cancel from the designer, so "Anuluj" closes the
                 // dialog with Cancel.
@@ -90,7 +90,7 @@ namespace ixroRa.WinApplication
                 btnZamknij.Image = Properties.Resources.cancel_16x16 ;
             }
             else
-                Text = string.Format(Text,(string)"Przegląd") ;
+                Text = string.Format(Text,"Przegląd") ;
         }
         #endregion
 

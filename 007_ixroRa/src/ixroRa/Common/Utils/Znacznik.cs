@@ -30,7 +30,7 @@ namespace ixroRa.Common.Utils
         /// </summary>
         public static string AsString(object value)
         {
-            if (!ReferenceEquals((object)value, (object)DBNull.Value))
+            if (!ReferenceEquals(value, DBNull.Value))
                 return (string)value;
             return null;
         }

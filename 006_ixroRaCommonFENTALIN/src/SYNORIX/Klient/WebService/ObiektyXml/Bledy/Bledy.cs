@@ -19,7 +19,7 @@ namespace SYNORIX.Klient.WebService.ObiektyXml.Bledy
 	{
 		public Blad Add(Blad obj)
 		{
-			base.Add((object)obj);
+			base.Add(obj);
 			return obj;
 		}
 		

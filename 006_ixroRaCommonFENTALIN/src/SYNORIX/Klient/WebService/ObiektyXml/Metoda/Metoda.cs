@@ -19,7 +19,7 @@ namespace SYNORIX.Klient.WebService.ObiektyXml.Metoda
 	{
 		public Parametr Add(Parametr obj)
 		{
-			base.Add((object)obj);
+			base.Add(obj);
 			return obj;
 		}
 		
