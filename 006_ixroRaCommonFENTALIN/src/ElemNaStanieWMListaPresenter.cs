@@ -83,8 +83,7 @@ namespace ixroRa.Common.FENTALIN
 		{
 			get
 			{
-				var elem = new ElementyNaStanieWM(this._Widok.WybraneElementyNaStanieWM);
-				return elem;
+				return new ElementyNaStanieWM(this._Widok.WybraneElementyNaStanieWM);
 			}
 		}
 

@@ -178,10 +178,9 @@ namespace ixroRa.Common.FENTALIN
         {
             // Single throws when the procedure returns no row or more than one, so an unknown
             // idZakupu surfaces as an exception.
-            var odp = db.StoredProc("www_ELEMENTY_ST_REKORD",
+            return db.StoredProc("www_ELEMENTY_ST_REKORD",
                                 Parameter("@P_ID_ZAKUPU", idZakupu, System.Data.SqlDbType.UniqueIdentifier))
                         .GetList<ElementSTExt>().Single();
-            return odp;
         }
 
         /// <summary>

@@ -45,15 +45,13 @@ namespace ixroRa.Common.FENTALIN
         GrupaSrodkow IGrupySrodkowDB.WczytajGrupeSrodkow(Guid idGrupySr)
         {
             // The number is passed as an empty string, not null, when searching by id.
-            var ret = WczytajGrupeSrodkow(idGrupySr, String.Empty);
-            return ret;
+            return WczytajGrupeSrodkow(idGrupySr, String.Empty);
         }
 
         GrupaSrodkow IGrupySrodkowDB.WczytajGrupeSrodkow(string numer)
         {
             // The id is passed as null so the procedure looks the group up by its number instead.
-            var ret = WczytajGrupeSrodkow(null, numer);
-            return ret;
+            return WczytajGrupeSrodkow(null, numer);
         }
 
         #endregion

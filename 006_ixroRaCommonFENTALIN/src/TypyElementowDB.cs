@@ -24,9 +24,8 @@ namespace ixroRa.Common.FENTALIN
         /// </summary>
         TypyElementow ITypyElementowDB.WczytajTypyElementow()
         {
-            var x = GetList<TypElementow, TypyElementow>("dbo.www_S_TYPOW_ELEMENTOW_LISTA",
+            return GetList<TypElementow, TypyElementow>("dbo.www_S_TYPOW_ELEMENTOW_LISTA",
                  new SqlParameter[] { Parametr("@P_ID_FIRMY", ParametryBazoweExtensions.IdFirmy(_Sesja.Parametry)) });
-            return x;
         }
         #endregion
     }
