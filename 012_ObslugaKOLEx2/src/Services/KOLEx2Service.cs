@@ -85,16 +85,16 @@ namespace ObslugaKOLEx2.Services
                 var komunikaty = ListaKomunikatow(serwer, idInstalacji, data, null);
                 // Notices not marked OnTop open in a separate form; OnTop notices go to the
                 // overlay, and each is shown only when its list is not empty.
-                var komunikaty1 = komunikaty.Where(k => !k.OnTop).ToArray();
-                if (komunikaty1.Length > 0)
-                    WyswietlKomunikaty(komunikaty1);
-                var komunikaty2 = komunikaty.Where(k => k.OnTop).ToArray();
-                if (komunikaty2.Length > 0)
+                var komunikatyZwykle = komunikaty.Where(k => !k.OnTop).ToArray();
+                if (komunikatyZwykle.Length > 0)
+                    WyswietlKomunikaty(komunikatyZwykle);
+                var komunikatyNaWierzchu = komunikaty.Where(k => k.OnTop).ToArray();
+                if (komunikatyNaWierzchu.Length > 0)
                 {
                     if (delphi)
-                        WyswietlKomunikatyDelphi(komunikaty2, hWndParent, ref hWndChild);
+                        WyswietlKomunikatyDelphi(komunikatyNaWierzchu, hWndParent, ref hWndChild);
                     else
-                        WyswietlKomunikatyNaWierzchu(komunikaty2);
+                        WyswietlKomunikatyNaWierzchu(komunikatyNaWierzchu);
                 }
             }
         }

@@ -31,12 +31,12 @@ namespace ixroRa.Common.Utils
                     }
                 }
 
-                using (var outputStr2 = new MemoryStream())
+                using (var outputStr = new MemoryStream())
                 {
-                    outputDocument.Save(outputStr2, true);
+                    outputDocument.Save(outputStr, true);
                     // ToArray copies the bytes, so the result stays valid after the stream is
                     // disposed.
-                    return outputStr2.ToArray();
+                    return outputStr.ToArray();
                 }
             }
         }
