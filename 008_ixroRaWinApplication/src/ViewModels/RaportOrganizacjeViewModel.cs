@@ -118,12 +118,12 @@ namespace ixroRa.WinApplication.ViewModels
                 }
             }
 
-            bool? lokalOtwarty = null;
+            bool? lokalZamkniety = null;
             if (LokOtwarteZamkniete > 0)
             {
                 // The report takes a nullable flag: null means no filter, true comes from value 2
                 // and false from value 1.
-                lokalOtwarty = LokOtwarteZamkniete == 2;
+                lokalZamkniety = LokOtwarteZamkniete == 2;
             }
 
             // Print parameters are only filled for preview; export gets data only.
@@ -139,7 +139,7 @@ namespace ixroRa.WinApplication.ViewModels
             try
             {
                 // Without a document both document IDs go through as null.
-                return _OrganizacjeDB.RaportOrganizacje(export, OrganizacjeWyborVM.Selected.IdOrganizacji, LokPodrzedne, DokInwent?.IdDokumentuInwentPrzodka, DokInwent?.IdDokumentuInwent, Zakres, AnalizaKodowLok, lokalOtwarty);
+                return _OrganizacjeDB.RaportOrganizacje(export, OrganizacjeWyborVM.Selected.IdOrganizacji, LokPodrzedne, DokInwent?.IdDokumentuInwentPrzodka, DokInwent?.IdDokumentuInwent, Zakres, AnalizaKodowLok, lokalZamkniety);
             }
             finally
             {
