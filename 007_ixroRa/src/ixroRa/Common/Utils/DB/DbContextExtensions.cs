@@ -11,8 +11,8 @@ namespace ixroRa.Common.Utils.DB
     public static class DbContextExtensions
     {
         /// <summary>
-        /// Undoes pending changes in the tracker only; the entity's property values are not
-        /// restored.
+        /// Undoes pending changes; setting a modified entity back to Unchanged also restores its
+        /// original property values.
         /// </summary>
         public static void RejectChanges(this DbContext context, object entity)
         {
