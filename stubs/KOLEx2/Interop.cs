@@ -1,5 +1,5 @@
-// Stand-in for the interop types of the KOLEx2 COM component that 012 COMObslugaKOLEx2 uses: the coclass CObslugaKOLEx2
-// with its interface IObslugaKOLEx2, and the class of the KOLEx2_KLI coclass (its interface IKOLEx2_KLI is in 012).
+// Stand-in for the interop types of the KOLEx2 COM component that COMObslugaKOLEx2 (ObslugaKOLEx2) uses: the coclass CObslugaKOLEx2
+// with its interface IObslugaKOLEx2, and the class of the KOLEx2_KLI coclass (its interface IKOLEx2_KLI is in ObslugaKOLEx2).
 // The objects are real COM objects served by KomponentKOLEx2.cs, so Marshal.ReleaseComObject works on them.
 using System.Runtime.InteropServices;
 

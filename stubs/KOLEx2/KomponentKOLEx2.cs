@@ -415,7 +415,7 @@ namespace ObslugaKOLEx2
     }
 
     /// <summary>
-    /// IID of IKOLEx2_KLI (the interface itself is in 012, which refers to this assembly).
+    /// IID of IKOLEx2_KLI (the interface itself is in ObslugaKOLEx2, which refers to this assembly).
     /// </summary>
     [Guid("BB385853-1B19-4FE2-A2CD-CDDDE07C765D")]
     internal interface IKOLEx2_KLIIid
