@@ -103,7 +103,7 @@ namespace ixroRa.Common.FENTALIN
             set
             {
                 // The same rule as for the terminal user id, but the lookup goes by the
-                // alternative STH identifier.
+                // alternative STH identifier, and one with no terminal user clears the pick.
                 if (value != null && value != _PresenterUzytkownicySTWybor.IdKthAlt)
                 {
                     UzytkownikST uzytkownikST = _UzytkownicyStDB.WczytajUzytkownikaStKth(value.Value);
