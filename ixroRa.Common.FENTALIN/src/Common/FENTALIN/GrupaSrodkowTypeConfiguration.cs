@@ -15,7 +15,7 @@ namespace ixroRa.Common.FENTALIN
         {
             this.HasKey( gs => gs.IdGrupySr );
             this.Property( gs => gs.IdGrupySr ).HasColumnName( "ID_GRUPY_SR" ).IsRequired();
-            // Nullable parent id; null marks a top-level group.
+            // Optional: a root group has no ancestor, which the entity holds as Guid.Empty.
             this.Property( gs => gs.IdGrupySrPrzodka ).HasColumnName( "ID_GRUPY_SR_PRZODKA" ).IsOptional();
             // The string form and the display-only members below have no columns, so EF must
             // ignore them.
