@@ -95,11 +95,11 @@ namespace ixroRa.Common.FENTALIN
                     xls.DodajPole(st.CharakterystykaST);
                     xls.DodajPole(el.Nazwa);
                     xls.DodajPole(el.Charakterystyka);
-                    // Code cells are written only when the object has codes; an object with none
-                    // adds no cells at all, so later code columns in that row shift left.
+                    // Every symbol gets a cell, also for an object without codes (its cells stay
+                    // empty), so the element code columns after the asset ones stay in line.
                     Action<List<string>, ElementBazowyIKP> dodajKody = (symboleKodow, obj) =>
                     {
-                        if (obj.Kody.Count > 0)
+                        if (symboleKodow.Count > 0)
                         {
                             // One empty cell per known symbol is created first, then filled by
                             // symbol, so a code always lands in its own symbol's column regardless

@@ -46,5 +46,30 @@ namespace ixroRa.Tests.FENTALIN
             pole.Value = "123";
             Assert.Equal("123", XDocument.Parse(xls.UtworzDokument()).Descendants(ss + "Data").Single().Value);
         }
+
+        [Fact]
+        public void KodElementuPodSwoimNaglowkiemGdySrodekBezKodow()
+        {
+            var stan = new StanKartotekiUzytkownikaIKP { SrodkiTrwaleIKP = new SrodkiTrwaleIKP() };
+            stan.SrodkiTrwaleIKP.Add(new SrodekTrwalyIKP
+            {
+                NumerInwentarzowy = "ST/1",
+                Kody = new KodyIKP { new KodIKP { Symbol = "A", Numer = "A-1" } },
+                ElementyST = new ElementyStIKP { new ElementStIKP { Nazwa = "Element 1", Wybrany = true, Kody = new KodyIKP() } }
+            });
+            stan.SrodkiTrwaleIKP.Add(new SrodekTrwalyIKP
+            {
+                NumerInwentarzowy = "ST/2",
+                Kody = new KodyIKP(),
+                ElementyST = new ElementyStIKP { new ElementStIKP { Nazwa = "Element 2", Wybrany = true, Kody = new KodyIKP { new KodIKP { Symbol = "B", Numer = "B-1" } } } }
+            });
+
+            var wiersze = XDocument.Parse(stan.ExportStToXls()).Descendants(ss + "Row")
+                .Select(r => r.Elements(ss + "Cell").Select(c => c.Element(ss + "Data").Value).ToList()).ToList();
+            Assert.Equal(3, wiersze.Count);
+            int kolumna = wiersze[0].IndexOf("Kod elem. ST: B");
+            Assert.Equal(wiersze[0].IndexOf("Kod ST: A") + 1, kolumna);
+            Assert.Equal("B-1", wiersze[2].ElementAtOrDefault(kolumna));
+        }
     }
 }
