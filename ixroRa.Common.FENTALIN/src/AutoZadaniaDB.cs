@@ -69,8 +69,8 @@ namespace ixroRa.Common.FENTALIN
         }
 
         /// <summary>
-        /// Reads one task record. The callback runs only when the stored status is W. The task is
-        /// then written back with the first letter of the status it had when read.
+        /// Reads one task record. The callback runs only when the stored status is T (active); the
+        /// task is then marked as done (W).
         /// </summary>
         void IAutoZadaniaDB.WykonajZadanie(int idZadaniaAuto, Action<IDataRecord> przetwarzanieZadania)
         {
@@ -78,12 +78,12 @@ namespace ixroRa.Common.FENTALIN
                               Parameter("@P_ID_ZADANIA_AUTO", idZadaniaAuto, SqlDbType.Int)).GetItem(
                                   record =>
                                   {
-                                      if ((string)record["ZA_STATUS"] == "W")
+                                      if ((string)record["ZA_STATUS"] == "T")
                                       {
                                           przetwarzanieZadania(record);
+                                          ZmienStatusZadania(idZadaniaAuto, 'W');
                                       }
 
-                                      ZmienStatusZadania(idZadaniaAuto, ((string)record["ZA_STATUS"])[0]);
                                       // GetItem needs some result; this placeholder object is
                                       // never used.
                                       return new object();

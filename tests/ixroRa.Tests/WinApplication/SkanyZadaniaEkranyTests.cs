@@ -2,6 +2,7 @@ using System;
 using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
+using ixroRa.Common.FENTALIN;
 using ixroRa.WinApplication.ViewModels;
 using Xunit;
 using static ixroRa.Tests.Db.BazaTestowa;
@@ -63,6 +64,23 @@ namespace ixroRa.Tests.WinApplication
 
             Assert.Equal("N,T,W", przed);
             Assert.Equal("T", po);
+        }
+
+        [Fact]
+        public void AutoZadanie_AktywneWykonaneRazIOznaczoneW()
+        {
+            Guid firma = Guid.NewGuid();
+            Wykonaj("INSERT INTO ZADANIA_AUTO (ID_FIRMY, ZA_POLECENIE, ZA_DANE, ZA_STATUS) VALUES (@p0, 2, 'a', 'T')", firma);
+            IAutoZadaniaDB dal = new AutoZadaniaDB();
+            dal.ParametryST = Parametry(firma);
+            int id = dal.WczytajAutoZadania().Single().IdZadaniaAuto;
+            int wykonania = 0;
+
+            dal.WykonajZadanie(id, zadanie => wykonania++);
+            Assert.Equal("W", dal.WczytajAutoZadania().Single().Status);
+            dal.WykonajZadanie(id, zadanie => wykonania++);
+
+            Assert.Equal(1, wykonania);
         }
     }
 }

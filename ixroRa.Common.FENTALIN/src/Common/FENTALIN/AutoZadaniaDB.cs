@@ -62,8 +62,8 @@ namespace ixroRa.Common.FENTALIN
         }
 
         /// <summary>
-        /// Runs the callback only when the record's status is W. The status is then written back as
-        /// the first character of the value just read, after the callback has run.
+        /// Runs the callback only when the record's status is T (active); the task is then marked
+        /// as done (W).
         /// </summary>
         void IAutoZadaniaDB.WykonajZadanie(Int32 idZadaniaAuto, Action<IDataRecord> przetwarzanieZadania)
         {
@@ -73,11 +73,11 @@ namespace ixroRa.Common.FENTALIN
                 }
             ).GetItem<Object>(
                 record => {
-                    // Any status other than W skips processing but the status write still happens.
-                    if ((String)record["ZA_STATUS"] == "W") {
+                    // Any status other than T skips processing and leaves the status as it is.
+                    if ((String)record["ZA_STATUS"] == "T") {
                         przetwarzanieZadania(record);
+                        ZmienStatusZadania(idZadaniaAuto, 'W');
                     }
-                    ZmienStatusZadania(idZadaniaAuto, ((String)record["ZA_STATUS"])[0]);
                     return new Object();
                 }
             );
