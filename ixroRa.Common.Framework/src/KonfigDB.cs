@@ -46,8 +46,8 @@ namespace ixroRa.Common.Framework
                 ).ExecuteNonQuery();
 
             // Decimal(18,2): for example 1234.567 comes back rounded to two decimal places. A NULL
-            // makes the cast throw.
-            return (decimal)ot.Value;
+            // gives 0.
+            return ot.Value == null || ot.Value == DBNull.Value ? default(decimal) : (decimal)ot.Value;
         }
 
         /// <summary>

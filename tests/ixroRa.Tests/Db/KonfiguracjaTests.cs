@@ -33,5 +33,14 @@ namespace ixroRa.Tests.Db
             konfig.Zapisz(Stale.AUTOMAT_ADRES_EMAIL, null);
             Assert.Null(konfig.AutomatPocztyAdres());
         }
+
+        [Fact]
+        public void OpcjaDecimalNieustawiona_Zero()
+        {
+            var konfig = new KonfigDB { ParametryST = BazaTestowa.Parametry(Guid.NewGuid()) };
+
+            // neither the firm's own row nor a default row of 90_config.sql
+            Assert.Equal(0m, konfig.OdczytajDecimal("OPCJA_NIEUSTAWIONA"));
+        }
     }
 }
