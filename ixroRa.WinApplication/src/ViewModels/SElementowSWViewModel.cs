@@ -68,9 +68,9 @@ namespace ixroRa.WinApplication.ViewModels
             // Nazwa and NazwaPelna must not be null here, or Trim throws.
             this._Entity.Nazwa = this._Entity.Nazwa.Trim();
             this._Entity.NazwaPelna = this._Entity.NazwaPelna.Trim();
-            // The parent is taken from the picker only for new elements; existing ones keep their
-            // parent.
-            if (this.Mode == DetailViewMode.New)
+            // The parent is taken from the picker for new and edited elements, as the picker allows
+            // picking and clearing in both modes.
+            if (this.Mode == DetailViewMode.New || this.Mode == DetailViewMode.Edit)
             {
                 // No selection leaves the parent null, making a top-level element.
                 this._Entity.IdSElementuSWPrzodka = this.SElementowSWWyborVM.Selected?.IdSElementuSW;

@@ -93,6 +93,35 @@ namespace ixroRa.Tests.WinApplication
         }
 
         [Fact]
+        public void SElementowSW_EdycjaZapisujePrzodkaZWyboru()
+        {
+            Guid firma = Guid.NewGuid();
+            Wykonaj("INSERT INTO S_ELEMENTOW_SW (ID_FIRMY, SESW_NAZWA, SESW_NAZWA_PELNA) VALUES (@p0, 'Regał', 'Regał ścienny')", firma);
+            Wykonaj("INSERT INTO S_ELEMENTOW_SW (ID_S_ELEMENTU_SW_PRZODKA, ID_FIRMY, SESW_NAZWA, SESW_NAZWA_PELNA)"
+                  + " SELECT ID_S_ELEMENTU_SW, ID_FIRMY, 'Półka', 'Półka regału' FROM S_ELEMENTOW_SW WHERE ID_FIRMY = @p0", firma);
+
+            // The user edits the child, clears its parent in the picker and saves.
+            Ekran.Otworz(firma, Guid.NewGuid(), "Form_SElementowSW", null, okno =>
+            {
+                var vm = Ekran.ModelWidoku<SElementowSWListaViewModel>(okno);
+                vm.SelectedEntity = vm.EntityList.Single(e => e.Nazwa == "Półka");
+                vm.Edytuj();
+                return true;
+            }, szczegoly =>
+            {
+                Ekran.ModelWidoku<SElementowSWWyborViewModel>(szczegoly).DeleteEntity();
+                Ekran.ModelWidoku<SElementowSWSzczegolyViewModel>(szczegoly).Zapisz();
+            });
+
+            using (var conn = Polaczenie())
+            using (var cmd = new System.Data.SqlClient.SqlCommand("SELECT COUNT(*) FROM S_ELEMENTOW_SW WHERE ID_FIRMY = @p0 AND ID_S_ELEMENTU_SW_PRZODKA IS NULL", conn))
+            {
+                cmd.Parameters.AddWithValue("@p0", firma);
+                Assert.Equal(2, Convert.ToInt32(cmd.ExecuteScalar()));
+            }
+        }
+
+        [Fact]
         public void UzytkownicyST_AktywniZObiegowkaKontrahenta()
         {
             Guid firma = Guid.NewGuid(), stanowisko = Guid.NewGuid();
