@@ -103,9 +103,17 @@ namespace ixroRa.WinApplication.Framework
 
             var msg = GetParameter<MailMessage>();
             // The edited text replaces every original recipient; To.Add parses a comma-separated
-            // list and throws FormatException on a malformed address.
+            // list, and a malformed address is reported so the user can correct it and retry.
             msg.To.Clear();
-            msg.To.Add(Adres);
+            try
+            {
+                msg.To.Add(Adres);
+            }
+            catch (FormatException)
+            {
+                _MessageBoxService.ShowError("Niepoprawny adres.");
+                return;
+            }
             msg.Subject = Temat;
             string blad;
             bool wyslano;

@@ -100,6 +100,27 @@ namespace ixroRa.Tests.WinFramework
             });
         }
 
+        [Fact]
+        public void MailMessage_MalformedAddress_IsReportedAndTheWindowStaysOpen()
+        {
+            ZParametrami(() =>
+            {
+                var wiadomosc = new MailMessage { Subject = "Eksport danych", Body = "W załączniku znajduje się plik w formacie csv." };
+                wiadomosc.To.Add("jan.kowalski@localhost");
+                var komunikaty = new KomunikatyTestowe();
+                var okno = new OknoTestowe();
+                using (var form = new Form_MailMessage())
+                {
+                    var vm = (MailMessageViewModel)Otworz(form, wiadomosc, komunikaty, okno);
+                    vm.Adres = "jan@@x";
+                    vm.Wyslij();
+                }
+
+                Assert.NotNull(komunikaty.Blad);
+                Assert.False(okno.Zamkniete);
+            });
+        }
+
         class OczekiwanieTestowe : global::Dravodor.Wspolne.Uzytki.Services.IWaitFormService
         {
             public void ShowWaitForm() { }
