@@ -1,4 +1,5 @@
 using System;
+using System.Data.SqlClient;
 using System.Linq;
 using ixroRa.Common.FENTALIN;
 using ixroRa.Common.Utils;
@@ -114,7 +115,7 @@ namespace ixroRa.Tests.WinApplication
             });
 
             using (var conn = Polaczenie())
-            using (var cmd = new System.Data.SqlClient.SqlCommand("SELECT COUNT(*) FROM S_ELEMENTOW_SW WHERE ID_FIRMY = @p0 AND ID_S_ELEMENTU_SW_PRZODKA IS NULL", conn))
+            using (var cmd = new SqlCommand("SELECT COUNT(*) FROM S_ELEMENTOW_SW WHERE ID_FIRMY = @p0 AND ID_S_ELEMENTU_SW_PRZODKA IS NULL", conn))
             {
                 cmd.Parameters.AddWithValue("@p0", firma);
                 Assert.Equal(2, Convert.ToInt32(cmd.ExecuteScalar()));
